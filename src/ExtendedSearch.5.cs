@@ -1,0 +1,36 @@
+using sTASKedit.Forms;
+using static sTASKedit.Data;
+using static sTASKedit.Globals;
+using static sTASKedit.TASK;
+using static sTASKedit.TypeConverter;
+using static sTASKedit.Translations;
+using RAE.Main.Library;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using static RAE.Main.Library.Globals;
+using static RAE.Main.Library.Tools;
+
+namespace sTASKedit
+{
+    partial class ExtendedSearch
+    {
+        /// <summary>
+        /// Matches when the text, with non-breaking spaces turned into plain spaces and lowercased,
+        /// contains parametername. Only the text is lowercased, so parametername must already be
+        /// lowercase.
+        /// </summary>
+        private static bool CheckParameter(string text, string parametername)
+        {
+            if(text.Replace("\u00A0", " ").ToLower().Contains(parametername))
+                return true;
+            return false;
+        }
+
+        public ExtendedSearch()
+        {
+
+        }
+
+    }
+}
