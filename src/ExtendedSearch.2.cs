@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using FENRIZAGlobals;
 using tasks;
-using FENRIZA;
 
 namespace sTASKedit
 {

@@ -1,4 +1,3 @@
-using RAEditor;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using sTASKedit.Properties;
 using tasks;
-using sTASKedit.MDI;
 
 namespace sTASKedit
 {

@@ -1,15 +1,6 @@
-using sTASKedit.Forms;
-using static sTASKedit.Data;
-using static sTASKedit.Globals;
-using static sTASKedit.TASK;
-using static sTASKedit.TypeConverter;
-using static sTASKedit.Translations;
-using RAE.Main.Library;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static RAE.Main.Library.Globals;
-using static RAE.Main.Library.Tools;
 
 namespace sTASKedit
 {

@@ -1,4 +1,3 @@
-using sTaskEditPlusPlus.sTASKedit.Classes;
 using System;
 using System.Collections;
 using System.Collections.Generic;

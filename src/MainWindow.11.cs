@@ -2,34 +2,8 @@ using System;
 using System.Collections;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using RAEpackage;
-using RAEpackage.DDSEncoder;
 using System.Drawing.Imaging;
-using RAE_Extra.XPathLibrary;
 using RAE;
-using RAE_Extra;
-using RAE_Library;
-using RAE_Extra.CustomDataClasses;
-using RAE_Extra.CustomDataClasses.elements;
-using RAE_Extra.CustomDataClasses.elements.compare;
-using RAE_Extra.CustomDataClasses.elements.compositions;
-using RAE_Extra.CustomDataClasses.elements.timeEvents;
-using RAE_Extra.CustomDataClasses.elements.timeEvents.DependentOnOffsetOfEventClasses;
-using RAE_Extra.CustomDataClasses.NewObjectsRequirements;
-using RAE_Extra.CustomDataClasses.PropertyChanges;
-using RAE_Extra.CustomDataClasses.PropertyChanges.ActiveBooleanProperties;
-using RAE_Extra.CustomDataClasses.PropertyChanges.BooleanProperties;
-using RAE_Extra.CustomDataClasses.PropertyChanges.Integers;
-using RAE_Extra.CustomDataClasses.PropertyChanges.VectorProperties;
-using RAE_Library.DatagridFunctionality;
-using RAE_Library.DataTypeHelpFunctionality;
-using RAE_Library.FileFunctionality;
-using RAE_Library.TimelineFunctionality;
-using RAE_Library.TimelineFunctionality.Elements;
-using RAE_Library.TimelineFunctionality.Elements.ListViewData;
-using RAE_Library.TreeviewFunctionality;
-using RAE_Extra.CustomDataClasses.elements.timeEvents.Save;
-using RAE_Extra.CustomDataClasses.elements.timeEvents.Save.SpecificTimeSetting;
 using tasks;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
@@ -37,19 +11,6 @@ namespace sTASKedit
 {
     public partial class MainWindow : System.Windows.Forms.Form
     {
-
-        protected ATaskTempl SelectedTask;
-        private DataGridViewComboBoxColumn Column_TaskEventTaskData_IdSpace;
-        public DataGridView dataGridView_m_HomeItemsWanted;
-        public DataGridView dataGridView_TaskEventTaskData;
-        public DataGridView dataGridView_TaskEventMineData;
-        public DataGridView dataGridView_TaskEventMonsterData;
-        private DataGridView dataGridView_m_pszExp_Debug;
-        public DataGridView dataGridView_m_pTaskChar;
-        private DataGridView dataGridView_PersonExp;
-        public DataGridView dataGridView_PersonTaskChar;
-        private DataGridView dataGridView_HistoryExp;
-        public DataGridView dataGridView_HistoryTaskChar;
         /// <summary>
         /// Each selected row of the debug expression list is appended as a copy, together with its
         /// 64 expression slots. This list has no size cap.

@@ -6,15 +6,7 @@ namespace sTASKedit
     using System.Collections;
     using System.Windows.Forms;
 
-    using PRISAREN_Library;
-    using PRISAREN_Library.DataGridViewCellExtension;
-    using PRISAREN_Library.TreeNodeExtension;
-    using PRISAREN_Library.TreeViewExtension;
-    using PRISAREN_Library.PictureBoxExtension;
 
-    using Game_Element;
-    using Prisaren_Extra;
-    using sPackage;
 
     using tasks;
 

@@ -5,7 +5,6 @@ using tasks;
 using elements;
 using dataconvert;
 using package;
-using RAEExtra;
 
 namespace sTASKedit
 {

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 using tasks;
-using RAE_Extra;
-using RAE_Library;
 
 
 namespace sTASKedit

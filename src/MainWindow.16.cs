@@ -1,56 +1,13 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using RAE.Package;
-using PckFile;
 
 
 using System.Windows.Forms;
 using System.Linq;
 using tasks;
-using grimoire;
-using helptable;
-using interfaces;
 using elements;
-using cpp;
 using UdE;
-using ByLang;
-using DDSReader;
-using kodExtensions;
-using TextureInfo.Attribute;
-using RAE_Extra.Texture.DDS;
-using helptable.item;
-using cpp.PCMaxPQRankingAward;
-using armor;
-using pt;
-using weapon;
-using transform;
-using PetTypeTemplate;
-using transform.PetData;
-using mall;
-using deity;
-using enchant;
-using holylevel;
-using damageenhance;
-using pielement;
-using stone;
-using ammo;
-using gem;
-using base_tpl;
-using funcpet;
-using inherit;
-using cashmall;
-using gem_process;
-using MonsterTemplate;
-using suiteessence;
-using uniqueskill;
-using missionexchangeitems;
-using taskmonster;
-using skill;
-using skill.MonsterSkill;
-using skill.MonsterSkill_t;
-using state;
-using RAE_Extra;
 
 namespace sTASKedit {
     public partial class MainWindow : Form {

@@ -1,5 +1,3 @@
-using RAE_Library;
-using RAE_Library.Nuitari;
 using System;
 using System.Collections;
 using System.Drawing;

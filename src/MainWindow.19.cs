@@ -1,4 +1,3 @@
-using RAE_Extra;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

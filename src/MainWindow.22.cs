@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RAE_Library;
-using RAE_Library.Element;
 
 
 namespace sTASKedit

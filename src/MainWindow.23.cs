@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using sTasklist;
-using S2TLib;
-using eL_Package;
 
 namespace sTASKedit
 {

@@ -4,13 +4,6 @@ using System.IO.Compression;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using sTASKedit.TASK;
-using A3DStudio_Release;
-using EditorElementsManagement;
-using EditorElementsManagement.RECIPE;
-using SoftComm;
-using HexEditorControl;
-using Support_Functions.Support_Toolstip;
 
 namespace sTASKedit
 {

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Timers;
 using System.Windows.Forms;
 
-using RAE_Extra;
 
 namespace sTASKedit {
 	public partial class MainWindow : Form {

@@ -3,14 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Drawing;
 using System.Windows.Forms;
-using Tasks_Ext;
-using sTaskEdit_studio;
-using Elements_Extensions;
-using XmlWriter = Tasks_Ext.XmlWriter;
-using MathF = Tasks_Ext.MathF;
 using XmlReader = System.Xml.XmlReader;
-using RAEditor;
-using RAEngine;
 using sTASKedit.Properties;
 
 namespace sTASKedit {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using RAELib.IO;
-using RAELib.IO.Winforms;
 namespace sTASKedit
 {
     public partial class MainWindow : Form

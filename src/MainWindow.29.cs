@@ -9,17 +9,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using RAE_Extra.ListManager;
 
 using elements;
-using sTASKedit.Core;
-using elements.Core;
-using RAE_Extra.ABase;
 
-using DDS;
 
 using Path = System.IO.Path;
-using sTaskEdit.Core;
 
 namespace sTASKedit
 {

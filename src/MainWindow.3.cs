@@ -1,15 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using MiraZo;
-using MiraZo.OpenGL;
-using MiraZo.Models;
-using MiraZo.Tiles;
-using MiraZo.DDSTool;
 using tasks;
 using elements;
 using package;
-using package.workshop;
 
 namespace sTASKedit
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RED.Extra;
 using tasks;
 using package;
 using elements;

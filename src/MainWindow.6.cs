@@ -1,4 +1,3 @@
-using RAE_Library;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -9,44 +8,7 @@ namespace sTASKedit
 {
     public partial class MainWindow : Form
     {
-        protected ATaskTempl SelectedTask;
 
-        protected AWARD_DATA SelectedAward;
-
-
-        private string ProbAddValueFormat;
-
-        public DataGridView dataGridView_m_HomeItemsWanted;
-
-        public CheckedListBox checkedListBox_Award_m_CandItems_m_bRandChoose;
-
-        public DataGridView dataGridView_Award_m_CandItems_m_AwardItems;
-
-        public ListBox listBox_Award_m_Ratios_m_Counts;
-
-        public DataGridView dataGridView_TaskEventTaskData;
-
-        public DataGridView dataGridView_TaskEventMineData;
-
-        public DataGridView dataGridView_TaskEventMonsterData;
-
-        public DataGridView dataGridView_m_pTaskChar;
-
-        private DataGridViewComboBoxColumn Column_TaskEventTaskData_IdSpace;
-
-        public DataGridView dataGridView_AwByVar_AwardVar;
-
-        public ComboBox comboBox_m_ulAwardType_S_m_ulAwardType_F;
-
-        public RadioButton radioButton_AwardSuccess;
-
-        private DataGridView dataGridView_PersonExp;
-
-        public DataGridView dataGridView_PersonTaskChar;
-
-        private DataGridView dataGridView_HistoryExp;
-
-        public DataGridView dataGridView_HistoryTaskChar;
 
 
 

@@ -1,6 +1,5 @@
 using System.Media;
 using System.Xml.Serialization;
-using RAE_Library;
 using System.ComponentModel;
 using System.Windows.Forms;
 using sTASKedit.Controls;
@@ -28,7 +27,6 @@ namespace sTASKedit
 		/// Both guard flags start at false. Any code that sets one should clear it on every exit
 		/// path, exceptions included, or the flag stays set for the rest of the form's life.
 		/// </summary>
-		private bool Change_Antirecurse;
 		private bool SelectTask_Antirecurse;
 		/// <summary>
 		/// These string arrays are null until assigned. Indexing or enumerating one before then

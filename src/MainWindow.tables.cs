@@ -17,22 +17,6 @@ namespace sTASKedit
 		/// </summary>
 		private bool Change_Antirecurse = false;
 
-		protected ATaskTempl SelectedTask;
-
-		public DataGridView dataGridView_m_HomeItemsWanted;
-		public DataGridView dataGridView_TaskEventTaskData;
-		public DataGridView dataGridView_TaskEventMineData;
-		public DataGridView dataGridView_TaskEventMonsterData;
-		private DataGridView dataGridView_m_pszExp_Debug;
-		public DataGridView dataGridView_m_pTaskChar;
-		private DataGridViewComboBoxColumn Column_TaskEventTaskData_IdSpace;
-		private DataGridView dataGridView_m_pszExp;
-		public DataGridView dataGridView_m_pLeaveSite;
-		private DataGridView dataGridView_PersonExp;
-		public DataGridView dataGridView_PersonTaskChar;
-		private DataGridView dataGridView_HistoryExp;
-		public DataGridView dataGridView_HistoryTaskChar;
-
 		public static bool LockedChange;
 		public static bool Selecting;
 

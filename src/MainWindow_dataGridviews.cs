@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using sTASKedit.Controls;
 using tasks;
-using static sTASKedit.Controls.Extensions;
 
 namespace sTASKedit;
 

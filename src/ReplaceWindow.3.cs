@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Security.Cryptography;
-using RAE_Library;
 
 namespace sTASKedit
 {

@@ -1,11 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RAEmod;
-using RAEmod.DDS;
-using RAEmod.elements;
-using RAEmod.package;
-using RAEmod.RAE;
-using RAEmod.sTASK;
 
 namespace sTASKedit
 {
@@ -13,11 +7,7 @@ namespace sTASKedit
 	{
 		private MainWindow MainWindow;
 		private TreeNodeCollection Nodes;
-		private string[] ItemsOld;
-		private string[] ItemsNew;
-		private int ParameterId;
 		private IContainer components;
-		private TextBox textBox_OldValue;
 		private Button button_Replace;
 		/// <summary>
 		/// All and Marked choose whether the replacement covers every quest or only the marked
@@ -26,25 +16,19 @@ namespace sTASKedit
 		private RadioButton radioButton_All;
 		private RadioButton radioButton_Marked;
 		private ComboBox comboBox_ReplaceType;
-		private TextBox textBox_NewValue;
-		private ComboBox comboBox_Parameters;
 		/// <summary>
 		/// These choose between setting a new value and replacing an old value.
 		/// </summary>
 		private RadioButton radioButton_SetNewValue;
 		private RadioButton radioButton_ReplaceOldValue;
-		private CheckBox checkBox_NewValue;
 		/// <summary>
 		/// Properties and Awards choose whether the parameter is looked for in quest properties or
 		/// in rewards.
 		/// </summary>
-		private RadioButton radioButton_Properties;
 		private RadioButton radioButton_Awards;
 		private Button button_Cancel;
 		private Label label1;
 		private Label label2;
-		private Label label3;
-		private Label label4;
 		/// <summary>
 		/// Each reward group has an _S box for success rewards and an _F box for failure rewards,
 		/// so a replacement can target either outcome or both.
@@ -53,8 +37,6 @@ namespace sTASKedit
 		private CheckBox checkBox_m_Award_F;
 		private CheckBox checkBox_m_AwByRatio_S;
 		private CheckBox checkBox_m_AwByRatio_F;
-		private ComboBox comboBox_OldValue;
-		private ComboBox comboBox_NewValue;
 		private CheckBox checkBox_m_AwByItems_S;
 		private CheckBox checkBox_m_AwByItems_F;
 		private CheckBox checkBox_AwByTaskEventRatio_S;

@@ -1,5 +1,3 @@
-using _IO;
-using RAE_Library;
 using System;
 using System.Windows.Forms;
 

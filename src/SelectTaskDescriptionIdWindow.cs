@@ -1,4 +1,3 @@
-using _IO;
 using System;
 using System.Linq;
 using System.Windows.Forms;
