@@ -17,8 +17,34 @@ using static sTASKedit.MainWindow;
 
 namespace sTASKedit
 {
-    class Extensions
+    static class Extensions
     {
+        /// <summary>
+        /// Extended-search property ids of a dialogue: each is the localization id of its label and
+        /// the id that ExtendedSearch puts in its talk-property list (1709..1719).
+        /// </summary>
+        public enum SearchPropertyEnum
+        {
+            SERARCHPROPERTY_ID = 1709,
+            SERARCHPROPERTY_DIALOGTEXT = 1710,
+            SERARCHPROPERTY_TALKPROC = 1711,
+            SERARCHPROPERTY_TALKPROC_TALKWINDOW = 1712,
+            SERARCHPROPERTY_TALKPROC_TALKWINDOW_TEXT = 1714,
+            SERARCHPROPERTY_TALKPROC_TALKWINDOW_OPTION = 1715,
+            SERARCHPROPERTY_TALKPROC_TALKWINDOW_OPTION_ID = 1716,
+            SERARCHPROPERTY_TALKPROC_TALKWINDOW_OPTION_OPTIONTEXT = 1718,
+            SERARCHPROPERTY_TALKPROC_TALKWINDOW_OPTION_PARAM = 1719,
+        }
+
+        /// <summary>
+        /// The extended search's parameter type (1 yes/no, 2 number, 3 text).
+        /// </summary>
+        public enum ParameterType
+        {
+            Double = 2,
+            String = 3,
+        }
+
         #region Dll import
         [System.Runtime.InteropServices.DllImport("Kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.None, EntryPoint = "ReadProcessMemory", ExactSpelling = false, PreserveSig = true, SetLastError = false)]
         static extern bool ReadProcessMemory(
@@ -122,7 +148,7 @@ namespace sTASKedit
         /// <summary>
         /// Декодирование битов (маски доступных профессий) 
         /// </summary>
-        public static string DecodingCharacterComboId(string character_combo_id)
+        public static string DecodingCharacterComboId(this string character_combo_id)
         {
             string result = "";
 
@@ -160,7 +186,7 @@ namespace sTASKedit
         /// <summary>
         /// Декодирование битов (маски PK режимов) 
         /// </summary>
-        public static string DecodingProcType(string proc_type)
+        public static string DecodingProcType(this string proc_type)
         {
             string result = "";
 
@@ -190,7 +216,7 @@ namespace sTASKedit
         /// <summary>
         /// Декодирование битов (маски доступных профессий)
         /// </summary>
-        public static string DecodingOccupation(string occupations)
+        public static string DecodingOccupation(this string occupations)
         {
             string result = "";
 
@@ -216,7 +242,7 @@ namespace sTASKedit
         /// <summary>
         /// Декодирование битов (маски доступных наций)
         /// </summary>
-        public static string DecodingForce(string forces)
+        public static string DecodingForce(this string forces)
         {
             string result = "";
 
@@ -275,7 +301,7 @@ namespace sTASKedit
         /// <summary>
         /// Декодирование битов (маски доступных оборудований)
         /// </summary>
-        public static string DecodingEquipMask(string equip_mask)
+        public static string DecodingEquipMask(this string equip_mask)
         {
             string result = "";
 
@@ -305,7 +331,7 @@ namespace sTASKedit
         /// <summary>
         /// Декодирование битов (маски детей)
         /// </summary>
-        public static string DecodingKidMask(string kid_mask)
+        public static string DecodingKidMask(this string kid_mask)
         {
             string result = "";
 
@@ -404,7 +430,7 @@ namespace sTASKedit
         #endregion
 
         #region Декодирование option param кнопок панели задания
-        public static string GetOptionParam(int param, int id)
+        public static string GetOptionParam(this int param, int id)
         {
             string result = "";
 
@@ -570,7 +596,7 @@ namespace sTASKedit
         /// Проверка и заполнение массива если выбранно несколько ячеек или строк
         /// РАБОТАЕТ И В СПИСКЕ ФРАКЦИЙ (и выделение идет справа-налево(в списке фракций ряд ReadOnly))
         /// </summary>
-        public static ArrayList SetIndexesRows(DataGridViewSelectedCellCollection SelectedCells)
+        public static ArrayList SetIndexesRows(this DataGridViewSelectedCellCollection SelectedCells)
         {
             ArrayList Indexes = new ArrayList();
 
@@ -605,7 +631,7 @@ namespace sTASKedit
         /// <summary>
         /// Проверка и заполнение массива если выбранно несколько ячеек или колонок
         /// </summary>
-        public static ArrayList SetIndexesColumns(DataGridViewSelectedCellCollection SelectedCells)
+        public static ArrayList SetIndexesColumns(this DataGridViewSelectedCellCollection SelectedCells)
         {
             ArrayList Indexes = new ArrayList();
 
@@ -829,7 +855,7 @@ namespace sTASKedit
         }
         #endregion
         #region Функция подбора иконок для деревьев
-        public static Image GetIcon(ATaskTemplFixedData FixedData)
+        public static Image GetIcon(this ATaskTemplFixedData FixedData)
         {
             // Types not listed keep image 0.
             Image image = imageList1.Images[0];
@@ -982,7 +1008,7 @@ namespace sTASKedit
         /// <summary>
         /// Функция по перемещению строк в deliver 
         /// </summary>
-        public static ArrayList RowsMove(DataGridView dgv, int RowIndex)
+        public static ArrayList RowsMove(this DataGridView dgv, int RowIndex)
         {
             // LockedChange is held for the whole swap so that cell-change handlers can tell these
             // edits apart from user edits. It is cleared before returning on every path.
@@ -1155,7 +1181,7 @@ namespace sTASKedit
         #endregion
 
         #region Получение имени таски: Название\ID   И   Название\ID из глобальной переменной templs2
-        public static string GetTaskName(ATaskTempl[] tasks, int task_id_space, int task_id, bool ColorClean = true)
+        public static string GetTaskName(this ATaskTempl[] tasks, int task_id_space, int task_id, bool ColorClean = true)
         {
             string name = "";
 
@@ -1187,7 +1213,7 @@ namespace sTASKedit
             return name;
         }
 
-        public static ATaskTempl GetTask(ATaskTempl[] tasks, int task_id_space, int task_id)
+        public static ATaskTempl GetTask(this ATaskTempl[] tasks, int task_id_space, int task_id)
         {
             ATaskTempl result = null;
 
@@ -1223,7 +1249,7 @@ namespace sTASKedit
         /// <param name="ItemIndex">Индекс элемента в списке</param>
         /// <param name="Parameter">Параметр - нужное значение на основе коего будет осущесвлен поиск</param>
         /// <returns></returns>
-        public static string GetElParamValue(eListCollection eLC, int ListIndex, int ItemIndex, string Parameter)
+        public static string GetElParamValue(this eListCollection eLC, int ListIndex, int ItemIndex, string Parameter)
         {
             string value = null;
             // The field is matched by exact name. If no field matches, the result is null.
@@ -1432,7 +1458,7 @@ namespace sTASKedit
             }
         }
 
-        public static void SetMidleClientCoords(Task_Region[] Region, int RowIndex)
+        public static void SetMidleClientCoords(this Task_Region[] Region, int RowIndex)
         {
             if (Region.Length != 0 && RowIndex > -1)
             {
@@ -1467,7 +1493,7 @@ namespace sTASKedit
             }
         }
 
-        public static void GetClientCoordsDGV(ZONE_VERT Zone, DataGridView DGV, int Cell_x, int Cell_y, int Cell_z, int ClientVersion)
+        public static void GetClientCoordsDGV(this ZONE_VERT Zone, DataGridView DGV, int Cell_x, int Cell_y, int Cell_z, int ClientVersion)
         {
             // The raw client position goes into Zone.v as is, in X, Y, Z order. If no client is
             // found, Zone becomes all zeros.
@@ -1486,7 +1512,7 @@ namespace sTASKedit
             DGV.Rows[index].Cells[Cell_z].Value = Values[2].ToString("F3");
         }
 
-        public static void GetClientCoordsTB(ZONE_VERT Zone, TextBox textBox_x, TextBox textBox_y, TextBox textBox_z, int ClientVersion)
+        public static void GetClientCoordsTB(this ZONE_VERT Zone, TextBox textBox_x, TextBox textBox_y, TextBox textBox_z, int ClientVersion)
         {
             float[] Values = GetCoordinates(ClientVersion);
 
@@ -1510,7 +1536,7 @@ namespace sTASKedit
         #endregion
 
         #region Вычисление позиции ToolTip на курсоре, а так же настройки всплывающего сообщения
-        public static Point SetToolTipPos(Control sender)
+        public static Point SetToolTipPos(this Control sender)
         {
             Point position = sender.PointToClient(Cursor.Position);
             // The point is moved half a cursor size right and down so the tooltip does not sit
@@ -1568,14 +1594,14 @@ namespace sTASKedit
         }
         #endregion
         #region Проверка значения на совпадение одного из битов
-        public static bool CheckFlag(int Value, int Flag)
+        public static bool CheckFlag(this int Value, int Flag)
         {
             // True if any bit of Flag is set in Value, not only when all of them are.
             return (Value & Flag) != 0;
         }
         #endregion
         #region Получение значения ключа из Dictionary<int, int> в зависимости от порядкового номера и индекс ключа в Dictionary<int, int>
-        public static int GetDictionaryElementIndexByKey(Dictionary<int, int> List, int Key)
+        public static int GetDictionaryElementIndexByKey(this Dictionary<int, int> List, int Key)
         {
             // The position follows the dictionary's enumeration order of keys. A missing key gives
             // -1.
@@ -1583,7 +1609,7 @@ namespace sTASKedit
             return index;
         }
 
-        public static int GetDictionaryElementKeyByIndex(Dictionary<int, int> List, int Index)
+        public static int GetDictionaryElementKeyByIndex(this Dictionary<int, int> List, int Index)
         {
             // An Index outside the key count throws. Negative keys are returned as 0.
             int result = List.Keys.ElementAt<int>(Index);
