@@ -11,10 +11,10 @@ namespace tasks
 	//  3. Fixed tables: m_Occupations[15], m_lSkillLev[4], m_iPremHistoryStageIndex[2],
 	//     CombinedSwitches[20], m_tmType[24], Dialog[20] (GBK), the premise/mutex/needed task ids
 	//     and their spaces (20/5/5); then TaskEventChar[30] (Unicode, from version 140).
-	//  4. The sub-parts: 16 conditions, 4 times, the transport point and treasure zone, the summoned monsters
-	//     (PropMonsterSummonedCnt, then 32 slots), the special parameters (SpecialParametersCount
-	//     codes, then their values), the success and failure awards and the 10 award-scale
-	//     containers (m_ulScales, the scale table, the awards).
+	//  4. The sub-parts: 16 conditions, 4 times, the transport point and treasure zone, the
+	//     summoned monsters (PropMonsterSummonedCnt, then 32 slots), the special parameters
+	//     (SpecialParametersCount codes, then their values), the success and failure awards and
+	//     the 10 award-scale containers (m_ulScales, the scale table, the awards).
 	//  5. Each variable list as its count field then its elements (after reading, count == length):
 	//     the timetable (m_tmStart, m_tmEnd), the regions and sites (from version 80), the three
 	//     change-key families, the expression families (texts of 64 chars, then 64 tokens each),
@@ -37,55 +37,65 @@ namespace tasks
 		public short[] m_szName = new short[0];
 		public bool m_bHasSign;
 		public short[] m_pszSignature = new short[0];
-		public int ArenaWinCount, BarrageChannel, m_bPremCheckMaxHistoryLevel, CrossServer, m_enumFinishType, m_enumMethod, FactionMem;
-		public int FailExp1AndOrExp2, FailPersonExp1AndOrExp2, FinHistoryExp1AndOrExp2, FinPersonExp1AndOrExp2, GfxType, GlobalKeyForAwardVar, GrowthTarget;
-		public int GuessInputID, HideOtherPlayerTime, HistoryKeyForAwardVar, m_iCharEndTime, m_iCharStartTime, IconStateIDForAwardVar, m_iDeliveredSkillID;
-		public int m_iDeliveredSkillLevel, m_iFactionContribWanted, m_iFactionExpContribWanted, m_iPremForce, m_iPremForceActivityLevel, m_iPremForceContribution, m_iPremForceExp;
-		public int m_iPremForceReputation, m_iPremForceSP, m_iPremGeneralCardRank, m_iPremHomeFactoryLevelMax, m_iPremHomeFactoryLevelMin, m_iPremHomeFactoryLevelType, m_iPremHomeFlourishMax;
-		public int m_iPremHomeFlourishMin, m_iPremHomeLevelMax, m_iPremHomeLevelMin, m_iPremHomeResourceLevelMax, m_iPremHomeResourceLevelMin, m_iPremHomeResourceLevelType, m_iPremise_FactionRole;
-		public int m_iPremiseFactionContrib, m_iPremNeedRecordTasksNum, m_iPremTitleNumRequired, m_iVIPLevelMax, m_iVIPLevelMin, m_iWorldContribution, KeyWordIndex;
-		public int m_lAvailFrequency, m_lMonsCtrl, m_lPeriodLimit, m_lPremise_RepuMax, m_lPremise_Reputation, NeedFriendPoint, m_nFinExp1AndOrExp2;
-		public int m_nPremExp1AndOrExp2, PersonKeyForAwardVar, PreFactionMoney, PreFactionPersonScore, PreFactionScore, PremCamp, PremCampPower;
-		public int PremCoupleIntimacy, PremHistoryExp1AndOrExp2, PremMentorMorality, PremMentorStudent, PremPersonExp1AndOrExp2, RankType, ReachArenaWinCount;
-		public int SuccTriggerEvent, TaskEventType, TMBindCarrierId, TMIconStateDescID, TMReachArenaTime, TransformedDescID, m_uiEmotion;
-		public int m_ulAccountTaskLimitCnt, m_ulAwardNPC, m_ulAwardType_F, m_ulAwardType_S, m_ulCharTimeGreaterThan, m_ulCoTaskCond, m_ulDelvNPC;
-		public int m_ulDelvWorld, m_ulEnterRegionWorld, m_ulFirstChild, m_ulGender, m_ulGivenCmnCount, m_ulGivenTskCount, m_ulGold2Wanted;
-		public int m_ulGoldWanted, m_ulInventorySlotNum, m_ulLeaveRegionWorld, m_ulLeaveSiteId, m_ulMaxReceiver, m_ulNextSibling, m_ulNPCDestSite;
-		public int m_ulNPCMoving, m_ulNPCToProtect, m_ulOccupations, m_ulParent, m_ulPremGeneralCardCount, m_ulPremGeneralCardRankCount, m_ulPremIconStateID;
-		public int m_ulPremise_Cotask, m_ulPremise_Deposit, m_ulPremise_Deposit2, m_ulPremise_Faction, m_ulPremise_Lev_Max, m_ulPremise_Lev_Min, m_ulPremise_Period;
-		public int m_ulPremise_Task_Least_Num, m_ulPremRealmLevelMax, m_ulPremRealmLevelMin, m_ulPremReincarnationMax, m_ulPremReincarnationMin, m_ulPremRMBMax, m_ulPremRMBMin;
-		public int m_ulPrevSibling, m_ulProtectTimeLen, m_ulReachLevel, m_ulReachRealmLevel, m_ulReachReincarnationCount, m_ulReachSiteId, m_ulSpecialAward;
-		public int m_ulSuitableLevel, m_ulTimeLimit, m_ulTMHomeLevelType, m_ulTMIconStateID, m_ulTMReachHomeFlourish, m_ulTMReachHomeLevel, m_ulTransWldId;
-		public int m_ulType, m_ulWaitTime, VerifyStateLayer, VerifyStateLayerID;
+		public int ArenaWinCount, BarrageChannel, CrossServer, FactionMem, FailExp1AndOrExp2, FailPersonExp1AndOrExp2;
+		public int FinHistoryExp1AndOrExp2, FinPersonExp1AndOrExp2, GfxType, GlobalKeyForAwardVar, GrowthTarget, GuessInputID;
+		public int HideOtherPlayerTime, HistoryKeyForAwardVar, IconStateIDForAwardVar, KeyWordIndex, m_bPremCheckMaxHistoryLevel;
+		public int m_enumFinishType, m_enumMethod, m_iCharEndTime, m_iCharStartTime, m_iDeliveredSkillID, m_iDeliveredSkillLevel;
+		public int m_iFactionContribWanted, m_iFactionExpContribWanted, m_iPremForce, m_iPremForceActivityLevel;
+		public int m_iPremForceContribution, m_iPremForceExp, m_iPremForceReputation, m_iPremForceSP, m_iPremGeneralCardRank;
+		public int m_iPremHomeFactoryLevelMax, m_iPremHomeFactoryLevelMin, m_iPremHomeFactoryLevelType, m_iPremHomeFlourishMax;
+		public int m_iPremHomeFlourishMin, m_iPremHomeLevelMax, m_iPremHomeLevelMin, m_iPremHomeResourceLevelMax;
+		public int m_iPremHomeResourceLevelMin, m_iPremHomeResourceLevelType, m_iPremise_FactionRole, m_iPremiseFactionContrib;
+		public int m_iPremNeedRecordTasksNum, m_iPremTitleNumRequired, m_iVIPLevelMax, m_iVIPLevelMin, m_iWorldContribution;
+		public int m_lAvailFrequency, m_lMonsCtrl, m_lPeriodLimit, m_lPremise_RepuMax, m_lPremise_Reputation, m_nFinExp1AndOrExp2;
+		public int m_nPremExp1AndOrExp2, m_uiEmotion, m_ulAccountTaskLimitCnt, m_ulAwardNPC, m_ulAwardType_F, m_ulAwardType_S;
+		public int m_ulCharTimeGreaterThan, m_ulCoTaskCond, m_ulDelvNPC, m_ulDelvWorld, m_ulEnterRegionWorld, m_ulFirstChild, m_ulGender;
+		public int m_ulGivenCmnCount, m_ulGivenTskCount, m_ulGold2Wanted, m_ulGoldWanted, m_ulInventorySlotNum, m_ulLeaveRegionWorld;
+		public int m_ulLeaveSiteId, m_ulMaxReceiver, m_ulNextSibling, m_ulNPCDestSite, m_ulNPCMoving, m_ulNPCToProtect, m_ulOccupations;
+		public int m_ulParent, m_ulPremGeneralCardCount, m_ulPremGeneralCardRankCount, m_ulPremIconStateID, m_ulPremise_Cotask;
+		public int m_ulPremise_Deposit, m_ulPremise_Deposit2, m_ulPremise_Faction, m_ulPremise_Lev_Max, m_ulPremise_Lev_Min;
+		public int m_ulPremise_Period, m_ulPremise_Task_Least_Num, m_ulPremRealmLevelMax, m_ulPremRealmLevelMin;
+		public int m_ulPremReincarnationMax, m_ulPremReincarnationMin, m_ulPremRMBMax, m_ulPremRMBMin, m_ulPrevSibling;
+		public int m_ulProtectTimeLen, m_ulReachLevel, m_ulReachRealmLevel, m_ulReachReincarnationCount, m_ulReachSiteId;
+		public int m_ulSpecialAward, m_ulSuitableLevel, m_ulTimeLimit, m_ulTMHomeLevelType, m_ulTMIconStateID, m_ulTMReachHomeFlourish;
+		public int m_ulTMReachHomeLevel, m_ulTransWldId, m_ulType, m_ulWaitTime, NeedFriendPoint, PersonKeyForAwardVar, PreFactionMoney;
+		public int PreFactionPersonScore, PreFactionScore, PremCamp, PremCampPower, PremCoupleIntimacy, PremHistoryExp1AndOrExp2;
+		public int PremMentorMorality, PremMentorStudent, PremPersonExp1AndOrExp2, RankType, ReachArenaWinCount, SuccTriggerEvent;
+		public int TaskEventType, TMBindCarrierId, TMIconStateDescID, TMReachArenaTime, TransformedDescID, VerifyStateLayer;
+		public int VerifyStateLayerID;
 		public short FactionPersonScore, PremiseCotaskSpace, RankGradeMax, RankGradeMaxKey, RankGradeMin, RankGradeMinKey, TaskEventTime;
 		public short treasureZoneMapID;
-		public byte NeededTaskLeast, TMTinyGameType, m_DynTaskType, m_ucPremiseTransformedForm, m_ucTransformedForm, m_ucZoneSide, m_ucZonesNumX;
-		public byte m_ucZonesNumZ;
+		public byte m_DynTaskType, m_ucPremiseTransformedForm, m_ucTransformedForm, m_ucZoneSide, m_ucZonesNumX, m_ucZonesNumZ;
+		public byte NeededTaskLeast, TMTinyGameType;
 		public float m_fCntMemDist, m_fLibraryTasksProbability, m_fRcvMemDist, m_fSuccDist, m_fTeammateDist;
 		public bool AvailFrequency, BecomeMentor, BindedRecaller, ByFactionScore, CanAwardOnCarrier, CheckFactionMem, DeliverByUI;
-		public bool DiscardedTask, FailNeedComp, FailPersonNeedComp, FinNeedCompHistory, FinNeedCompPerson, HideOtherPlayer, HistoryVarTask;
-		public bool m_bAbsFail, m_bAbsTime, m_bAccountTaskLimit, m_bAllFail, m_bAllSucc, m_bAutoDeliver, m_bCanGiveUp;
+		public bool DiscardedTask, FailNeedComp, FailPersonNeedComp, FinNeedCompHistory, FinNeedCompPerson, HideOtherPlayer;
+		public bool HistoryVarTask, m_bAbsFail, m_bAbsTime, m_bAccountTaskLimit, m_bAllFail, m_bAllSucc, m_bAutoDeliver, m_bCanGiveUp;
 		public bool m_bCanRedo, m_bCanRedoAfterFailure, m_bCanSeekOut, m_bCapFail, m_bCapSucc, m_bChangePQRanking, m_bCharTime;
-		public bool m_bCheckTeammate, m_bChooseOne, m_bClearAcquired, m_bClearAsGiveUp, m_bClearContrib, m_bCntByMemPos, m_bCompareItemAndInventory;
-		public bool m_bCoupleOnly, m_bDeathTrig, m_bDeliverInHostHome, m_bDeliverySkill, m_bDelvInZone, m_bDismAsSelfFail, m_bDisplayInExclusiveUI;
-		public bool m_bDisplayInTitleTaskUI, m_bDistinguishedOcc, m_bEnterRegionFail, m_bExeChildInOrder, m_bFailAsPlayerDie, m_bFinishInHostHome, m_bFinNeedComp;
-		public bool m_bGM, m_bHidden, m_bHomeTask, m_bIsLibraryTask, m_bIsUniqueStorageTask, m_bItemNotTakeOff, m_bKeyTask;
-		public bool m_bLeaveFactionFail, m_bLeaveForceFail, m_bLeaveRegionFail, m_bMarriage, m_bNeedRecord, m_bNotClearItemWhenFailed, m_bNotIncCntWhenFailed;
-		public bool m_bOfflineFail, m_bParentAlsoFail, m_bParentAlsoSucc, m_bPQSubTask, m_bPQTask, m_bPremCheckForce, m_bPremCheckRealmExpFull;
-		public bool m_bPremCheckRealmLevel, m_bPremCheckReincarnation, m_bPremHomeStorageTask, m_bPremise_Spouse, m_bPremiseWeddingOwner, m_bPremIsKing, m_bPremItemsAnyOne;
-		public bool m_bPremNeedComp, m_bPremNotInTeam, m_bRandOne, m_bRcvByTeam, m_bRcvChckMem, m_bReadyToNotifyServer, m_bRoleTaskLimit;
-		public bool m_bSharedAchieved, m_bSharedTask, m_bShieldUser, m_bShowByCharTime, m_bShowByDeposit, m_bShowByDeposit2, m_bShowByFaction;
-		public bool m_bShowByFactionContrib, m_bShowByForce, m_bShowByForceActivityLevel, m_bShowByForceContribution, m_bShowByForceExp, m_bShowByForceReputation, m_bShowByForceSP;
-		public bool m_bShowByGender, m_bShowByGeneralCard, m_bShowByGeneralCardRank, m_bShowByHistoryStage, m_bShowByHomeFactoryLevel, m_bShowByHomeFlourish, m_bShowByHomeLevel;
-		public bool m_bShowByHomeResourceLevel, m_bShowByHomeStorageTask, m_bShowByIconStateID, m_bShowByItems, m_bShowByKing, m_bShowByLev, m_bShowByNeedRecordTasksNum;
-		public bool m_bShowByNotInTeam, m_bShowByOccup, m_bShowByPeriod, m_bShowByPreTask, m_bShowByRealmLevel, m_bShowByReincarnation, m_bShowByRepu;
-		public bool m_bShowByRMB, m_bShowBySpouse, m_bShowByTeam, m_bShowByTitle, m_bShowByTransformed, m_bShowByVIPLevel, m_bShowByWeddingOwner;
-		public bool m_bShowDirection, m_bShowGfxFinished, m_bShowPrompt, m_bSkillTask, m_bSwitchSceneFail, m_bTeamwork, m_bTowerTask;
-		public bool m_bTransTo, m_bTrigCtrl, m_bUsedInTokenShop, MonsterTotalCount, MultiNpcTalk, NextFail, NoCheckTitleGot;
-		public bool NotOpenWithItem, PremNeedCompHistory, PremNeedCompPerson, PremNoHome, PremRank, PreReachArenaWinCount, RecordDeliverTime;
-		public bool RecordFinishCount, ReturnCampPower, ShowByPreFactionMoney, ShowByPreFactionPersonScore, ShowByPreFactionScore, ShowByReachArenaWinCount, ShowCamp;
-		public bool ShowCampPower, ShowCoupleIntimacy, ShowMentorMorality, ShowMentorStudent, ShowNeedFriendPoint, SpecailLogicTask, TeamHaveRecaller;
-		public bool WarTaskAward, WriteSpecialLog;
+		public bool m_bCheckTeammate, m_bChooseOne, m_bClearAcquired, m_bClearAsGiveUp, m_bClearContrib, m_bCntByMemPos;
+		public bool m_bCompareItemAndInventory, m_bCoupleOnly, m_bDeathTrig, m_bDeliverInHostHome, m_bDeliverySkill, m_bDelvInZone;
+		public bool m_bDismAsSelfFail, m_bDisplayInExclusiveUI, m_bDisplayInTitleTaskUI, m_bDistinguishedOcc, m_bEnterRegionFail;
+		public bool m_bExeChildInOrder, m_bFailAsPlayerDie, m_bFinishInHostHome, m_bFinNeedComp, m_bGM, m_bHidden, m_bHomeTask;
+		public bool m_bIsLibraryTask, m_bIsUniqueStorageTask, m_bItemNotTakeOff, m_bKeyTask, m_bLeaveFactionFail, m_bLeaveForceFail;
+		public bool m_bLeaveRegionFail, m_bMarriage, m_bNeedRecord, m_bNotClearItemWhenFailed, m_bNotIncCntWhenFailed, m_bOfflineFail;
+		public bool m_bParentAlsoFail, m_bParentAlsoSucc, m_bPQSubTask, m_bPQTask, m_bPremCheckForce, m_bPremCheckRealmExpFull;
+		public bool m_bPremCheckRealmLevel, m_bPremCheckReincarnation, m_bPremHomeStorageTask, m_bPremise_Spouse, m_bPremiseWeddingOwner;
+		public bool m_bPremIsKing, m_bPremItemsAnyOne, m_bPremNeedComp, m_bPremNotInTeam, m_bRandOne, m_bRcvByTeam, m_bRcvChckMem;
+		public bool m_bReadyToNotifyServer, m_bRoleTaskLimit, m_bSharedAchieved, m_bSharedTask, m_bShieldUser, m_bShowByCharTime;
+		public bool m_bShowByDeposit, m_bShowByDeposit2, m_bShowByFaction, m_bShowByFactionContrib, m_bShowByForce;
+		public bool m_bShowByForceActivityLevel, m_bShowByForceContribution, m_bShowByForceExp, m_bShowByForceReputation;
+		public bool m_bShowByForceSP, m_bShowByGender, m_bShowByGeneralCard, m_bShowByGeneralCardRank, m_bShowByHistoryStage;
+		public bool m_bShowByHomeFactoryLevel, m_bShowByHomeFlourish, m_bShowByHomeLevel, m_bShowByHomeResourceLevel;
+		public bool m_bShowByHomeStorageTask, m_bShowByIconStateID, m_bShowByItems, m_bShowByKing, m_bShowByLev;
+		public bool m_bShowByNeedRecordTasksNum, m_bShowByNotInTeam, m_bShowByOccup, m_bShowByPeriod, m_bShowByPreTask;
+		public bool m_bShowByRealmLevel, m_bShowByReincarnation, m_bShowByRepu, m_bShowByRMB, m_bShowBySpouse, m_bShowByTeam;
+		public bool m_bShowByTitle, m_bShowByTransformed, m_bShowByVIPLevel, m_bShowByWeddingOwner, m_bShowDirection, m_bShowGfxFinished;
+		public bool m_bShowPrompt, m_bSkillTask, m_bSwitchSceneFail, m_bTeamwork, m_bTowerTask, m_bTransTo, m_bTrigCtrl;
+		public bool m_bUsedInTokenShop, MonsterTotalCount, MultiNpcTalk, NextFail, NoCheckTitleGot, NotOpenWithItem, PremNeedCompHistory;
+		public bool PremNeedCompPerson, PremNoHome, PremRank, PreReachArenaWinCount, RecordDeliverTime, RecordFinishCount;
+		public bool ReturnCampPower, ShowByPreFactionMoney, ShowByPreFactionPersonScore, ShowByPreFactionScore, ShowByReachArenaWinCount;
+		public bool ShowCamp, ShowCampPower, ShowCoupleIntimacy, ShowMentorMorality, ShowMentorStudent, ShowNeedFriendPoint;
+		public bool SpecailLogicTask, TeamHaveRecaller, WarTaskAward, WriteSpecialLog;
 		public int[] m_Occupations = new int[15];
 		public int[] m_lSkillLev = new int[4];
 		public int[] m_iPremHistoryStageIndex = new int[2];
@@ -186,62 +196,90 @@ namespace tasks
 		internal virtual void IO(TaskIO s)
 		{
 			s.V(ref m_ID); s.V(ref IDSpace); s.V(ref m_szName); s.V(ref m_bHasSign); s.V(ref m_pszSignature);
-			s.V(ref ArenaWinCount); s.V(ref BarrageChannel); s.V(ref m_bPremCheckMaxHistoryLevel); s.V(ref CrossServer); s.V(ref m_enumFinishType); s.V(ref m_enumMethod);
-			s.V(ref FactionMem); s.V(ref FailExp1AndOrExp2); s.V(ref FailPersonExp1AndOrExp2); s.V(ref FinHistoryExp1AndOrExp2); s.V(ref FinPersonExp1AndOrExp2); s.V(ref GfxType);
-			s.V(ref GlobalKeyForAwardVar); s.V(ref GrowthTarget); s.V(ref GuessInputID); s.V(ref HideOtherPlayerTime); s.V(ref HistoryKeyForAwardVar); s.V(ref m_iCharEndTime);
-			s.V(ref m_iCharStartTime); s.V(ref IconStateIDForAwardVar); s.V(ref m_iDeliveredSkillID); s.V(ref m_iDeliveredSkillLevel); s.V(ref m_iFactionContribWanted); s.V(ref m_iFactionExpContribWanted);
-			s.V(ref m_iPremForce); s.V(ref m_iPremForceActivityLevel); s.V(ref m_iPremForceContribution); s.V(ref m_iPremForceExp); s.V(ref m_iPremForceReputation); s.V(ref m_iPremForceSP);
-			s.V(ref m_iPremGeneralCardRank); s.V(ref m_iPremHomeFactoryLevelMax); s.V(ref m_iPremHomeFactoryLevelMin); s.V(ref m_iPremHomeFactoryLevelType); s.V(ref m_iPremHomeFlourishMax); s.V(ref m_iPremHomeFlourishMin);
-			s.V(ref m_iPremHomeLevelMax); s.V(ref m_iPremHomeLevelMin); s.V(ref m_iPremHomeResourceLevelMax); s.V(ref m_iPremHomeResourceLevelMin); s.V(ref m_iPremHomeResourceLevelType); s.V(ref m_iPremise_FactionRole);
-			s.V(ref m_iPremiseFactionContrib); s.V(ref m_iPremNeedRecordTasksNum); s.V(ref m_iPremTitleNumRequired); s.V(ref m_iVIPLevelMax); s.V(ref m_iVIPLevelMin); s.V(ref m_iWorldContribution);
-			s.V(ref KeyWordIndex); s.V(ref m_lAvailFrequency); s.V(ref m_lMonsCtrl); s.V(ref m_lPeriodLimit); s.V(ref m_lPremise_RepuMax); s.V(ref m_lPremise_Reputation);
-			s.V(ref NeedFriendPoint); s.V(ref m_nFinExp1AndOrExp2); s.V(ref m_nPremExp1AndOrExp2); s.V(ref PersonKeyForAwardVar); s.V(ref PreFactionMoney); s.V(ref PreFactionPersonScore);
-			s.V(ref PreFactionScore); s.V(ref PremCamp); s.V(ref PremCampPower); s.V(ref PremCoupleIntimacy); s.V(ref PremHistoryExp1AndOrExp2); s.V(ref PremMentorMorality);
-			s.V(ref PremMentorStudent); s.V(ref PremPersonExp1AndOrExp2); s.V(ref RankType); s.V(ref ReachArenaWinCount); s.V(ref SuccTriggerEvent); s.V(ref TaskEventType);
-			s.V(ref TMBindCarrierId); s.V(ref TMIconStateDescID); s.V(ref TMReachArenaTime); s.V(ref TransformedDescID); s.V(ref m_uiEmotion); s.V(ref m_ulAccountTaskLimitCnt);
-			s.V(ref m_ulAwardNPC); s.V(ref m_ulAwardType_F); s.V(ref m_ulAwardType_S); s.V(ref m_ulCharTimeGreaterThan); s.V(ref m_ulCoTaskCond); s.V(ref m_ulDelvNPC);
-			s.V(ref m_ulDelvWorld); s.V(ref m_ulEnterRegionWorld); s.V(ref m_ulFirstChild); s.V(ref m_ulGender); s.V(ref m_ulGivenCmnCount); s.V(ref m_ulGivenTskCount);
-			s.V(ref m_ulGold2Wanted); s.V(ref m_ulGoldWanted); s.V(ref m_ulInventorySlotNum); s.V(ref m_ulLeaveRegionWorld); s.V(ref m_ulLeaveSiteId); s.V(ref m_ulMaxReceiver);
-			s.V(ref m_ulNextSibling); s.V(ref m_ulNPCDestSite); s.V(ref m_ulNPCMoving); s.V(ref m_ulNPCToProtect); s.V(ref m_ulOccupations); s.V(ref m_ulParent);
-			s.V(ref m_ulPremGeneralCardCount); s.V(ref m_ulPremGeneralCardRankCount); s.V(ref m_ulPremIconStateID); s.V(ref m_ulPremise_Cotask); s.V(ref m_ulPremise_Deposit); s.V(ref m_ulPremise_Deposit2);
-			s.V(ref m_ulPremise_Faction); s.V(ref m_ulPremise_Lev_Max); s.V(ref m_ulPremise_Lev_Min); s.V(ref m_ulPremise_Period); s.V(ref m_ulPremise_Task_Least_Num); s.V(ref m_ulPremRealmLevelMax);
-			s.V(ref m_ulPremRealmLevelMin); s.V(ref m_ulPremReincarnationMax); s.V(ref m_ulPremReincarnationMin); s.V(ref m_ulPremRMBMax); s.V(ref m_ulPremRMBMin); s.V(ref m_ulPrevSibling);
-			s.V(ref m_ulProtectTimeLen); s.V(ref m_ulReachLevel); s.V(ref m_ulReachRealmLevel); s.V(ref m_ulReachReincarnationCount); s.V(ref m_ulReachSiteId); s.V(ref m_ulSpecialAward);
-			s.V(ref m_ulSuitableLevel); s.V(ref m_ulTimeLimit); s.V(ref m_ulTMHomeLevelType); s.V(ref m_ulTMIconStateID); s.V(ref m_ulTMReachHomeFlourish); s.V(ref m_ulTMReachHomeLevel);
-			s.V(ref m_ulTransWldId); s.V(ref m_ulType); s.V(ref m_ulWaitTime); s.V(ref VerifyStateLayer); s.V(ref VerifyStateLayerID);
-			s.V(ref FactionPersonScore); s.V(ref PremiseCotaskSpace); s.V(ref RankGradeMax); s.V(ref RankGradeMaxKey); s.V(ref RankGradeMin); s.V(ref RankGradeMinKey);
-			s.V(ref TaskEventTime); s.V(ref treasureZoneMapID);
-			s.V(ref NeededTaskLeast); s.V(ref TMTinyGameType); s.V(ref m_DynTaskType); s.V(ref m_ucPremiseTransformedForm); s.V(ref m_ucTransformedForm); s.V(ref m_ucZoneSide);
-			s.V(ref m_ucZonesNumX); s.V(ref m_ucZonesNumZ);
-			s.V(ref m_fCntMemDist); s.V(ref m_fLibraryTasksProbability); s.V(ref m_fRcvMemDist); s.V(ref m_fSuccDist); s.V(ref m_fTeammateDist);
-			s.V(ref AvailFrequency); s.V(ref BecomeMentor); s.V(ref BindedRecaller); s.V(ref ByFactionScore); s.V(ref CanAwardOnCarrier); s.V(ref CheckFactionMem);
-			s.V(ref DeliverByUI); s.V(ref DiscardedTask); s.V(ref FailNeedComp); s.V(ref FailPersonNeedComp); s.V(ref FinNeedCompHistory); s.V(ref FinNeedCompPerson);
-			s.V(ref HideOtherPlayer); s.V(ref HistoryVarTask); s.V(ref m_bAbsFail); s.V(ref m_bAbsTime); s.V(ref m_bAccountTaskLimit); s.V(ref m_bAllFail);
-			s.V(ref m_bAllSucc); s.V(ref m_bAutoDeliver); s.V(ref m_bCanGiveUp); s.V(ref m_bCanRedo); s.V(ref m_bCanRedoAfterFailure); s.V(ref m_bCanSeekOut);
-			s.V(ref m_bCapFail); s.V(ref m_bCapSucc); s.V(ref m_bChangePQRanking); s.V(ref m_bCharTime); s.V(ref m_bCheckTeammate); s.V(ref m_bChooseOne);
-			s.V(ref m_bClearAcquired); s.V(ref m_bClearAsGiveUp); s.V(ref m_bClearContrib); s.V(ref m_bCntByMemPos); s.V(ref m_bCompareItemAndInventory); s.V(ref m_bCoupleOnly);
-			s.V(ref m_bDeathTrig); s.V(ref m_bDeliverInHostHome); s.V(ref m_bDeliverySkill); s.V(ref m_bDelvInZone); s.V(ref m_bDismAsSelfFail); s.V(ref m_bDisplayInExclusiveUI);
-			s.V(ref m_bDisplayInTitleTaskUI); s.V(ref m_bDistinguishedOcc); s.V(ref m_bEnterRegionFail); s.V(ref m_bExeChildInOrder); s.V(ref m_bFailAsPlayerDie); s.V(ref m_bFinishInHostHome);
-			s.V(ref m_bFinNeedComp); s.V(ref m_bGM); s.V(ref m_bHidden); s.V(ref m_bHomeTask); s.V(ref m_bIsLibraryTask); s.V(ref m_bIsUniqueStorageTask);
-			s.V(ref m_bItemNotTakeOff); s.V(ref m_bKeyTask); s.V(ref m_bLeaveFactionFail); s.V(ref m_bLeaveForceFail); s.V(ref m_bLeaveRegionFail); s.V(ref m_bMarriage);
-			s.V(ref m_bNeedRecord); s.V(ref m_bNotClearItemWhenFailed); s.V(ref m_bNotIncCntWhenFailed); s.V(ref m_bOfflineFail); s.V(ref m_bParentAlsoFail); s.V(ref m_bParentAlsoSucc);
-			s.V(ref m_bPQSubTask); s.V(ref m_bPQTask); s.V(ref m_bPremCheckForce); s.V(ref m_bPremCheckRealmExpFull); s.V(ref m_bPremCheckRealmLevel); s.V(ref m_bPremCheckReincarnation);
-			s.V(ref m_bPremHomeStorageTask); s.V(ref m_bPremise_Spouse); s.V(ref m_bPremiseWeddingOwner); s.V(ref m_bPremIsKing); s.V(ref m_bPremItemsAnyOne); s.V(ref m_bPremNeedComp);
-			s.V(ref m_bPremNotInTeam); s.V(ref m_bRandOne); s.V(ref m_bRcvByTeam); s.V(ref m_bRcvChckMem); s.V(ref m_bReadyToNotifyServer); s.V(ref m_bRoleTaskLimit);
-			s.V(ref m_bSharedAchieved); s.V(ref m_bSharedTask); s.V(ref m_bShieldUser); s.V(ref m_bShowByCharTime); s.V(ref m_bShowByDeposit); s.V(ref m_bShowByDeposit2);
-			s.V(ref m_bShowByFaction); s.V(ref m_bShowByFactionContrib); s.V(ref m_bShowByForce); s.V(ref m_bShowByForceActivityLevel); s.V(ref m_bShowByForceContribution); s.V(ref m_bShowByForceExp);
-			s.V(ref m_bShowByForceReputation); s.V(ref m_bShowByForceSP); s.V(ref m_bShowByGender); s.V(ref m_bShowByGeneralCard); s.V(ref m_bShowByGeneralCardRank); s.V(ref m_bShowByHistoryStage);
-			s.V(ref m_bShowByHomeFactoryLevel); s.V(ref m_bShowByHomeFlourish); s.V(ref m_bShowByHomeLevel); s.V(ref m_bShowByHomeResourceLevel); s.V(ref m_bShowByHomeStorageTask); s.V(ref m_bShowByIconStateID);
-			s.V(ref m_bShowByItems); s.V(ref m_bShowByKing); s.V(ref m_bShowByLev); s.V(ref m_bShowByNeedRecordTasksNum); s.V(ref m_bShowByNotInTeam); s.V(ref m_bShowByOccup);
-			s.V(ref m_bShowByPeriod); s.V(ref m_bShowByPreTask); s.V(ref m_bShowByRealmLevel); s.V(ref m_bShowByReincarnation); s.V(ref m_bShowByRepu); s.V(ref m_bShowByRMB);
-			s.V(ref m_bShowBySpouse); s.V(ref m_bShowByTeam); s.V(ref m_bShowByTitle); s.V(ref m_bShowByTransformed); s.V(ref m_bShowByVIPLevel); s.V(ref m_bShowByWeddingOwner);
-			s.V(ref m_bShowDirection); s.V(ref m_bShowGfxFinished); s.V(ref m_bShowPrompt); s.V(ref m_bSkillTask); s.V(ref m_bSwitchSceneFail); s.V(ref m_bTeamwork);
-			s.V(ref m_bTowerTask); s.V(ref m_bTransTo); s.V(ref m_bTrigCtrl); s.V(ref m_bUsedInTokenShop); s.V(ref MonsterTotalCount); s.V(ref MultiNpcTalk);
-			s.V(ref NextFail); s.V(ref NoCheckTitleGot); s.V(ref NotOpenWithItem); s.V(ref PremNeedCompHistory); s.V(ref PremNeedCompPerson); s.V(ref PremNoHome);
-			s.V(ref PremRank); s.V(ref PreReachArenaWinCount); s.V(ref RecordDeliverTime); s.V(ref RecordFinishCount); s.V(ref ReturnCampPower); s.V(ref ShowByPreFactionMoney);
-			s.V(ref ShowByPreFactionPersonScore); s.V(ref ShowByPreFactionScore); s.V(ref ShowByReachArenaWinCount); s.V(ref ShowCamp); s.V(ref ShowCampPower); s.V(ref ShowCoupleIntimacy);
-			s.V(ref ShowMentorMorality); s.V(ref ShowMentorStudent); s.V(ref ShowNeedFriendPoint); s.V(ref SpecailLogicTask); s.V(ref TeamHaveRecaller); s.V(ref WarTaskAward);
-			s.V(ref WriteSpecialLog);
+			s.V(ref ArenaWinCount); s.V(ref BarrageChannel); s.V(ref CrossServer); s.V(ref FactionMem); s.V(ref FailExp1AndOrExp2);
+			s.V(ref FailPersonExp1AndOrExp2); s.V(ref FinHistoryExp1AndOrExp2); s.V(ref FinPersonExp1AndOrExp2); s.V(ref GfxType);
+			s.V(ref GlobalKeyForAwardVar); s.V(ref GrowthTarget); s.V(ref GuessInputID); s.V(ref HideOtherPlayerTime);
+			s.V(ref HistoryKeyForAwardVar); s.V(ref IconStateIDForAwardVar); s.V(ref KeyWordIndex);
+			s.V(ref m_bPremCheckMaxHistoryLevel); s.V(ref m_enumFinishType); s.V(ref m_enumMethod); s.V(ref m_iCharEndTime);
+			s.V(ref m_iCharStartTime); s.V(ref m_iDeliveredSkillID); s.V(ref m_iDeliveredSkillLevel); s.V(ref m_iFactionContribWanted);
+			s.V(ref m_iFactionExpContribWanted); s.V(ref m_iPremForce); s.V(ref m_iPremForceActivityLevel);
+			s.V(ref m_iPremForceContribution); s.V(ref m_iPremForceExp); s.V(ref m_iPremForceReputation); s.V(ref m_iPremForceSP);
+			s.V(ref m_iPremGeneralCardRank); s.V(ref m_iPremHomeFactoryLevelMax); s.V(ref m_iPremHomeFactoryLevelMin);
+			s.V(ref m_iPremHomeFactoryLevelType); s.V(ref m_iPremHomeFlourishMax); s.V(ref m_iPremHomeFlourishMin);
+			s.V(ref m_iPremHomeLevelMax); s.V(ref m_iPremHomeLevelMin); s.V(ref m_iPremHomeResourceLevelMax);
+			s.V(ref m_iPremHomeResourceLevelMin); s.V(ref m_iPremHomeResourceLevelType); s.V(ref m_iPremise_FactionRole);
+			s.V(ref m_iPremiseFactionContrib); s.V(ref m_iPremNeedRecordTasksNum); s.V(ref m_iPremTitleNumRequired);
+			s.V(ref m_iVIPLevelMax); s.V(ref m_iVIPLevelMin); s.V(ref m_iWorldContribution); s.V(ref m_lAvailFrequency);
+			s.V(ref m_lMonsCtrl); s.V(ref m_lPeriodLimit); s.V(ref m_lPremise_RepuMax); s.V(ref m_lPremise_Reputation);
+			s.V(ref m_nFinExp1AndOrExp2); s.V(ref m_nPremExp1AndOrExp2); s.V(ref m_uiEmotion); s.V(ref m_ulAccountTaskLimitCnt);
+			s.V(ref m_ulAwardNPC); s.V(ref m_ulAwardType_F); s.V(ref m_ulAwardType_S); s.V(ref m_ulCharTimeGreaterThan);
+			s.V(ref m_ulCoTaskCond); s.V(ref m_ulDelvNPC); s.V(ref m_ulDelvWorld); s.V(ref m_ulEnterRegionWorld);
+			s.V(ref m_ulFirstChild); s.V(ref m_ulGender); s.V(ref m_ulGivenCmnCount); s.V(ref m_ulGivenTskCount);
+			s.V(ref m_ulGold2Wanted); s.V(ref m_ulGoldWanted); s.V(ref m_ulInventorySlotNum); s.V(ref m_ulLeaveRegionWorld);
+			s.V(ref m_ulLeaveSiteId); s.V(ref m_ulMaxReceiver); s.V(ref m_ulNextSibling); s.V(ref m_ulNPCDestSite);
+			s.V(ref m_ulNPCMoving); s.V(ref m_ulNPCToProtect); s.V(ref m_ulOccupations); s.V(ref m_ulParent);
+			s.V(ref m_ulPremGeneralCardCount); s.V(ref m_ulPremGeneralCardRankCount); s.V(ref m_ulPremIconStateID);
+			s.V(ref m_ulPremise_Cotask); s.V(ref m_ulPremise_Deposit); s.V(ref m_ulPremise_Deposit2); s.V(ref m_ulPremise_Faction);
+			s.V(ref m_ulPremise_Lev_Max); s.V(ref m_ulPremise_Lev_Min); s.V(ref m_ulPremise_Period);
+			s.V(ref m_ulPremise_Task_Least_Num); s.V(ref m_ulPremRealmLevelMax); s.V(ref m_ulPremRealmLevelMin);
+			s.V(ref m_ulPremReincarnationMax); s.V(ref m_ulPremReincarnationMin); s.V(ref m_ulPremRMBMax); s.V(ref m_ulPremRMBMin);
+			s.V(ref m_ulPrevSibling); s.V(ref m_ulProtectTimeLen); s.V(ref m_ulReachLevel); s.V(ref m_ulReachRealmLevel);
+			s.V(ref m_ulReachReincarnationCount); s.V(ref m_ulReachSiteId); s.V(ref m_ulSpecialAward); s.V(ref m_ulSuitableLevel);
+			s.V(ref m_ulTimeLimit); s.V(ref m_ulTMHomeLevelType); s.V(ref m_ulTMIconStateID); s.V(ref m_ulTMReachHomeFlourish);
+			s.V(ref m_ulTMReachHomeLevel); s.V(ref m_ulTransWldId); s.V(ref m_ulType); s.V(ref m_ulWaitTime); s.V(ref NeedFriendPoint);
+			s.V(ref PersonKeyForAwardVar); s.V(ref PreFactionMoney); s.V(ref PreFactionPersonScore); s.V(ref PreFactionScore);
+			s.V(ref PremCamp); s.V(ref PremCampPower); s.V(ref PremCoupleIntimacy); s.V(ref PremHistoryExp1AndOrExp2);
+			s.V(ref PremMentorMorality); s.V(ref PremMentorStudent); s.V(ref PremPersonExp1AndOrExp2); s.V(ref RankType);
+			s.V(ref ReachArenaWinCount); s.V(ref SuccTriggerEvent); s.V(ref TaskEventType); s.V(ref TMBindCarrierId);
+			s.V(ref TMIconStateDescID); s.V(ref TMReachArenaTime); s.V(ref TransformedDescID); s.V(ref VerifyStateLayer);
+			s.V(ref VerifyStateLayerID);
+			s.V(ref FactionPersonScore); s.V(ref PremiseCotaskSpace); s.V(ref RankGradeMax); s.V(ref RankGradeMaxKey);
+			s.V(ref RankGradeMin); s.V(ref RankGradeMinKey); s.V(ref TaskEventTime); s.V(ref treasureZoneMapID);
+			s.V(ref m_DynTaskType); s.V(ref m_ucPremiseTransformedForm); s.V(ref m_ucTransformedForm); s.V(ref m_ucZoneSide);
+			s.V(ref m_ucZonesNumX); s.V(ref m_ucZonesNumZ); s.V(ref NeededTaskLeast); s.V(ref TMTinyGameType);
+			s.V(ref m_fCntMemDist); s.V(ref m_fLibraryTasksProbability); s.V(ref m_fRcvMemDist); s.V(ref m_fSuccDist);
+			s.V(ref m_fTeammateDist);
+			s.V(ref AvailFrequency); s.V(ref BecomeMentor); s.V(ref BindedRecaller); s.V(ref ByFactionScore);
+			s.V(ref CanAwardOnCarrier); s.V(ref CheckFactionMem); s.V(ref DeliverByUI); s.V(ref DiscardedTask); s.V(ref FailNeedComp);
+			s.V(ref FailPersonNeedComp); s.V(ref FinNeedCompHistory); s.V(ref FinNeedCompPerson); s.V(ref HideOtherPlayer);
+			s.V(ref HistoryVarTask); s.V(ref m_bAbsFail); s.V(ref m_bAbsTime); s.V(ref m_bAccountTaskLimit); s.V(ref m_bAllFail);
+			s.V(ref m_bAllSucc); s.V(ref m_bAutoDeliver); s.V(ref m_bCanGiveUp); s.V(ref m_bCanRedo); s.V(ref m_bCanRedoAfterFailure);
+			s.V(ref m_bCanSeekOut); s.V(ref m_bCapFail); s.V(ref m_bCapSucc); s.V(ref m_bChangePQRanking); s.V(ref m_bCharTime);
+			s.V(ref m_bCheckTeammate); s.V(ref m_bChooseOne); s.V(ref m_bClearAcquired); s.V(ref m_bClearAsGiveUp);
+			s.V(ref m_bClearContrib); s.V(ref m_bCntByMemPos); s.V(ref m_bCompareItemAndInventory); s.V(ref m_bCoupleOnly);
+			s.V(ref m_bDeathTrig); s.V(ref m_bDeliverInHostHome); s.V(ref m_bDeliverySkill); s.V(ref m_bDelvInZone);
+			s.V(ref m_bDismAsSelfFail); s.V(ref m_bDisplayInExclusiveUI); s.V(ref m_bDisplayInTitleTaskUI);
+			s.V(ref m_bDistinguishedOcc); s.V(ref m_bEnterRegionFail); s.V(ref m_bExeChildInOrder); s.V(ref m_bFailAsPlayerDie);
+			s.V(ref m_bFinishInHostHome); s.V(ref m_bFinNeedComp); s.V(ref m_bGM); s.V(ref m_bHidden); s.V(ref m_bHomeTask);
+			s.V(ref m_bIsLibraryTask); s.V(ref m_bIsUniqueStorageTask); s.V(ref m_bItemNotTakeOff); s.V(ref m_bKeyTask);
+			s.V(ref m_bLeaveFactionFail); s.V(ref m_bLeaveForceFail); s.V(ref m_bLeaveRegionFail); s.V(ref m_bMarriage);
+			s.V(ref m_bNeedRecord); s.V(ref m_bNotClearItemWhenFailed); s.V(ref m_bNotIncCntWhenFailed); s.V(ref m_bOfflineFail);
+			s.V(ref m_bParentAlsoFail); s.V(ref m_bParentAlsoSucc); s.V(ref m_bPQSubTask); s.V(ref m_bPQTask);
+			s.V(ref m_bPremCheckForce); s.V(ref m_bPremCheckRealmExpFull); s.V(ref m_bPremCheckRealmLevel);
+			s.V(ref m_bPremCheckReincarnation); s.V(ref m_bPremHomeStorageTask); s.V(ref m_bPremise_Spouse);
+			s.V(ref m_bPremiseWeddingOwner); s.V(ref m_bPremIsKing); s.V(ref m_bPremItemsAnyOne); s.V(ref m_bPremNeedComp);
+			s.V(ref m_bPremNotInTeam); s.V(ref m_bRandOne); s.V(ref m_bRcvByTeam); s.V(ref m_bRcvChckMem);
+			s.V(ref m_bReadyToNotifyServer); s.V(ref m_bRoleTaskLimit); s.V(ref m_bSharedAchieved); s.V(ref m_bSharedTask);
+			s.V(ref m_bShieldUser); s.V(ref m_bShowByCharTime); s.V(ref m_bShowByDeposit); s.V(ref m_bShowByDeposit2);
+			s.V(ref m_bShowByFaction); s.V(ref m_bShowByFactionContrib); s.V(ref m_bShowByForce); s.V(ref m_bShowByForceActivityLevel);
+			s.V(ref m_bShowByForceContribution); s.V(ref m_bShowByForceExp); s.V(ref m_bShowByForceReputation);
+			s.V(ref m_bShowByForceSP); s.V(ref m_bShowByGender); s.V(ref m_bShowByGeneralCard); s.V(ref m_bShowByGeneralCardRank);
+			s.V(ref m_bShowByHistoryStage); s.V(ref m_bShowByHomeFactoryLevel); s.V(ref m_bShowByHomeFlourish);
+			s.V(ref m_bShowByHomeLevel); s.V(ref m_bShowByHomeResourceLevel); s.V(ref m_bShowByHomeStorageTask);
+			s.V(ref m_bShowByIconStateID); s.V(ref m_bShowByItems); s.V(ref m_bShowByKing); s.V(ref m_bShowByLev);
+			s.V(ref m_bShowByNeedRecordTasksNum); s.V(ref m_bShowByNotInTeam); s.V(ref m_bShowByOccup); s.V(ref m_bShowByPeriod);
+			s.V(ref m_bShowByPreTask); s.V(ref m_bShowByRealmLevel); s.V(ref m_bShowByReincarnation); s.V(ref m_bShowByRepu);
+			s.V(ref m_bShowByRMB); s.V(ref m_bShowBySpouse); s.V(ref m_bShowByTeam); s.V(ref m_bShowByTitle);
+			s.V(ref m_bShowByTransformed); s.V(ref m_bShowByVIPLevel); s.V(ref m_bShowByWeddingOwner); s.V(ref m_bShowDirection);
+			s.V(ref m_bShowGfxFinished); s.V(ref m_bShowPrompt); s.V(ref m_bSkillTask); s.V(ref m_bSwitchSceneFail);
+			s.V(ref m_bTeamwork); s.V(ref m_bTowerTask); s.V(ref m_bTransTo); s.V(ref m_bTrigCtrl); s.V(ref m_bUsedInTokenShop);
+			s.V(ref MonsterTotalCount); s.V(ref MultiNpcTalk); s.V(ref NextFail); s.V(ref NoCheckTitleGot); s.V(ref NotOpenWithItem);
+			s.V(ref PremNeedCompHistory); s.V(ref PremNeedCompPerson); s.V(ref PremNoHome); s.V(ref PremRank);
+			s.V(ref PreReachArenaWinCount); s.V(ref RecordDeliverTime); s.V(ref RecordFinishCount); s.V(ref ReturnCampPower);
+			s.V(ref ShowByPreFactionMoney); s.V(ref ShowByPreFactionPersonScore); s.V(ref ShowByPreFactionScore);
+			s.V(ref ShowByReachArenaWinCount); s.V(ref ShowCamp); s.V(ref ShowCampPower); s.V(ref ShowCoupleIntimacy);
+			s.V(ref ShowMentorMorality); s.V(ref ShowMentorStudent); s.V(ref ShowNeedFriendPoint); s.V(ref SpecailLogicTask);
+			s.V(ref TeamHaveRecaller); s.V(ref WarTaskAward); s.V(ref WriteSpecialLog);
 			s.V(ref m_Occupations, 15); s.V(ref m_lSkillLev, 4); s.V(ref m_iPremHistoryStageIndex, 2); s.V(ref CombinedSwitches, 20);
 			s.V(ref m_tmType, 24); s.V(ref Dialog, 20);
 			s.V(ref m_ulPremise_Task_Count); s.V(ref m_ulPremise_Tasks, 20); s.V(ref PremiseTaskSpace, 20);
@@ -317,8 +355,6 @@ namespace tasks
 		public int m_nSubCount;
 		public ATaskTempl[] pSub = new ATaskTempl[0];
 
-		bool withSubTasks = true;
-
 		public ATaskTempl()
 		{
 		}
@@ -379,9 +415,7 @@ namespace tasks
 		/// </summary>
 		public void Write(int version, BinaryWriter bw, bool withSubTasks)
 		{
-			this.withSubTasks = withSubTasks;
-			IO(new TaskIO(bw, version));
-			this.withSubTasks = true;
+			IO(new TaskIO(bw, version) { SubTasks = withSubTasks });
 		}
 
 		internal override void IO(TaskIO s)
@@ -389,7 +423,7 @@ namespace tasks
 			base.IO(s);
 			s.V(ref m_pwstrDescript); s.V(ref m_pwstrOkText); s.V(ref m_pwstrNoText); s.V(ref m_pwstrTribute);
 			s.V(ref m_DelvTaskTalk); s.V(ref m_UnqualifiedTaskTalk); s.V(ref m_DelvItemTalk); s.V(ref m_ExeTalk); s.V(ref m_AwardTalk);
-			s.V(ref pSub, s.N(ref m_nSubCount, withSubTasks ? pSub.Length : 0));
+			s.V(ref pSub, s.N(ref m_nSubCount, s.SubTasks ? pSub.Length : 0));
 			if (s.Reading) GlobalData.RaiseNewID(m_ID);
 		}
 	}

@@ -27,6 +27,11 @@ namespace tasks
 
 		public bool Reading { get { return r != null; } }
 
+		/// <summary>
+		/// Whether a task's sub-tasks are written with it.
+		/// </summary>
+		public bool SubTasks = true;
+
 		public void V(ref int v) { if (r != null) v = r.ReadInt32(); else w.Write(v); }
 		public void V(ref short v) { if (r != null) v = r.ReadInt16(); else w.Write(v); }
 		public void V(ref byte v) { if (r != null) v = r.ReadByte(); else w.Write(v); }
