@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using FENRIZAGlobals;
 using tasks;
 
 namespace sTASKedit
@@ -37,31 +36,31 @@ namespace sTASKedit
 					case 1415:
 					{
 						if(CheckBool(comparetype, award.m_bExpandRealmLevelMax, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1415, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bExpandRealmLevelMax));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1415, false), mConvert.BoolToString(award.m_bExpandRealmLevelMax));
 						break;
 					}
 					case 1433:
 					{
 						if(CheckBool(comparetype, award.m_bTrigCtrl, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1433, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bTrigCtrl));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1433, false), mConvert.BoolToString(award.m_bTrigCtrl));
 						break;
 					}
 					case 1434:
 					{
 						if(CheckBool(comparetype, award.m_bUseLevCo, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1434, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bUseLevCo));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1434, false), mConvert.BoolToString(award.m_bUseLevCo));
 						break;
 					}
 					case 1435:
 					{
 						if(CheckBool(comparetype, award.m_bDivorce, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1435, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bDivorce));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1435, false), mConvert.BoolToString(award.m_bDivorce));
 						break;
 					}
 					case 1436:
 					{
 						if(CheckBool(comparetype, award.m_bSendMsg, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1436, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bSendMsg));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1436, false), mConvert.BoolToString(award.m_bSendMsg));
 						break;
 					}
 					// Case labels such as 1439_1440 are single integers, written with C# digit
@@ -75,7 +74,7 @@ namespace sTASKedit
 						for(int i=0; i<award.m_CandItems.Length;i++)
 						{
 							if(CheckBool(comparetype, award.m_CandItems[i].m_bRandChoose, valuebool))
-								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1439, true) + " " + GlobalProgramData.GetLocalization(1440, false), FENRIZAGlobals.mConvert.BoolToString(award.m_CandItems[i].m_bRandChoose));
+								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1439, true) + " " + GlobalProgramData.GetLocalization(1440, false), mConvert.BoolToString(award.m_CandItems[i].m_bRandChoose));
 						}
 						break;
 					}
@@ -89,7 +88,7 @@ namespace sTASKedit
 							for(int j=0; j<award.m_CandItems[i].m_AwardItems.Length; j++)
 							{
 								if(CheckBool(comparetype, award.m_CandItems[i].m_AwardItems[j].m_bCommonItem, valuebool))
-									AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1439, true) + " " + GlobalProgramData.GetLocalization(1441, true) + " " + GlobalProgramData.GetLocalization(5028, false), FENRIZAGlobals.mConvert.BoolToString(award.m_CandItems[i].m_AwardItems[j].m_bCommonItem));
+									AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1439, true) + " " + GlobalProgramData.GetLocalization(1441, true) + " " + GlobalProgramData.GetLocalization(5028, false), mConvert.BoolToString(award.m_CandItems[i].m_AwardItems[j].m_bCommonItem));
 							}
 						}
 						break;
@@ -99,37 +98,37 @@ namespace sTASKedit
 					case 6081_1442:	//m_SummonedMonsters.m_bRandChoose
 					{
 						if(CheckBool(comparetype, award.m_SummonedMonsters.m_bRandChoose, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1442, false), FENRIZAGlobals.mConvert.BoolToString(award.m_SummonedMonsters.m_bRandChoose));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1442, false), mConvert.BoolToString(award.m_SummonedMonsters.m_bRandChoose));
 						break;
 					}
 					case 6081_1444:	//m_SummonedMonsters.m_bDeathDisappear
 					{
 						if(CheckBool(comparetype, award.m_SummonedMonsters.m_bDeathDisappear, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1444, false), FENRIZAGlobals.mConvert.BoolToString(award.m_SummonedMonsters.m_bDeathDisappear));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1444, false), mConvert.BoolToString(award.m_SummonedMonsters.m_bDeathDisappear));
 						break;
 					}
 					case 1446:
 					{
 						if(CheckBool(comparetype, award.m_bAwardDeath, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1446, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bAwardDeath));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1446, false), mConvert.BoolToString(award.m_bAwardDeath));
 						break;
 					}
 					case 1447:
 					{
 						if(CheckBool(comparetype, award.m_bAwardDeathWithLoss, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1447, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bAwardDeathWithLoss));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1447, false), mConvert.BoolToString(award.m_bAwardDeathWithLoss));
 						break;
 					}
 					case 1449:
 					{
 						if(CheckBool(comparetype, award.m_bAwardSkill, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1449, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bAwardSkill));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1449, false), mConvert.BoolToString(award.m_bAwardSkill));
 						break;
 					}
 					case 6082_1461:	//award.m_PQRankingAward.m_bAwardByProf
 					{
 						if(CheckBool(comparetype, award.m_PQRankingAward.m_bAwardByProf, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1461, false), FENRIZAGlobals.mConvert.BoolToString(award.m_PQRankingAward.m_bAwardByProf));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1461, false), mConvert.BoolToString(award.m_PQRankingAward.m_bAwardByProf));
 						break;
 					}
 					// Every ranking entry is tested on its own, and the label joins three
@@ -139,20 +138,20 @@ namespace sTASKedit
 						for(int i=0; i<award.m_PQRankingAward.m_RankingAward.Length; i++)
 						{
 							if(CheckBool(comparetype, award.m_PQRankingAward.m_RankingAward[i].m_bCommonItem, valuebool))
-								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5077, false), FENRIZAGlobals.mConvert.BoolToString(award.m_PQRankingAward.m_RankingAward[i].m_bCommonItem));
+								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5077, false), mConvert.BoolToString(award.m_PQRankingAward.m_RankingAward[i].m_bCommonItem));
 						}
 						break;
 					}
 					case 1465:
 					{
 						if(CheckBool(comparetype, award.m_bMulti, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1465, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bMulti));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1465, false), mConvert.BoolToString(award.m_bMulti));
 						break;
 					}
 					case 1484:
 					{
 						if(CheckBool(comparetype, award.m_bCreateHome, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1484, false), FENRIZAGlobals.mConvert.BoolToString(award.m_bCreateHome));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1484, false), mConvert.BoolToString(award.m_bCreateHome));
 							// This break sits at a deeper indent than the others but still ends
 							// the case block. Each case must end in break, because C# does not
 							// allow falling into the next case.
@@ -161,7 +160,7 @@ namespace sTASKedit
 					case 1485:
 					{
 						if(CheckBool(comparetype, award.AwardLeaveCarrier, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1485, false), FENRIZAGlobals.mConvert.BoolToString(award.AwardLeaveCarrier));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1485, false), mConvert.BoolToString(award.AwardLeaveCarrier));
 						break;
 					}
 					// SubmitRankScore is a top-level field, but its label is still built under the
@@ -169,7 +168,7 @@ namespace sTASKedit
 					case 6125_1489:
 					{
 						if(CheckBool(comparetype, award.SubmitRankScore, valuebool))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6125, true) + " " + GlobalProgramData.GetLocalization(1489, false), FENRIZAGlobals.mConvert.BoolToString(award.SubmitRankScore));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6125, true) + " " + GlobalProgramData.GetLocalization(1489, false), mConvert.BoolToString(award.SubmitRankScore));
 						break;
 					}
 					}	//end switch
@@ -192,19 +191,19 @@ namespace sTASKedit
 					case 1412:
 					{
 						if(CheckDouble(comparetype, award.m_ulGoldNum, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1412, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulGoldNum));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1412, false), mConvert.Int32ToString(award.m_ulGoldNum));
 						break;
 					}
 					case 1413:
 					{
 						if(CheckDouble(comparetype, award.m_ulExp, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1413, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulExp));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1413, false), mConvert.Int32ToString(award.m_ulExp));
 						break;
 					}
 					case 1414:
 					{
 						if(CheckDouble(comparetype, award.m_ulRealmExp, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1414, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulRealmExp));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1414, false), mConvert.Int32ToString(award.m_ulRealmExp));
 						break;
 					}
 					// Ids 1493 and 1416 sit next to each other in the list but are checked on
@@ -225,13 +224,13 @@ namespace sTASKedit
 					case 1417:
 					{
 						if(CheckDouble(comparetype, award.m_ulSP, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1417, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulSP));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1417, false), mConvert.Int32ToString(award.m_ulSP));
 						break;
 					}
 					case 1418:
 					{
 						if(CheckDouble(comparetype, award.m_lReputation, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1418, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_lReputation));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1418, false), mConvert.Int32ToString(award.m_lReputation));
 						break;
 					}
 					case 1419:
@@ -249,43 +248,43 @@ namespace sTASKedit
 					case 1421:
 					{
 						if(CheckDouble(comparetype, award.m_ulStorehouseSize, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1421, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulStorehouseSize));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1421, false), mConvert.Int32ToString(award.m_ulStorehouseSize));
 						break;
 					}
 					case 1422:
 					{
 						if(CheckDouble(comparetype, award.m_ulStorehouseSize2, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1422, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulStorehouseSize2));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1422, false), mConvert.Int32ToString(award.m_ulStorehouseSize2));
 						break;
 					}
 					case 1423:
 					{
 						if(CheckDouble(comparetype, award.m_ulStorehouseSize3, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1423, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulStorehouseSize3));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1423, false), mConvert.Int32ToString(award.m_ulStorehouseSize3));
 						break;
 					}
 					case 1424:
 					{
 						if(CheckDouble(comparetype, award.m_ulStorehouseSize4, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1424, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulStorehouseSize4));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1424, false), mConvert.Int32ToString(award.m_ulStorehouseSize4));
 						break;
 					}
 					case 1425:
 					{
 						if(CheckDouble(comparetype, award.m_lInventorySize, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1425, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_lInventorySize));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1425, false), mConvert.Int32ToString(award.m_lInventorySize));
 						break;
 					}
 					case 1426:
 					{
 						if(CheckDouble(comparetype, award.m_ulPetInventorySize, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1426, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulPetInventorySize));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1426, false), mConvert.Int32ToString(award.m_ulPetInventorySize));
 						break;
 					}
 					case 1427:
 					{
 						if(CheckDouble(comparetype, award.m_ulFuryULimit, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1427, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulFuryULimit));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1427, false), mConvert.Int32ToString(award.m_ulFuryULimit));
 						break;
 					}
 					// The 6077 group shares one heading across the target world, cross-server id
@@ -364,7 +363,7 @@ namespace sTASKedit
 							for(int j=0; j<award.m_CandItems[i].m_AwardItems.Length; j++)
 							{
 								if(CheckDouble(comparetype, award.m_CandItems[i].m_AwardItems[j].m_ulItemNum, values))
-									AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1439, true) + " " + GlobalProgramData.GetLocalization(1441, true) + " " + GlobalProgramData.GetLocalization(5029, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_CandItems[i].m_AwardItems[j].m_ulItemNum));
+									AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1439, true) + " " + GlobalProgramData.GetLocalization(1441, true) + " " + GlobalProgramData.GetLocalization(5029, false), mConvert.Int32ToString(award.m_CandItems[i].m_AwardItems[j].m_ulItemNum));
 							}
 						}
 						break;
@@ -402,7 +401,7 @@ namespace sTASKedit
 					case 6081_1443:	//award.m_SummonedMonsters.m_ulSummonRadius
 					{
 						if(CheckDouble(comparetype, award.m_SummonedMonsters.m_ulSummonRadius, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1443, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_SummonedMonsters.m_ulSummonRadius));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1443, false), mConvert.Int32ToString(award.m_SummonedMonsters.m_ulSummonRadius));
 						break;
 					}
 					// Monster cases walk m_SummonedMonsters.m_Monsters, so the summoned-monster
@@ -421,7 +420,7 @@ namespace sTASKedit
 						for(int i=0; i<award.m_SummonedMonsters.m_Monsters.Length; i++)
 						{
 							if(CheckDouble(comparetype, award.m_SummonedMonsters.m_Monsters[i].m_ulMonsterNum, values))
-								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1445, true) + " " + GlobalProgramData.GetLocalization(5072, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_SummonedMonsters.m_Monsters[i].m_ulMonsterNum));
+								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6081, true) + " " + GlobalProgramData.GetLocalization(1445, true) + " " + GlobalProgramData.GetLocalization(5072, false), mConvert.Int32ToString(award.m_SummonedMonsters.m_Monsters[i].m_ulMonsterNum));
 						}
 						break;
 					}
@@ -450,7 +449,7 @@ namespace sTASKedit
 						// The dividend is compared as the raw number but displayed through
 						// Int32ToSilver, so the grid text is not the number the user typed.
 						if(CheckDouble(comparetype, award.m_ulDividend, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1448, false), FENRIZAGlobals.mConvert.Int32ToSilver(award.m_ulDividend));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1448, false), mConvert.Int32ToSilver(award.m_ulDividend));
 						break;
 					}
 					case 1450:
@@ -468,13 +467,13 @@ namespace sTASKedit
 					case 1452:
 					{
 						if(CheckDouble(comparetype, award.m_iSoloTowerChallengeScore, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1452, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iSoloTowerChallengeScore));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1452, false), mConvert.Int32ToString(award.m_iSoloTowerChallengeScore));
 						break;
 					}
 					case 1494:
 					{
 						if (CheckDouble(comparetype,award.AwardOpenSystem, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1494, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardOpenSystem));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1494, false), mConvert.Int32ToString(award.AwardOpenSystem));
 						break;
 					}
 					case 1453:
@@ -492,37 +491,37 @@ namespace sTASKedit
 					case 1455:
 					{
 						if(CheckDouble(comparetype, award.m_ulSpecifyContrib, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1455, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulSpecifyContrib));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1455, false), mConvert.Int32ToString(award.m_ulSpecifyContrib));
 						break;
 					}
 					case 1456:
 					{
 						if(CheckDouble(comparetype, award.m_ulContrib, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1456, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulContrib));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1456, false), mConvert.Int32ToString(award.m_ulContrib));
 						break;
 					}
 					case 1457:
 					{
 						if(CheckDouble(comparetype, award.m_ulRandContrib, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1457, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulRandContrib));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1457, false), mConvert.Int32ToString(award.m_ulRandContrib));
 						break;
 					}
 					case 1458:
 					{
 						if(CheckDouble(comparetype, award.m_ulLowestcontrib, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1458, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_ulLowestcontrib));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1458, false), mConvert.Int32ToString(award.m_ulLowestcontrib));
 						break;
 					}
 					case 1459:
 					{
 						if(CheckDouble(comparetype, award.m_iFactionContrib, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1459, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iFactionContrib));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1459, false), mConvert.Int32ToString(award.m_iFactionContrib));
 						break;
 					}
 					case 1460:
 					{
 						if(CheckDouble(comparetype, award.m_iFactionExpContrib, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1460, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iFactionExpContrib));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1460, false), mConvert.Int32ToString(award.m_iFactionExpContrib));
 						break;
 					}
 					case 1462_5075:	//m_PQRankingAward.m_RankingAward.m_iRankingStart
@@ -530,7 +529,7 @@ namespace sTASKedit
 						for(int i=0; i<award.m_PQRankingAward.m_RankingAward.Length; i++)
 						{
 							if(CheckDouble(comparetype, award.m_PQRankingAward.m_RankingAward[i].m_iRankingStart, values))
-								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5075, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_PQRankingAward.m_RankingAward[i].m_iRankingStart));
+								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5075, false), mConvert.Int32ToString(award.m_PQRankingAward.m_RankingAward[i].m_iRankingStart));
 						}
 						break;
 					}
@@ -539,7 +538,7 @@ namespace sTASKedit
 						for(int i=0; i<award.m_PQRankingAward.m_RankingAward.Length; i++)
 						{
 							if(CheckDouble(comparetype, award.m_PQRankingAward.m_RankingAward[i].m_iRankingEnd, values))
-								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5076, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_PQRankingAward.m_RankingAward[i].m_iRankingEnd));
+								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5076, false), mConvert.Int32ToString(award.m_PQRankingAward.m_RankingAward[i].m_iRankingEnd));
 						}
 						break;
 					}
@@ -557,7 +556,7 @@ namespace sTASKedit
 						for(int i=0; i<award.m_PQRankingAward.m_RankingAward.Length; i++)
 						{
 							if(CheckDouble(comparetype, award.m_PQRankingAward.m_RankingAward[i].m_ulAwardItemNum, values))
-								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5079, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_PQRankingAward.m_RankingAward[i].m_ulAwardItemNum));
+								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6082, true) + " " + GlobalProgramData.GetLocalization(1462, true) + " " + GlobalProgramData.GetLocalization(5079, false), mConvert.Int32ToString(award.m_PQRankingAward.m_RankingAward[i].m_ulAwardItemNum));
 						}
 						break;
 					}
@@ -676,7 +675,7 @@ namespace sTASKedit
 					case 1467:
 					{
 						if(CheckDouble(comparetype, award.m_lNum, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1467, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_lNum));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1467, false), mConvert.Int32ToString(award.m_lNum));
 						break;
 					}
 					case 1468_5084:	//award.m_plDisplayKey[i]
@@ -722,31 +721,31 @@ namespace sTASKedit
 					case 1471:
 					{
 						if(CheckDouble(comparetype, award.m_iForceContribution, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1471, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iForceContribution));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1471, false), mConvert.Int32ToString(award.m_iForceContribution));
 						break;
 					}
 					case 1472:
 					{
 						if(CheckDouble(comparetype, award.m_iForceReputation, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1472, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iForceReputation));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1472, false), mConvert.Int32ToString(award.m_iForceReputation));
 						break;
 					}
 					case 1473:
 					{
 						if(CheckDouble(comparetype, award.m_iForceActivity, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1473, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iForceActivity));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1473, false), mConvert.Int32ToString(award.m_iForceActivity));
 						break;
 					}
 					case 1474:
 					{
 						if(CheckDouble(comparetype, award.m_iForceSetRepu, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1474, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iForceSetRepu));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1474, false), mConvert.Int32ToString(award.m_iForceSetRepu));
 						break;
 					}
 					case 1475:
 					{
 						if(CheckDouble(comparetype, award.m_iTaskLimit, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1475, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iTaskLimit));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1475, false), mConvert.Int32ToString(award.m_iTaskLimit));
 						break;
 					}
 					case 1476_5085:	//award.m_pTitleAward.m_ulTitleID
@@ -770,13 +769,13 @@ namespace sTASKedit
 					case 1477:
 					{
 						if(CheckDouble(comparetype, award.m_iLeaderShip, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1477, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iLeaderShip));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1477, false), mConvert.Int32ToString(award.m_iLeaderShip));
 						break;
 					}
 					case 1478:
 					{
 						if(CheckDouble(comparetype, award.m_iWorldContribution, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1478, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iWorldContribution));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1478, false), mConvert.Int32ToString(award.m_iWorldContribution));
 						break;
 					}
 					// Cases 1479 to 1483 read fixed slots 0 to 4 of m_iHomeResource, one localized
@@ -784,43 +783,43 @@ namespace sTASKedit
 					case 1479:
 					{
 						if(CheckDouble(comparetype, award.m_iHomeResource[0], values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1479, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iHomeResource[0]));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1479, false), mConvert.Int32ToString(award.m_iHomeResource[0]));
 						break;
 					}
 					case 1480:
 					{
 						if(CheckDouble(comparetype, award.m_iHomeResource[1], values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1480, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iHomeResource[1]));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1480, false), mConvert.Int32ToString(award.m_iHomeResource[1]));
 						break;
 					}
 					case 1481:
 					{
 						if(CheckDouble(comparetype, award.m_iHomeResource[2], values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1481, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iHomeResource[2]));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1481, false), mConvert.Int32ToString(award.m_iHomeResource[2]));
 						break;
 					}
 					case 1482:
 					{
 						if(CheckDouble(comparetype, award.m_iHomeResource[3], values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1482, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iHomeResource[3]));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1482, false), mConvert.Int32ToString(award.m_iHomeResource[3]));
 						break;
 					}
 					case 1483:
 					{
 						if(CheckDouble(comparetype, award.m_iHomeResource[4], values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1483, false), FENRIZAGlobals.mConvert.Int32ToString(award.m_iHomeResource[4]));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1483, false), mConvert.Int32ToString(award.m_iHomeResource[4]));
 						break;
 					}
 					case 1486:
 					{
 						if(CheckDouble(comparetype, award.AwardFactionMoney, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1486, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardFactionMoney));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1486, false), mConvert.Int32ToString(award.AwardFactionMoney));
 						break;
 					}
 					case 1487:
 					{
 						if(CheckDouble(comparetype, award.AwardFactionPersonScore, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1487, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardFactionPersonScore));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1487, false), mConvert.Int32ToString(award.AwardFactionPersonScore));
 						break;
 					}
 					// Each faction target entry is tested separately, and id and count are
@@ -839,7 +838,7 @@ namespace sTASKedit
 						for(int i=0; i<award.AwardFactionTargetData.Length; i++)
 						{
 							if(CheckDouble(comparetype, award.AwardFactionTargetData[i].Num, values))
-								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1488, true) + " " + GlobalProgramData.GetLocalization(5098, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardFactionTargetData[i].Num));
+								AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1488, true) + " " + GlobalProgramData.GetLocalization(5098, false), mConvert.Int32ToString(award.AwardFactionTargetData[i].Num));
 						}
 						break;
 					}
@@ -860,37 +859,37 @@ namespace sTASKedit
 					case 6125_1492:	//award.submit_rank.Param3
 					{
 						if(CheckDouble(comparetype, award.submit_rank.Param3, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6125, true) + " " + GlobalProgramData.GetLocalization(1492, false), FENRIZAGlobals.mConvert.Int32ToString(award.submit_rank.Param3));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(6125, true) + " " + GlobalProgramData.GetLocalization(1492, false), mConvert.Int32ToString(award.submit_rank.Param3));
 						break;
 					}
 					case 1495:
 					{
 						if(CheckDouble(comparetype, award.AwardMentorStudent, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1495, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardMentorStudent));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1495, false), mConvert.Int32ToString(award.AwardMentorStudent));
 						break;
 					}
 					case 1496:
 					{
 						if(CheckDouble(comparetype, award.AwardCoupleIntimacy, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1496, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardCoupleIntimacy));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1496, false), mConvert.Int32ToString(award.AwardCoupleIntimacy));
 						break;
 					}
 					case 1498:
 					{
 						if(CheckDouble(comparetype, award.AwardRedBookExp, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1498, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardRedBookExp));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1498, false), mConvert.Int32ToString(award.AwardRedBookExp));
 						break;
 					}
 					case 1499:
 					{
 						if(CheckDouble(comparetype, award.AwardCampScore, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1499, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardCampScore));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype+GlobalProgramData.GetLocalization(1499, false), mConvert.Int32ToString(award.AwardCampScore));
 						break;
 					}
 					case 1500:
 					{
 						if (CheckDouble(comparetype, award.AwardCrossServerMoney, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1500, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardCrossServerMoney));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1500, false), mConvert.Int32ToString(award.AwardCrossServerMoney));
 						break;
 					}
 					case 1501:
@@ -902,13 +901,13 @@ namespace sTASKedit
 					case 1502:
 					{
 						if (CheckDouble(comparetype, award.AwardFriendPoint, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1502, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardFriendPoint));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1502, false), mConvert.Int32ToString(award.AwardFriendPoint));
 						break;
 					}
 					case 1503:
 					{
 						if (CheckDouble(comparetype, award.InviterAwardCount, values))
-							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1503, false), FENRIZAGlobals.mConvert.Int32ToString(award.InviterAwardCount));
+							AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1503, false), mConvert.Int32ToString(award.InviterAwardCount));
 						break;
 					}
 					// This case is indented differently from its neighbours but behaves the same
@@ -916,7 +915,7 @@ namespace sTASKedit
 					case 1505:
                     {
                             if (CheckDouble(comparetype, award.AwardPerceptionValue, values))
-                                AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1505, false), FENRIZAGlobals.mConvert.Int32ToString(award.AwardPerceptionValue));
+                                AddRow(ref dataGridView_ExtendedSearchResult, task, awardtype + GlobalProgramData.GetLocalization(1505, false), mConvert.Int32ToString(award.AwardPerceptionValue));
                             break;
                     }
 

@@ -1238,6 +1238,18 @@ namespace sTASKedit
             }
             return result;
         }
+
+        /// <summary>
+        /// Every task with all its sub-tasks, each parent before its children.
+        /// </summary>
+        public static IEnumerable<ATaskTempl> GetAllTasks(this ATaskTempl[] tasks)
+        {
+            foreach (ATaskTempl task in tasks)
+            {
+                yield return task;
+                foreach (ATaskTempl sub in task.pSub.GetAllTasks()) yield return sub;
+            }
+        }
         #endregion
 
         #region GetElParamValue

@@ -1067,7 +1067,7 @@ namespace sTASKedit
                             string fname = "\\" + GlobalProgramData.ConfigINI.Read(Section, String.Format("TypeIcon{0}{1}", i, j));
                             if (File.Exists(Application.StartupPath + fname))
                             {
-                                imageList.Images.Add(Image.FromFile(Application.StartupPath + fname));
+                                imageList.Images.Add(Image.FromFile((Application.StartupPath + fname).Replace('\\', Path.DirectorySeparatorChar)));
                             }
                             else
                             {
@@ -1083,7 +1083,7 @@ namespace sTASKedit
                     string fname = "\\" + GlobalProgramData.ConfigINI.Read(Section, String.Format("TypeIconGM"));
                     if (File.Exists(Application.StartupPath + fname))
                     {
-                        imageList.Images.Add(Image.FromFile(Application.StartupPath + fname));
+                        imageList.Images.Add(Image.FromFile((Application.StartupPath + fname).Replace('\\', Path.DirectorySeparatorChar)));
                     }
                     else
                     {

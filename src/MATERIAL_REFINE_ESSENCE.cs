@@ -1,4 +1,3 @@
-using RAEN;
 using System;
 using sTASKedit;
 

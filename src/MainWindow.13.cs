@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using tasks;
 using elements;
-using dataconvert;
 using package;
 
 namespace sTASKedit
@@ -241,11 +240,11 @@ namespace sTASKedit
                         for(int i=0;i<SelectedTask.m_AwByRatio_S.m_Awards.Length;i++) {
                             // Each entry's time share is the time limit times its ratio, truncated
                             // to whole seconds. For example, 600 s at ratio 0.25 gives 150 s.
-                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.SecondsToString((int)((float)SelectedTask.m_ulTimeLimit*SelectedTask.m_AwByRatio_S.m_Ratios[i]),0));
+                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.SecondsToString((int)((float)SelectedTask.m_ulTimeLimit*SelectedTask.m_AwByRatio_S.m_Ratios[i]),0));
                         }
                     } else {
                         for(int i=0;i<SelectedTask.m_AwByRatio_F.m_Awards.Length;i++) {
-                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.SecondsToString((int)((float)SelectedTask.m_ulTimeLimit*SelectedTask.m_AwByRatio_F.m_Ratios[i]),0));
+                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.SecondsToString((int)((float)SelectedTask.m_ulTimeLimit*SelectedTask.m_AwByRatio_F.m_Ratios[i]),0));
                         }
                     }
                 } else if(comboBox_m_ulAwardType_S_m_ulAwardType_F.SelectedIndex==3) {
@@ -253,11 +252,11 @@ namespace sTASKedit
                         for(int i=0;i<SelectedTask.m_AwByItems_S.m_Awards.Length;i++) {
                             // The loop is bounded by m_Awards but reads m_Counts, so m_Counts must
                             // be at least as long.
-                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.Int32ToString(SelectedTask.m_AwByItems_S.m_Counts[i]));
+                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.Int32ToString(SelectedTask.m_AwByItems_S.m_Counts[i]));
                         }
                     } else {
                         for(int i=0;i<SelectedTask.m_AwByItems_F.m_Awards.Length;i++) {
-                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.Int32ToString(SelectedTask.m_AwByItems_F.m_Counts[i]));
+                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.Int32ToString(SelectedTask.m_AwByItems_F.m_Counts[i]));
                         }
                     }
                 } else if(comboBox_m_ulAwardType_S_m_ulAwardType_F.SelectedIndex==4) {
@@ -268,7 +267,7 @@ namespace sTASKedit
                             // rounded by Convert.ToInt32 to the nearest integer, with halves going
                             // to the even neighbour.
                             if(SelectedTask.TaskEventType != 1) {
-                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.Int32ToString(Convert.ToInt32(SelectedTask.AwByTaskEventRatio_S.m_Ratios[i])));
+                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.Int32ToString(Convert.ToInt32(SelectedTask.AwByTaskEventRatio_S.m_Ratios[i])));
                             } else {
                                 // Worked example: TaskEventTime 200 at ratio 25 gives 200 / 100 *
                                 // 25 = 50, shown as "25% (50)".
@@ -276,13 +275,13 @@ namespace sTASKedit
                                 real/=100f;
                                 real*=SelectedTask.AwByTaskEventRatio_S.m_Ratios[i];
                                 
-                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+SelectedTask.AwByTaskEventRatio_S.m_Ratios[i].ToString()+"% ("+dataconvert.mConvert.Int32ToString(Convert.ToInt32(real))+")");
+                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+SelectedTask.AwByTaskEventRatio_S.m_Ratios[i].ToString()+"% ("+mConvert.Int32ToString(Convert.ToInt32(real))+")");
                             }
                         }
                     } else {
                         for(int i=0;i<SelectedTask.AwByTaskEventRatio_F.m_Awards.Length;i++) {
                             if(SelectedTask.TaskEventType != 1) {
-                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.Int32ToString(Convert.ToInt32(SelectedTask.AwByTaskEventRatio_F.m_Ratios[i])));
+                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.Int32ToString(Convert.ToInt32(SelectedTask.AwByTaskEventRatio_F.m_Ratios[i])));
                             } else {
                                 // Same percentage of TaskEventTime as on the success side: event
                                 // time / 100 * ratio.
@@ -290,7 +289,7 @@ namespace sTASKedit
                                 real/=100f;
                                 real*=SelectedTask.AwByTaskEventRatio_F.m_Ratios[i];
                                 
-                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+SelectedTask.AwByTaskEventRatio_F.m_Ratios[i].ToString()+"% ("+dataconvert.mConvert.Int32ToString(Convert.ToInt32(real))+")");
+                                listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+SelectedTask.AwByTaskEventRatio_F.m_Ratios[i].ToString()+"% ("+mConvert.Int32ToString(Convert.ToInt32(real))+")");
                             }
                         }
                     }
@@ -298,11 +297,11 @@ namespace sTASKedit
                     if(radioButton_AwardSuccess.Checked) {
                         for(int i=0;i<SelectedTask.AwByCarrierHp_S.m_Awards.Length;i++) {
                             // AwardCarrierHp must be at least as long as m_Awards.
-                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.Int32ToString(SelectedTask.AwByCarrierHp_S.AwardCarrierHp[i]));
+                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.Int32ToString(SelectedTask.AwByCarrierHp_S.AwardCarrierHp[i]));
                         }
                     } else {
                         for(int i=0;i<SelectedTask.AwByCarrierHp_F.m_Awards.Length;i++) {
-                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+dataconvert.mConvert.Int32ToString(SelectedTask.AwByCarrierHp_F.AwardCarrierHp[i]));
+                            listBox_Award_m_Ratios_m_Counts.Items.Add("["+(i+1).ToString()+"] "+mConvert.Int32ToString(SelectedTask.AwByCarrierHp_F.AwardCarrierHp[i]));
                         }
                     }
                 } else if(comboBox_m_ulAwardType_S_m_ulAwardType_F.SelectedIndex==6) {

@@ -49,7 +49,7 @@ namespace sTASKedit
             string textBox_search_text = textBox_search.Text;
             Search.SearchType searchType = (Search.SearchType)comboBox_search.SelectedIndex;
             // An id search with non-numeric text falls back to a name search instead of failing.
-            if (searchType == Search.SearchType.prowId && !Int32.TryParse(textBox_search_text, out _))
+            if (searchType == Search.SearchType.enumSTID && !Int32.TryParse(textBox_search_text, out _))
             {
                 searchType = Search.SearchType.enumSTName;
             }

@@ -53,7 +53,7 @@ namespace sTASKedit
 					}
 					else
 					{
-						text2 = GlobalProgramData.GetLocalization(2310U, false);
+						text2 = GlobalProgramData.GetLocalization(2310, false);
 					}
 					this.toolTip_Element.ToolTipTitle = text;
 					Point position = ((Control)sender).SetToolTipPos();
@@ -97,7 +97,7 @@ namespace sTASKedit
 			if (Settings.Fields.EnableShowInfo && ((Control)sender).Text != "")
 			{
 				string text = "";
-				string text2 = GlobalProgramData.GetLocalization(402U, false);
+				string text2 = GlobalProgramData.GetLocalization(402, false);
 				int id = Convert.ToInt32(((Control)sender).Text);
 				if (id != 0)
 				{
@@ -105,7 +105,7 @@ namespace sTASKedit
 					text2 = GlobalFunctions.ColorClean(GlobalProgramData.GetSkillDesc(id));
 					// Compares against localized text 404; the skill name is taken as the title
 					// only when the description does not equal that text.
-					if (text != GlobalProgramData.GetLocalization(404U, false) && text2 != GlobalProgramData.GetLocalization(404U, false))
+					if (text != GlobalProgramData.GetLocalization(404, false) && text2 != GlobalProgramData.GetLocalization(404, false))
 					{
 						text = skillName;
 					}
@@ -197,7 +197,7 @@ namespace sTASKedit
 					}
 					else
 					{
-						text2 = GlobalProgramData.GetLocalization(2310U, false);
+						text2 = GlobalProgramData.GetLocalization(2310, false);
 					}
 					this.toolTip_Element.ToolTipTitle = text;
 					Point position = ((Control)sender).SetToolTipPos();
@@ -221,7 +221,7 @@ namespace sTASKedit
 					// shows the faction name as the title and a newline as the body.
 					if (forceid == -1)
 					{
-						text2 = GlobalProgramData.GetLocalization(2531U, false);
+						text2 = GlobalProgramData.GetLocalization(2531, false);
 					}
 					else if (forceid != 0)
 					{
@@ -232,7 +232,7 @@ namespace sTASKedit
 					}
 					else
 					{
-						text2 = GlobalProgramData.GetLocalization(2310U, false);
+						text2 = GlobalProgramData.GetLocalization(2310, false);
 					}
 					this.toolTip_Element.ToolTipTitle = text;
 					Point position = ((Control)sender).SetToolTipPos();
@@ -259,7 +259,7 @@ namespace sTASKedit
 					}
 					else
 					{
-						text2 = GlobalProgramData.GetLocalization(2310U, false);
+						text2 = GlobalProgramData.GetLocalization(2310, false);
 					}
 					this.toolTip_Element.ToolTipTitle = text;
 					Point position = ((Control)sender).SetToolTipPos();
@@ -342,7 +342,7 @@ namespace sTASKedit
 					}
 					else
 					{
-						text2 = GlobalProgramData.GetLocalization(2310U, false);
+						text2 = GlobalProgramData.GetLocalization(2310, false);
 					}
 					position = ((Control)sender).SetToolTipPos();
 					this.toolTip_Element.ToolTipTitle = text;
@@ -447,6 +447,8 @@ namespace sTASKedit
 		/// </summary>
 		private void comboBox_m_ulType_DrawItem(object sender, DrawItemEventArgs e)
 		{
+			// Nothing is drawn for the edit part while no item is selected (index -1).
+			if (e.Index < 0) return;
 			SolidBrush brush = new SolidBrush(Color.FromArgb(255, 255, 255));
 			Image image = GlobalProgramData.imageList1.Images[0];
 			switch (e.Index)
@@ -642,6 +644,8 @@ namespace sTASKedit
 		/// </summary>
 		private void comboBox_m_ulPremise_Period_DrawItem(object sender, DrawItemEventArgs e)
 		{
+			// Nothing is drawn for the edit part while no item is selected (index -1).
+			if (e.Index < 0) return;
 			SolidBrush brush = new SolidBrush(Color.FromArgb(255, 255, 255));
 			switch (e.Index)
 			{
@@ -711,6 +715,8 @@ namespace sTASKedit
 		/// </summary>
 		private void comboBox_m_enumMethod_DrawItem(object sender, DrawItemEventArgs e)
 		{
+			// Nothing is drawn for the edit part while no item is selected (index -1).
+			if (e.Index < 0) return;
 			SolidBrush solidBrush = new SolidBrush(Color.FromArgb(0, 0, 0));
 			switch (e.Index)
 			{
@@ -836,6 +842,8 @@ namespace sTASKedit
 		/// </summary>
 		private void comboBox_m_enumFinishType_DrawItem(object sender, DrawItemEventArgs e)
 		{
+			// Nothing is drawn for the edit part while no item is selected (index -1).
+			if (e.Index < 0) return;
 			SolidBrush solidBrush = new SolidBrush(Color.FromArgb(0, 0, 0));
 			switch (e.Index)
 			{

@@ -374,7 +374,7 @@ namespace sTASKedit
             {
                 // The icon is scaled once to the element icon size so it can be drawn like any
                 // other element icon.
-                Image image = new Bitmap(Application.StartupPath + "\\images\\unknown_item_icon.png");
+                Image image = new Bitmap(Path.Combine(Application.StartupPath, "images", "unknown_item_icon.png"));
                 GlobalProgramData.UnknownItemIcon = new Bitmap(GlobalProgramData.ElementIconWidth, GlobalProgramData.ElementIconHeight);
                 using (Graphics graphics = Graphics.FromImage(GlobalProgramData.UnknownItemIcon))
                 {
@@ -633,7 +633,7 @@ namespace sTASKedit
             this.toolTip.SetToolTip(this.textBox_m_ulDelvNPC, "");
             this.toolTip.SetToolTip(this.textBox_m_ulAwardNPC, "");
             this.toolTip.SetToolTip(this.textBox_TMBindCarrierId, "");
-            if (this.LoadedTask)
+            if (LoadedTask)
             {
                 this.select_task(null, null);
             }

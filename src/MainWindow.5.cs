@@ -13,16 +13,16 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_pszPQExp_Debug(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
 				// Grow the expression text list by one slot and give it a 64-char buffer, the
 				// fixed width every expression string uses.
-				MainWindow.SelectedTask.m_pszPQExp = MethodExtensions.Resize<char[]>(MainWindow.SelectedTask.m_pszPQExp, MainWindow.SelectedTask.m_pszPQExp.Length + 1);
-				MainWindow.SelectedTask.m_pszPQExp[MainWindow.SelectedTask.m_pszPQExp.Length - 1] = new char[64];
+				this.SelectedTask.m_pszPQExp = MethodExtensions.Resize<char[]>(this.SelectedTask.m_pszPQExp, this.SelectedTask.m_pszPQExp.Length + 1);
+				this.SelectedTask.m_pszPQExp[this.SelectedTask.m_pszPQExp.Length - 1] = new char[64];
 				// The token array is resized in step with the text array. If only one of them
 				// grew, later code indexing both by row would read past the shorter one.
-				MainWindow.SelectedTask.m_pPQExpArr = MethodExtensions.Resize<TASK_EXPRESSION[]>(MainWindow.SelectedTask.m_pPQExpArr, MainWindow.SelectedTask.m_pPQExpArr.Length + 1);
-				MainWindow.SelectedTask.m_pPQExpArr[MainWindow.SelectedTask.m_pPQExpArr.Length - 1] = new TASK_EXPRESSION[64];
+				this.SelectedTask.m_pPQExpArr = MethodExtensions.Resize<TASK_EXPRESSION[]>(this.SelectedTask.m_pPQExpArr, this.SelectedTask.m_pPQExpArr.Length + 1);
+				this.SelectedTask.m_pPQExpArr[this.SelectedTask.m_pPQExpArr.Length - 1] = new TASK_EXPRESSION[64];
 				// One text column plus two columns for each of the 64 token slots: 1 + 64 * 2 =
 				// 129 cells.
 				string[] array = new string[129];
@@ -31,13 +31,13 @@ namespace sTASKedit
 				// slot 63 uses cells 127 and 128.
 				for (int i = 0; i < 64; i++)
 				{
-					MainWindow.SelectedTask.m_pPQExpArr[MainWindow.SelectedTask.m_pPQExpArr.Length - 1][i] = new TASK_EXPRESSION();
+					this.SelectedTask.m_pPQExpArr[this.SelectedTask.m_pPQExpArr.Length - 1][i] = new TASK_EXPRESSION();
 					array[i * 2 + 1] = "0";
 					array[i * 2 + 2] = "0";
 				}
 				// The count comes from the array length rather than from an increment, so it
 				// cannot drift from the real number of expressions.
-				MainWindow.SelectedTask.m_ulPQExpCnt = MainWindow.SelectedTask.m_pszPQExp.Length;
+				this.SelectedTask.m_ulPQExpCnt = this.SelectedTask.m_pszPQExp.Length;
 				this.dataGridView_m_pszPQExp_Debug.Rows.Add(array);
 				// Row headers are 1-based: the first row added shows "1".
 				this.dataGridView_m_pszPQExp_Debug.Rows[this.dataGridView_m_pszPQExp_Debug.RowCount - 1].HeaderCell.Value = this.dataGridView_m_pszPQExp_Debug.RowCount.ToString();
@@ -50,15 +50,15 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_MonstersContrib(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulMonsterContribCnt < 100)
+				if (this.SelectedTask.m_ulMonsterContribCnt < 100)
 				{
-					MainWindow.SelectedTask.m_MonstersContrib = MethodExtensions.Resize<MONSTERS_CONTRIB>(MainWindow.SelectedTask.m_MonstersContrib, MainWindow.SelectedTask.m_MonstersContrib.Length + 1);
-					MainWindow.SelectedTask.m_MonstersContrib[MainWindow.SelectedTask.m_MonstersContrib.Length - 1] = new MONSTERS_CONTRIB();
+					this.SelectedTask.m_MonstersContrib = MethodExtensions.Resize<MONSTERS_CONTRIB>(this.SelectedTask.m_MonstersContrib, this.SelectedTask.m_MonstersContrib.Length + 1);
+					this.SelectedTask.m_MonstersContrib[this.SelectedTask.m_MonstersContrib.Length - 1] = new MONSTERS_CONTRIB();
 					// The count is taken from the new array length, which keeps the stored count
 					// and the array in agreement.
-					MainWindow.SelectedTask.m_ulMonsterContribCnt = MainWindow.SelectedTask.m_MonstersContrib.Length;
+					this.SelectedTask.m_ulMonsterContribCnt = this.SelectedTask.m_MonstersContrib.Length;
 					this.dataGridView_m_MonstersContrib.Rows.Add(new string[]
 					{
 						"0",
@@ -82,30 +82,30 @@ namespace sTASKedit
 		/// </summary>
 		private void add_PropMonsterSummoned_m_Monsters(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.PropMonsterSummonedCnt < 32)
+				if (this.SelectedTask.PropMonsterSummonedCnt < 32)
 				{
 					// The task-level count is bumped first, because the slot index on the
 					// following lines is derived from it (new count - 1).
-					ATaskTemplFixedData selectedTask = MainWindow.SelectedTask;
+					ATaskTemplFixedData selectedTask = this.SelectedTask;
 					int propMonsterSummonedCnt = selectedTask.PropMonsterSummonedCnt;
 					selectedTask.PropMonsterSummonedCnt = propMonsterSummonedCnt + 1;
 					// The award object keeps its own monster count, which must move together with
 					// the task-level count.
-					AWARD_MONSTERS_SUMMONED propMonsterSummoned = MainWindow.SelectedTask.PropMonsterSummoned;
+					AWARD_MONSTERS_SUMMONED propMonsterSummoned = this.SelectedTask.PropMonsterSummoned;
 					propMonsterSummonedCnt = propMonsterSummoned.m_ulMonsterNum;
 					propMonsterSummoned.m_ulMonsterNum = propMonsterSummonedCnt + 1;
 					// New entries default to one monster at probability 1, and the grid row below
 					// shows the same defaults.
-					MainWindow.SelectedTask.PropMonsterSummoned.m_Monsters[MainWindow.SelectedTask.PropMonsterSummonedCnt - 1].m_ulMonsterNum = 1;
-					MainWindow.SelectedTask.PropMonsterSummoned.m_Monsters[MainWindow.SelectedTask.PropMonsterSummonedCnt - 1].m_fSummonProb = 1f;
+					this.SelectedTask.PropMonsterSummoned.m_Monsters[this.SelectedTask.PropMonsterSummonedCnt - 1].m_ulMonsterNum = 1;
+					this.SelectedTask.PropMonsterSummoned.m_Monsters[this.SelectedTask.PropMonsterSummonedCnt - 1].m_fSummonProb = 1f;
 					this.dataGridView_PropMonsterSummoned_m_Monsters.Rows.Add(new string[]
 					{
 						"0",
 						GlobalProgramData.GetLocalization(402, false),
 						"1",
-						MainWindow.ProbAddValueFormat,
+						this.ProbAddValueFormat,
 						"00-00:00:00"
 					});
 					DataGridViewRowHeaderCell headerCell = this.dataGridView_PropMonsterSummoned_m_Monsters.Rows[this.dataGridView_PropMonsterSummoned_m_Monsters.RowCount - 1].HeaderCell;
@@ -123,13 +123,13 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_PremItems(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulPremItems < 10)
+				if (this.SelectedTask.m_ulPremItems < 10)
 				{
-					MainWindow.SelectedTask.m_PremItems = MethodExtensions.Resize<ITEM_WANTED>(MainWindow.SelectedTask.m_PremItems, MainWindow.SelectedTask.m_PremItems.Length + 1);
-					MainWindow.SelectedTask.m_PremItems[MainWindow.SelectedTask.m_PremItems.Length - 1] = new ITEM_WANTED();
-					MainWindow.SelectedTask.m_ulPremItems = MainWindow.SelectedTask.m_PremItems.Length;
+					this.SelectedTask.m_PremItems = MethodExtensions.Resize<ITEM_WANTED>(this.SelectedTask.m_PremItems, this.SelectedTask.m_PremItems.Length + 1);
+					this.SelectedTask.m_PremItems[this.SelectedTask.m_PremItems.Length - 1] = new ITEM_WANTED();
+					this.SelectedTask.m_ulPremItems = this.SelectedTask.m_PremItems.Length;
 					this.dataGridView_m_PremItems.Rows.Add(new object[]
 					{
 						"0",
@@ -137,7 +137,7 @@ namespace sTASKedit
 						GlobalProgramData.GetLocalization(402, false),
 						"True",
 						"1",
-						MainWindow.ProbAddValueFormat,
+						this.ProbAddValueFormat,
 						"00-00:00:00"
 					});
 					this.dataGridView_m_PremItems.Rows[this.dataGridView_m_PremItems.RowCount - 1].HeaderCell.Value = this.dataGridView_m_PremItems.RowCount.ToString();
@@ -152,13 +152,13 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_GivenItems(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulGivenItems < 10)
+				if (this.SelectedTask.m_ulGivenItems < 10)
 				{
-					MainWindow.SelectedTask.m_GivenItems = MethodExtensions.Resize<ITEM_WANTED>(MainWindow.SelectedTask.m_GivenItems, MainWindow.SelectedTask.m_GivenItems.Length + 1);
-					MainWindow.SelectedTask.m_GivenItems[MainWindow.SelectedTask.m_GivenItems.Length - 1] = new ITEM_WANTED();
-					MainWindow.SelectedTask.m_ulGivenItems = MainWindow.SelectedTask.m_GivenItems.Length;
+					this.SelectedTask.m_GivenItems = MethodExtensions.Resize<ITEM_WANTED>(this.SelectedTask.m_GivenItems, this.SelectedTask.m_GivenItems.Length + 1);
+					this.SelectedTask.m_GivenItems[this.SelectedTask.m_GivenItems.Length - 1] = new ITEM_WANTED();
+					this.SelectedTask.m_ulGivenItems = this.SelectedTask.m_GivenItems.Length;
 					this.dataGridView_m_GivenItems.Rows.Add(new object[]
 					{
 						"0",
@@ -166,7 +166,7 @@ namespace sTASKedit
 						GlobalProgramData.GetLocalization(402, false),
 						"True",
 						"1",
-						MainWindow.ProbAddValueFormat,
+						this.ProbAddValueFormat,
 						"00-00:00:00"
 					});
 					this.dataGridView_m_GivenItems.Rows[this.dataGridView_m_GivenItems.RowCount - 1].HeaderCell.Value = this.dataGridView_m_GivenItems.RowCount.ToString();
@@ -182,9 +182,9 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_ulPremise_Tasks(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulPremise_Task_Count < GlobalFunctions.GetMaxPremTaskCount(GlobalData.version))
+				if (this.SelectedTask.m_ulPremise_Task_Count < GlobalFunctions.GetMaxPremTaskCount(GlobalData.version))
 				{
 					this.dataGridView_m_ulPremise_Tasks.Rows.Add(new string[]
 					{
@@ -194,7 +194,7 @@ namespace sTASKedit
 					});
 					// Reading the count back from the grid after the add keeps it equal to the
 					// number of visible rows.
-					MainWindow.SelectedTask.m_ulPremise_Task_Count = this.dataGridView_m_ulPremise_Tasks.Rows.Count;
+					this.SelectedTask.m_ulPremise_Task_Count = this.dataGridView_m_ulPremise_Tasks.Rows.Count;
 					this.dataGridView_m_ulPremise_Tasks.Rows[this.dataGridView_m_ulPremise_Tasks.RowCount - 1].HeaderCell.Value = this.dataGridView_m_ulPremise_Tasks.RowCount.ToString();
 					return;
 				}
@@ -208,9 +208,9 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_ulMutexTasks(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulMutexTaskCount < 5)
+				if (this.SelectedTask.m_ulMutexTaskCount < 5)
 				{
 					this.dataGridView_m_ulMutexTasks.Rows.Add(new string[]
 					{
@@ -218,7 +218,7 @@ namespace sTASKedit
 						"0",
 						GlobalProgramData.GetLocalization(402, false)
 					});
-					MainWindow.SelectedTask.m_ulMutexTaskCount = this.dataGridView_m_ulMutexTasks.Rows.Count;
+					this.SelectedTask.m_ulMutexTaskCount = this.dataGridView_m_ulMutexTasks.Rows.Count;
 					this.dataGridView_m_ulMutexTasks.Rows[this.dataGridView_m_ulMutexTasks.RowCount - 1].HeaderCell.Value = this.dataGridView_m_ulMutexTasks.RowCount.ToString();
 					return;
 				}
@@ -231,13 +231,13 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_TeamMemsWanted(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulTeamMemsWanted < GlobalFunctions.GetMaxTeamMemWanted(GlobalData.version))
+				if (this.SelectedTask.m_ulTeamMemsWanted < GlobalFunctions.GetMaxTeamMemWanted(GlobalData.version))
 				{
-					MainWindow.SelectedTask.m_TeamMemsWanted = MethodExtensions.Resize<TEAM_MEM_WANTED>(MainWindow.SelectedTask.m_TeamMemsWanted, MainWindow.SelectedTask.m_TeamMemsWanted.Length + 1);
-					MainWindow.SelectedTask.m_TeamMemsWanted[MainWindow.SelectedTask.m_TeamMemsWanted.Length - 1] = new TEAM_MEM_WANTED();
-					MainWindow.SelectedTask.m_ulTeamMemsWanted = MainWindow.SelectedTask.m_TeamMemsWanted.Length;
+					this.SelectedTask.m_TeamMemsWanted = MethodExtensions.Resize<TEAM_MEM_WANTED>(this.SelectedTask.m_TeamMemsWanted, this.SelectedTask.m_TeamMemsWanted.Length + 1);
+					this.SelectedTask.m_TeamMemsWanted[this.SelectedTask.m_TeamMemsWanted.Length - 1] = new TEAM_MEM_WANTED();
+					this.SelectedTask.m_ulTeamMemsWanted = this.SelectedTask.m_TeamMemsWanted.Length;
 					// The default grid values must match what the grid reads back. Each combo
 					// column takes its first item, so these columns need at least one item.
 					this.dataGridView_m_TeamMemsWanted.Rows.Add(new string[]
@@ -269,12 +269,12 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_PremTitles(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_iPremTitleNumTotal < 10)
+				if (this.SelectedTask.m_iPremTitleNumTotal < 10)
 				{
-					MainWindow.SelectedTask.m_PremTitles = MethodExtensions.Resize<int>(MainWindow.SelectedTask.m_PremTitles, MainWindow.SelectedTask.m_PremTitles.Length + 1);
-					MainWindow.SelectedTask.m_iPremTitleNumTotal = MainWindow.SelectedTask.m_PremTitles.Length;
+					this.SelectedTask.m_PremTitles = MethodExtensions.Resize<int>(this.SelectedTask.m_PremTitles, this.SelectedTask.m_PremTitles.Length + 1);
+					this.SelectedTask.m_iPremTitleNumTotal = this.SelectedTask.m_PremTitles.Length;
 					this.dataGridView_m_PremTitles.Rows.Add(new string[]
 					{
 						"0",
@@ -292,9 +292,9 @@ namespace sTASKedit
 		/// </summary>
 		private void add_NeededTask(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.NeededTaskCount < 5)
+				if (this.SelectedTask.NeededTaskCount < 5)
 				{
 					this.dataGridView_NeededTask.Rows.Add(new string[]
 					{
@@ -302,7 +302,7 @@ namespace sTASKedit
 						"0",
 						GlobalProgramData.GetLocalization(402, false)
 					});
-					MainWindow.SelectedTask.NeededTaskCount = this.dataGridView_NeededTask.Rows.Count;
+					this.SelectedTask.NeededTaskCount = this.dataGridView_NeededTask.Rows.Count;
 					this.dataGridView_NeededTask.Rows[this.dataGridView_NeededTask.RowCount - 1].HeaderCell.Value = this.dataGridView_NeededTask.RowCount.ToString();
 					return;
 				}
@@ -316,33 +316,33 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_PlayerWanted(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulPlayerWanted < GlobalFunctions.GetMaxPlayerWanted(GlobalData.version))
+				if (this.SelectedTask.m_ulPlayerWanted < GlobalFunctions.GetMaxPlayerWanted(GlobalData.version))
 				{
-					MainWindow.SelectedTask.m_PlayerWanted = MethodExtensions.Resize<PLAYER_WANTED>(MainWindow.SelectedTask.m_PlayerWanted, MainWindow.SelectedTask.m_PlayerWanted.Length + 1);
-					MainWindow.SelectedTask.m_PlayerWanted[MainWindow.SelectedTask.m_PlayerWanted.Length - 1] = new PLAYER_WANTED();
+					this.SelectedTask.m_PlayerWanted = MethodExtensions.Resize<PLAYER_WANTED>(this.SelectedTask.m_PlayerWanted, this.SelectedTask.m_PlayerWanted.Length + 1);
+					this.SelectedTask.m_PlayerWanted[this.SelectedTask.m_PlayerWanted.Length - 1] = new PLAYER_WANTED();
 					// Each mask has its low bits all set: 32767 = 2^15 - 1, 16383 = 2^14 - 1, 4095
 					// = 2^12 - 1 and 1023 = 2^10 - 1. Newer versions therefore enable more bits by
 					// default. Check versions from highest to lowest, or a newer version would
 					// match an older branch first.
 					if (GlobalData.version >= 187)
 					{
-						MainWindow.SelectedTask.m_PlayerWanted[MainWindow.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 32767;
+						this.SelectedTask.m_PlayerWanted[this.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 32767;
 					}
 					else if (GlobalData.version >= 147)
 					{
-						MainWindow.SelectedTask.m_PlayerWanted[MainWindow.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 16383;
+						this.SelectedTask.m_PlayerWanted[this.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 16383;
 					}
 					else if (GlobalData.version >= 120)
 					{
-						MainWindow.SelectedTask.m_PlayerWanted[MainWindow.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 4095;
+						this.SelectedTask.m_PlayerWanted[this.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 4095;
 					}
 					else
 					{
-						MainWindow.SelectedTask.m_PlayerWanted[MainWindow.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 1023;
+						this.SelectedTask.m_PlayerWanted[this.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations = 1023;
 					}
-					MainWindow.SelectedTask.m_ulPlayerWanted = MainWindow.SelectedTask.m_PlayerWanted.Length;
+					this.SelectedTask.m_ulPlayerWanted = this.SelectedTask.m_PlayerWanted.Length;
 					// The occupation cell shows the mask just chosen, so the grid and the model
 					// start out agreeing.
 					this.dataGridView_m_PlayerWanted.Rows.Add(new object[]
@@ -353,8 +353,8 @@ namespace sTASKedit
 						GlobalProgramData.GetLocalization(402, false),
 						"1",
 						"False",
-						MainWindow.ProbAddValueFormat,
-						MainWindow.SelectedTask.m_PlayerWanted[MainWindow.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations.ToString(),
+						this.ProbAddValueFormat,
+						this.SelectedTask.m_PlayerWanted[this.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations.ToString(),
 						"1",
 						"150",
 						this.Column_m_PlayerWanted_m_Requirements_m_iGender.Items[0].ToString(),
@@ -376,13 +376,13 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_MonsterWanted(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulMonsterWanted < GlobalFunctions.GetMaxMonsterWanted(GlobalData.version))
+				if (this.SelectedTask.m_ulMonsterWanted < GlobalFunctions.GetMaxMonsterWanted(GlobalData.version))
 				{
-					MainWindow.SelectedTask.m_MonsterWanted = MethodExtensions.Resize<MONSTER_WANTED>(MainWindow.SelectedTask.m_MonsterWanted, MainWindow.SelectedTask.m_MonsterWanted.Length + 1);
-					MainWindow.SelectedTask.m_MonsterWanted[MainWindow.SelectedTask.m_MonsterWanted.Length - 1] = new MONSTER_WANTED();
-					MainWindow.SelectedTask.m_ulMonsterWanted = MainWindow.SelectedTask.m_MonsterWanted.Length;
+					this.SelectedTask.m_MonsterWanted = MethodExtensions.Resize<MONSTER_WANTED>(this.SelectedTask.m_MonsterWanted, this.SelectedTask.m_MonsterWanted.Length + 1);
+					this.SelectedTask.m_MonsterWanted[this.SelectedTask.m_MonsterWanted.Length - 1] = new MONSTER_WANTED();
+					this.SelectedTask.m_ulMonsterWanted = this.SelectedTask.m_MonsterWanted.Length;
 					this.dataGridView_m_MonsterWanted.Rows.Add(new object[]
 					{
 						"0",
@@ -393,7 +393,7 @@ namespace sTASKedit
 						GlobalProgramData.GetLocalization(402, false),
 						"0",
 						"False",
-						MainWindow.ProbAddValueFormat,
+						this.ProbAddValueFormat,
 						"False",
 						"0",
 						"0"
@@ -410,13 +410,13 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_ItemsWanted(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulItemsWanted < 10)
+				if (this.SelectedTask.m_ulItemsWanted < 10)
 				{
-					MainWindow.SelectedTask.m_ItemsWanted = MethodExtensions.Resize<ITEM_WANTED>(MainWindow.SelectedTask.m_ItemsWanted, MainWindow.SelectedTask.m_ItemsWanted.Length + 1);
-					MainWindow.SelectedTask.m_ItemsWanted[MainWindow.SelectedTask.m_ItemsWanted.Length - 1] = new ITEM_WANTED();
-					MainWindow.SelectedTask.m_ulItemsWanted = MainWindow.SelectedTask.m_ItemsWanted.Length;
+					this.SelectedTask.m_ItemsWanted = MethodExtensions.Resize<ITEM_WANTED>(this.SelectedTask.m_ItemsWanted, this.SelectedTask.m_ItemsWanted.Length + 1);
+					this.SelectedTask.m_ItemsWanted[this.SelectedTask.m_ItemsWanted.Length - 1] = new ITEM_WANTED();
+					this.SelectedTask.m_ulItemsWanted = this.SelectedTask.m_ItemsWanted.Length;
 					this.dataGridView_m_ItemsWanted.Rows.Add(new object[]
 					{
 						"0",
@@ -424,7 +424,7 @@ namespace sTASKedit
 						GlobalProgramData.GetLocalization(402, false),
 						"True",
 						"1",
-						MainWindow.ProbAddValueFormat,
+						this.ProbAddValueFormat,
 						"00-00:00:00"
 					});
 					this.dataGridView_m_ItemsWanted.Rows[this.dataGridView_m_ItemsWanted.RowCount - 1].HeaderCell.Value = this.dataGridView_m_ItemsWanted.RowCount.ToString();
@@ -440,35 +440,35 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_pReachSite(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
 				if (GlobalData.version < 80)
 				{
 					MessageBox.Show(GlobalProgramData.GetLocalization(409, false));
 					return;
 				}
-				if (MainWindow.SelectedTask.m_ulReachSiteCnt < GlobalFunctions.GetMaxTaskRegion(GlobalData.version))
+				if (this.SelectedTask.m_ulReachSiteCnt < GlobalFunctions.GetMaxTaskRegion(GlobalData.version))
 				{
-					MainWindow.SelectedTask.m_pReachSite = MethodExtensions.Resize<Task_Region>(MainWindow.SelectedTask.m_pReachSite, MainWindow.SelectedTask.m_pReachSite.Length + 1);
-					MainWindow.SelectedTask.m_pReachSite[MainWindow.SelectedTask.m_pReachSite.Length - 1] = new Task_Region();
+					this.SelectedTask.m_pReachSite = MethodExtensions.Resize<Task_Region>(this.SelectedTask.m_pReachSite, this.SelectedTask.m_pReachSite.Length + 1);
+					this.SelectedTask.m_pReachSite[this.SelectedTask.m_pReachSite.Length - 1] = new Task_Region();
 					// A new region takes the task's current reach-site map ID.
-					MainWindow.SelectedTask.m_pReachSite[MainWindow.SelectedTask.m_pReachSite.Length - 1].MapID = MainWindow.SelectedTask.m_ulReachSiteId;
+					this.SelectedTask.m_pReachSite[this.SelectedTask.m_pReachSite.Length - 1].MapID = this.SelectedTask.m_ulReachSiteId;
 					// The default box runs from -9999 to 9999 on every axis, spanning the full
 					// range this editor uses.
 					for (int i = 0; i < 3; i++)
 					{
-						MainWindow.SelectedTask.m_pReachSite[MainWindow.SelectedTask.m_pReachSite.Length - 1].zvMin.v[i] = -9999f;
+						this.SelectedTask.m_pReachSite[this.SelectedTask.m_pReachSite.Length - 1].zvMin.v[i] = -9999f;
 					}
 					for (int j = 0; j < 3; j++)
 					{
-						MainWindow.SelectedTask.m_pReachSite[MainWindow.SelectedTask.m_pReachSite.Length - 1].zvMax.v[j] = 9999f;
+						this.SelectedTask.m_pReachSite[this.SelectedTask.m_pReachSite.Length - 1].zvMax.v[j] = 9999f;
 					}
-					MainWindow.SelectedTask.m_ulReachSiteCnt = MainWindow.SelectedTask.m_pReachSite.Length;
+					this.SelectedTask.m_ulReachSiteCnt = this.SelectedTask.m_pReachSite.Length;
 					// The grid text uses a comma as the decimal separator, matching how the float
 					// values above are displayed.
 					this.dataGridView_m_pReachSite.Rows.Add(new string[]
 					{
-						MainWindow.SelectedTask.m_ulReachSiteId.ToString(),
+						this.SelectedTask.m_ulReachSiteId.ToString(),
 						"-9999,000",
 						"-9999,000",
 						"-9999,000",
@@ -489,30 +489,30 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_pLeaveSite(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
 				if (GlobalData.version < 80)
 				{
 					MessageBox.Show(GlobalProgramData.GetLocalization(409, false));
 					return;
 				}
-				if (MainWindow.SelectedTask.m_ulLeaveSiteCnt < GlobalFunctions.GetMaxTaskRegion(GlobalData.version))
+				if (this.SelectedTask.m_ulLeaveSiteCnt < GlobalFunctions.GetMaxTaskRegion(GlobalData.version))
 				{
-					MainWindow.SelectedTask.m_pLeaveSite = MethodExtensions.Resize<Task_Region>(MainWindow.SelectedTask.m_pLeaveSite, MainWindow.SelectedTask.m_pLeaveSite.Length + 1);
-					MainWindow.SelectedTask.m_pLeaveSite[MainWindow.SelectedTask.m_pLeaveSite.Length - 1] = new Task_Region();
-					MainWindow.SelectedTask.m_pLeaveSite[MainWindow.SelectedTask.m_pLeaveSite.Length - 1].MapID = MainWindow.SelectedTask.m_ulLeaveSiteId;
+					this.SelectedTask.m_pLeaveSite = MethodExtensions.Resize<Task_Region>(this.SelectedTask.m_pLeaveSite, this.SelectedTask.m_pLeaveSite.Length + 1);
+					this.SelectedTask.m_pLeaveSite[this.SelectedTask.m_pLeaveSite.Length - 1] = new Task_Region();
+					this.SelectedTask.m_pLeaveSite[this.SelectedTask.m_pLeaveSite.Length - 1].MapID = this.SelectedTask.m_ulLeaveSiteId;
 					for (int i = 0; i < 3; i++)
 					{
-						MainWindow.SelectedTask.m_pLeaveSite[MainWindow.SelectedTask.m_pLeaveSite.Length - 1].zvMin.v[i] = -9999f;
+						this.SelectedTask.m_pLeaveSite[this.SelectedTask.m_pLeaveSite.Length - 1].zvMin.v[i] = -9999f;
 					}
 					for (int j = 0; j < 3; j++)
 					{
-						MainWindow.SelectedTask.m_pLeaveSite[MainWindow.SelectedTask.m_pLeaveSite.Length - 1].zvMax.v[j] = 9999f;
+						this.SelectedTask.m_pLeaveSite[this.SelectedTask.m_pLeaveSite.Length - 1].zvMax.v[j] = 9999f;
 					}
-					MainWindow.SelectedTask.m_ulLeaveSiteCnt = MainWindow.SelectedTask.m_pLeaveSite.Length;
+					this.SelectedTask.m_ulLeaveSiteCnt = this.SelectedTask.m_pLeaveSite.Length;
 					this.dataGridView_m_pLeaveSite.Rows.Add(new string[]
 					{
-						MainWindow.SelectedTask.m_ulLeaveSiteId.ToString(),
+						this.SelectedTask.m_ulLeaveSiteId.ToString(),
 						"-9999,000",
 						"-9999,000",
 						"-9999,000",
@@ -533,23 +533,23 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_pszExp(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				if (MainWindow.SelectedTask.m_ulExpCnt < 32)
+				if (this.SelectedTask.m_ulExpCnt < 32)
 				{
-					MainWindow.SelectedTask.m_pszExp = MethodExtensions.Resize<char[]>(MainWindow.SelectedTask.m_pszExp, MainWindow.SelectedTask.m_pszExp.Length + 1);
-					MainWindow.SelectedTask.m_pszExp[MainWindow.SelectedTask.m_pszExp.Length - 1] = new char[64];
-					MainWindow.SelectedTask.m_pExpArr = MethodExtensions.Resize<TASK_EXPRESSION[]>(MainWindow.SelectedTask.m_pExpArr, MainWindow.SelectedTask.m_pExpArr.Length + 1);
+					this.SelectedTask.m_pszExp = MethodExtensions.Resize<char[]>(this.SelectedTask.m_pszExp, this.SelectedTask.m_pszExp.Length + 1);
+					this.SelectedTask.m_pszExp[this.SelectedTask.m_pszExp.Length - 1] = new char[64];
+					this.SelectedTask.m_pExpArr = MethodExtensions.Resize<TASK_EXPRESSION[]>(this.SelectedTask.m_pExpArr, this.SelectedTask.m_pExpArr.Length + 1);
 					// TASK_EXPRESSION.New(64) builds the 64-slot token array in one call, where
 					// the debug variant fills it in a loop.
-					MainWindow.SelectedTask.m_pExpArr[MainWindow.SelectedTask.m_pExpArr.Length - 1] = TASK_EXPRESSION.New(64);
+					this.SelectedTask.m_pExpArr[this.SelectedTask.m_pExpArr.Length - 1] = TASK_EXPRESSION.New(64);
 					// The non-debug grid shows only the expression text, so each row has a single
 					// cell.
 					string[] array = new string[]
 					{
 						""
 					};
-					MainWindow.SelectedTask.m_ulExpCnt = MainWindow.SelectedTask.m_pExpArr.Length;
+					this.SelectedTask.m_ulExpCnt = this.SelectedTask.m_pExpArr.Length;
 					this.dataGridView_m_pszExp.Rows.Add(array);
 					this.dataGridView_m_pszExp.Rows[this.dataGridView_m_pszExp.RowCount - 1].HeaderCell.Value = this.dataGridView_m_pszExp.RowCount.ToString();
 					return;
@@ -564,23 +564,23 @@ namespace sTASKedit
 		/// </summary>
 		private void add_m_pszExp_Debug(object sender, EventArgs e)
 		{
-			if (MainWindow.SelectedTask != null)
+			if (this.SelectedTask != null)
 			{
-				MainWindow.SelectedTask.m_pszExp = MethodExtensions.Resize<char[]>(MainWindow.SelectedTask.m_pszExp, MainWindow.SelectedTask.m_pszExp.Length + 1);
-				MainWindow.SelectedTask.m_pszExp[MainWindow.SelectedTask.m_pszExp.Length - 1] = new char[64];
-				MainWindow.SelectedTask.m_pExpArr = MethodExtensions.Resize<TASK_EXPRESSION[]>(MainWindow.SelectedTask.m_pExpArr, MainWindow.SelectedTask.m_pExpArr.Length + 1);
-				MainWindow.SelectedTask.m_pExpArr[MainWindow.SelectedTask.m_pExpArr.Length - 1] = new TASK_EXPRESSION[64];
+				this.SelectedTask.m_pszExp = MethodExtensions.Resize<char[]>(this.SelectedTask.m_pszExp, this.SelectedTask.m_pszExp.Length + 1);
+				this.SelectedTask.m_pszExp[this.SelectedTask.m_pszExp.Length - 1] = new char[64];
+				this.SelectedTask.m_pExpArr = MethodExtensions.Resize<TASK_EXPRESSION[]>(this.SelectedTask.m_pExpArr, this.SelectedTask.m_pExpArr.Length + 1);
+				this.SelectedTask.m_pExpArr[this.SelectedTask.m_pExpArr.Length - 1] = new TASK_EXPRESSION[64];
 				// The layout matches the PQ debug grid: 129 cells, made of the text cell plus a
 				// pair of cells for each of the 64 tokens.
 				string[] array = new string[129];
 				array[0] = "";
 				for (int i = 0; i < 64; i++)
 				{
-					MainWindow.SelectedTask.m_pExpArr[MainWindow.SelectedTask.m_pExpArr.Length - 1][i] = new TASK_EXPRESSION();
+					this.SelectedTask.m_pExpArr[this.SelectedTask.m_pExpArr.Length - 1][i] = new TASK_EXPRESSION();
 					array[i * 2 + 1] = "0";
 					array[i * 2 + 2] = "0";
 				}
-				MainWindow.SelectedTask.m_ulExpCnt = MainWindow.SelectedTask.m_pExpArr.Length;
+				this.SelectedTask.m_ulExpCnt = this.SelectedTask.m_pExpArr.Length;
 				this.dataGridView_m_pszExp_Debug.Rows.Add(array);
 				this.dataGridView_m_pszExp_Debug.Rows[this.dataGridView_m_pszExp_Debug.RowCount - 1].HeaderCell.Value = this.dataGridView_m_pszExp_Debug.RowCount.ToString();
 			}

@@ -56,7 +56,7 @@ namespace sTASKedit
         {
             // Clicking a button that is already checked does nothing. A radio button cannot be
             // unchecked by clicking it.
-            if (!radioButton_All.Checked)
+            if (radioButton_Marked.Checked)
             {
                 radioButton_All.Checked = true;
                 radioButton_Marked.Checked = false;
@@ -67,7 +67,7 @@ namespace sTASKedit
         /// </summary>
         private void radioButton_Marked_Click(object sender, EventArgs e)
         {
-            if (!radioButton_Marked.Checked)
+            if (radioButton_All.Checked)
             {
                 radioButton_Marked.Checked = true;
                 radioButton_All.Checked = false;
@@ -80,7 +80,7 @@ namespace sTASKedit
         /// </summary>
         private void radioButton_SetNewValue_Click(object sender, EventArgs e)
         {
-            if (!radioButton_SetNewValue.Checked)
+            if (radioButton_ReplaceOldValue.Checked)
             {
                 radioButton_SetNewValue.Checked = true;
                 radioButton_ReplaceOldValue.Checked = false;
@@ -92,7 +92,7 @@ namespace sTASKedit
         /// </summary>
         private void radioButton_ReplaceOldValue_Click(object sender, EventArgs e)
         {
-            if (!radioButton_ReplaceOldValue.Checked)
+            if (radioButton_SetNewValue.Checked)
             {
                 radioButton_ReplaceOldValue.Checked = true;
                 radioButton_SetNewValue.Checked = false;

@@ -9,7 +9,7 @@ namespace sTASKedit
         {
             // Clicking the option that is already checked does nothing. Otherwise the handler
             // checks it and clears its partner, keeping exactly one of the pair selected.
-            if (radioButton_All.Checked == false)
+            if (radioButton_Marked.Checked == true)
             {
                 radioButton_All.Checked = true;
                 radioButton_Marked.Checked = false;
@@ -18,7 +18,7 @@ namespace sTASKedit
 
         void radioButton_Marked_Click(object sender, EventArgs e)
         {
-            if (radioButton_Marked.Checked == false)
+            if (radioButton_All.Checked == true)
             {
                 radioButton_Marked.Checked = true;
                 radioButton_All.Checked = false;
@@ -27,7 +27,7 @@ namespace sTASKedit
 
         void radioButton_SetNewValue_Click(object sender, EventArgs e)
         {
-            if (radioButton_SetNewValue.Checked == false)
+            if (radioButton_ReplaceOldValue.Checked == true)
             {
                 radioButton_SetNewValue.Checked = true;
                 radioButton_ReplaceOldValue.Checked = false;
@@ -36,7 +36,7 @@ namespace sTASKedit
 
         void radioButton_ReplaceOldValue_Click(object sender, EventArgs e)
         {
-            if (radioButton_ReplaceOldValue.Checked == false)
+            if (radioButton_SetNewValue.Checked == true)
             {
                 radioButton_ReplaceOldValue.Checked = true;
                 radioButton_SetNewValue.Checked = false;
@@ -45,7 +45,7 @@ namespace sTASKedit
 
         void radioButton_Properties_Click(object sender, EventArgs e)
         {
-            if (radioButton_Properties.Checked == false)
+            if (radioButton_Awards.Checked == true)
             {
                 radioButton_Properties.Checked = true;
                 radioButton_Awards.Checked = false;
@@ -57,7 +57,7 @@ namespace sTASKedit
 
         void radioButton_Awards_Click(object sender, EventArgs e)
         {
-            if (radioButton_Awards.Checked == false)
+            if (radioButton_Properties.Checked == true)
             {
                 radioButton_Awards.Checked = true;
                 radioButton_Properties.Checked = false;
