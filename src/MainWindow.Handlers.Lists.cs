@@ -779,7 +779,6 @@ namespace sTASKedit
                     listBox_Talk_windows.SelectedIndex = Math.Min(selected_window, listBox_Talk_windows.Items.Count - 1);
                 else
                     select_window(null, null);
-                TriggerDebug((Control)listBox_Talk_windows);
             }
         }
 
@@ -801,7 +800,6 @@ namespace sTASKedit
                     listBox_Talk_windows_options.SelectedIndex = Math.Min(selected_option, listBox_Talk_windows_options.Items.Count - 1);
                 else
                     select_option(null, null);
-                TriggerDebug((Control)listBox_Talk_windows_options);
             }
         }
 

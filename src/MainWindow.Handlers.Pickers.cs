@@ -10,7 +10,8 @@ namespace sTASKedit
     /// The id pickers of the main window that src/ lacked: the grid cell and button openers, and
     /// the callbacks that ShowSelectItemDialog / ShowSelectNpcDialog call with the picked id. The
     /// param numbers are those of GetItemIdByParam, GetMonsterIdByParam, GetNpcIdByParam and
-    /// GetForceIdByParam (MainWindow.21.cs).
+    /// GetForceIdByParam (MainWindow.21.cs); monster-only lists pick from the monsters
+    /// (ITEM_TYPE_CHG_MONSTER), the summoned ones from monsters, NPCs and mines (ITEM_TYPE_MONSTER).
     /// </summary>
     public partial class MainWindow
     {
@@ -40,7 +41,7 @@ namespace sTASKedit
             if (dataGridView_m_MonsterWanted.Rows.Count > 0)
             {
                 if (dataGridView_m_MonsterWanted.CurrentCell.ColumnIndex == 1)
-                    ShowSelectItemDialog(2, 1, ItemType.ITEM_TYPE_MONSTER);
+                    ShowSelectItemDialog(2, 1, ItemType.ITEM_TYPE_CHG_MONSTER);
                 else if (dataGridView_m_MonsterWanted.CurrentCell.ColumnIndex == 5)
                     ShowSelectItemDialog(3, 1);
             }
@@ -73,7 +74,7 @@ namespace sTASKedit
         private void ClickMonstersContribOpenSelectMonsterIdWindow(object sender, DataGridViewCellEventArgs e)
         {
             if (dataGridView_m_MonstersContrib.Rows.Count > 0 && dataGridView_m_MonstersContrib.CurrentCell.ColumnIndex == 1)
-                ShowSelectItemDialog(1, 1, ItemType.ITEM_TYPE_MONSTER);
+                ShowSelectItemDialog(1, 1, ItemType.ITEM_TYPE_CHG_MONSTER);
         }
 
         private void ClickMonstersOpenSelectMonsterNPCMineIdWindow(object sender, DataGridViewCellEventArgs e)
@@ -91,7 +92,7 @@ namespace sTASKedit
         private void ClickTaskEventMonsterDataOpenSelectMonsterIdWindow(object sender, DataGridViewCellEventArgs e)
         {
             if (dataGridView_TaskEventMonsterData.Rows.Count > 0 && dataGridView_TaskEventMonsterData.CurrentCell.ColumnIndex == 1)
-                ShowSelectItemDialog(5, 1, ItemType.ITEM_TYPE_MONSTER);
+                ShowSelectItemDialog(5, 1, ItemType.ITEM_TYPE_CHG_MONSTER);
         }
 
         private void ClickTaskEventMineDataOpenSelectIdWindow(object sender, DataGridViewCellEventArgs e)

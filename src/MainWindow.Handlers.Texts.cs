@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -90,36 +91,31 @@ namespace sTASKedit
         /// </summary>
         private static void PaintColouredText(RichTextBox box, string text)
         {
-            box.Clear();
-            Color color = box.ForeColor;
-            int start = 0;
+            System.Text.StringBuilder plain = new System.Text.StringBuilder();
+            List<KeyValuePair<int, Color>> colours = new List<KeyValuePair<int, Color>>();
 
-            for (int i = 0; i <= text.Length; i++)
+            for (int i = 0; i < text.Length; i++)
             {
-                int rgb = 0;
-                bool code = i + 7 <= text.Length && text[i] == '^' &&
-                            int.TryParse(text.Substring(i + 1, 6), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out rgb);
-
-                if (code || i == text.Length)
+                if (i + 7 <= text.Length && text[i] == '^' &&
+                    int.TryParse(text.Substring(i + 1, 6), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out int rgb))
                 {
-                    if (i > start)
-                    {
-                        box.SelectionStart = box.TextLength;
-                        box.SelectionLength = 0;
-                        box.SelectionColor = color;
-                        box.AppendText(text.Substring(start, i - start));
-                    }
-
-                    if (code)
-                    {
-                        color = Color.FromArgb(255, Color.FromArgb(rgb));
-                        i += 6;
-                        start = i + 1;
-                    }
+                    colours.Add(new KeyValuePair<int, Color>(plain.Length, Color.FromArgb(255, Color.FromArgb(rgb))));
+                    i += 6;
                 }
+                else
+                    plain.Append(text[i]);
             }
 
-            box.SelectionStart = 0;
+            box.Text = plain.ToString();
+            box.SelectAll();
+            box.SelectionColor = box.ForeColor;
+            for (int i = 0; i < colours.Count; i++)
+            {
+                int end = i + 1 < colours.Count ? colours[i + 1].Key : box.TextLength;
+                box.Select(colours[i].Key, end - colours[i].Key);
+                box.SelectionColor = colours[i].Value;
+            }
+            box.Select(0, 0);
         }
 
         #endregion

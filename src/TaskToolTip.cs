@@ -32,7 +32,8 @@ namespace sTASKedit
 
 			indent = indent ?? "";
 			List<string> lines = new List<string>();
-			string[] descript = task.Descript.ColorClean().Replace("\r", "").Split('\n');
+			string text = task.Descript.ColorClean().Replace("\r", "");
+			string[] descript = text == "" ? new string[0] : text.Split('\n');
 
 			for (int i = 0; i < descript.Length && i < StringsLimit; i++)
 				lines.Add(indent + descript[i]);

@@ -38,17 +38,18 @@ namespace UdE
 		LordLoader_Item_FactionInstance,
 		eIdTypeTitle,
 		eIdTypeVisual,
-		TasksElements,
-		TasksMonsters,
-		TasksNPCs,
-		TasksMines,
-		TasksDictionary,
-		TasksHomeTownItems,
-		TasksFactionTargets,
-		ShowItemTitle,
-		AllHomeItems,
-		SkettTyphonFactionTarget,
-		PlayerWantedOccupations
+		// The editor's own names for the kinds above, which its pickers switch on.
+		TasksElements = ITEM_TYPE_ITEM,
+		TasksMonsters = ITEM_TYPE_CHG_MONSTER,
+		TasksNPCs = ITEM_TYPE_MONSTER,
+		TasksMines = ITEM_TYPE_MINE,
+		TasksDictionary = ITEM_TYPE_TITLEID,
+		TasksHomeTownItems = ITEM_TYPE_HOME_ITEM,
+		TasksFactionTargets = ITEM_TYPE_FACTION_TARGET,
+		ShowItemTitle = ITEM_TYPE_TITLEID,
+		AllHomeItems = ITEM_TYPE_HOME_ITEM,
+		SkettTyphonFactionTarget = ITEM_TYPE_FACTION_TARGET,
+		PlayerWantedOccupations = ITEM_TYPE_ITEM
 	}
 
 	/// <summary>
