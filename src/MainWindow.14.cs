@@ -89,7 +89,8 @@ namespace sTASKedit
                         {
                             // Relinks the remaining siblings in pSub order. The first child gets 0
                             // as its previous sibling and the last child gets 0 as its next
-                            // sibling. m_ulFirstChild is only changed when the list becomes empty.
+                            // sibling; the parent's first child follows.
+                            __task.m_ulFirstChild = __task.pSub[0].m_ID;
                             for (int i = 0; i < __task.m_nSubCount; i++)
                             {
                                 if (i != 0)
@@ -127,15 +128,14 @@ namespace sTASKedit
         #region deleteTasks
 
         /// <summary>
-        /// Removes the first top-level task 670 times. idx stays 0 because each removal shifts the
-        /// next task into slot 0. There must be at least 670 top-level nodes, or the array or Nodes
-        /// index will throw. Nothing here catches that.
+        /// Removes the first top-level task 670 times, or until no task is left. idx stays 0
+        /// because each removal shifts the next task into slot 0.
         /// </summary>
         private void click_deleteTasks(object sender, EventArgs e)
         {
             int idx = 0;
 
-            for (int i = 0; i < 670; i++)
+            for (int i = 0; i < 670 && treeView_tasks.Nodes.Count > 0; i++)
             {
                 tasks.ATaskTempl[] tmpTasks =
                     new tasks.ATaskTempl[GlobalProgramData.Tasks.Length - 1];
@@ -341,6 +341,8 @@ namespace sTASKedit
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(466));
                         this.Cursor = Cursors.Default;
+                        // Nothing was added: the clone and delete below would act on the selected task.
+                        continue;
                     }
 
                     #endregion
@@ -536,9 +538,6 @@ namespace sTASKedit
         private void click_ImportMultipleTask_LastNode(object sender, EventArgs e)
         {
             toolStripStatusLabel_Message.Text = GlobalProgramData.GetLocalization(507);
-            // LockedSelecting is set before the dialog. If the dialog is cancelled, the early
-            // return leaves it set.
-            LockedSelecting = true;
             string[] FilePath = null;
             OpenFileDialog _f = new OpenFileDialog
             {
@@ -548,6 +547,8 @@ namespace sTASKedit
 
             if (_f.ShowDialog() != DialogResult.OK)
                 return;
+
+            LockedSelecting = true;
 
             FilePath = _f.FileNames;
             NewID = Convert.ToInt32(numericUpDown_NewID.Value);

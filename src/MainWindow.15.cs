@@ -147,10 +147,9 @@ namespace sTASKedit
                             FileStream writeStream = new FileStream(
                                 folderBrowserDialog.SelectedPath + "\\" + task_id + ".data", FileMode.Create, FileAccess.Write);
                             BinaryWriter write = new BinaryWriter(writeStream);
-                            // The last task has no next offset, so it runs to the end of the file
-                            // less one byte. For a 1000-byte file with the last offset at 900,
-                            // size is 999 - 900 = 99.
-                            int size = (int)(read.BaseStream.Length - 1) - offsets[i];
+                            // The last task has no next offset, so it runs to the end of the file.
+                            // For a 1000-byte file with the last offset at 900, size is 100.
+                            int size = (int)read.BaseStream.Length - offsets[i];
                             if (i < header.item_count - 1)
                             {
                                 size = offsets[i + 1] - offsets[i];
@@ -221,15 +220,16 @@ namespace sTASKedit
         }
         private void click_markAllNode(object sender, EventArgs e)
         {
-            MarkAllNode(treeView_tasks.SelectedNode);
+            if (treeView_tasks.SelectedNode != null)
+                MarkAllNode(treeView_tasks.SelectedNode);
         }
         private void click_unmarkAllNode(object sender, EventArgs e)
         {
-            UnmarkAllNode(treeView_tasks.SelectedNode);
+            if (treeView_tasks.SelectedNode != null)
+                UnmarkAllNode(treeView_tasks.SelectedNode);
         }
         /// <summary>
-        /// Recursive, so depth equals the tree depth. The caller passes SelectedNode, which may be
-        /// null when nothing is selected.
+        /// Recursive, so depth equals the tree depth.
         /// </summary>
         private void MarkAllNode(TreeNode Node)
         {
@@ -283,16 +283,16 @@ namespace sTASKedit
             {
                 // Copies m_ulType from the loaded file onto matching tasks in the open file. The
                 // ids found in only one of the two files are then put on the clipboard, one per
-                // line. Clipboard.SetText throws on an empty string, which happens when every id
-                // matches.
+                // line. Clipboard.SetText rejects an empty string, so when every id matches the
+                // clipboard is left unchanged.
                 TasksFile taskFile = new TasksFile(openFileDialog.FileName, true);
                 TasksFile.JoinTasks(taskFile.Tasks, GlobalProgramData.Tasks, t => t.Item2.m_ulType = t.Item1.m_ulType);
-                Clipboard.SetText(
-                    string.Join("\n",
+                string notIntersect = string.Join("\n",
                         TasksFile.GetNotIntersectTasks(GlobalProgramData.Tasks, taskFile.Tasks)
                         .Select(it => it.ToString()).ToArray()
-                    )
-                );
+                    );
+                if (notIntersect != "")
+                    Clipboard.SetText(notIntersect);
                 MessageBox.Show("OK! Не попавшие ID скопированы в буфер.");
             }
         }

@@ -58,8 +58,12 @@ namespace sTASKedit
                 GlobalProgramData.GetLocalization(2026 + num, false)
             };
             // Binding a new array replaces the combo's items, so the selection has to be set again
-            // by whoever calls this after a version change.
+            // by whoever calls this after a version change. The rebinding moves the selection, which
+            // is not an edit of the selected task.
+            bool lockedChange = LockedChange;
+            LockedChange = true;
             this.comboBox_m_ulType.DataSource = Types;
+            LockedChange = lockedChange;
         }
         /// <summary>
         /// Shows only the completion-requirement panel that belongs to the selected method index

@@ -181,13 +181,15 @@ namespace sTASKedit
                 ShowSelectItemDialog(2, 1, ItemType.ITEM_TYPE_FORCE_DATA);
         }
 
+        // The button of the completion's transformed form, or of the premise's (Given Requirements I).
         private void button_Edit_TransformedForm_Click(object sender, EventArgs e)
         {
             if (SelectedTask != null)
             {
-                SelectTransformedFormIdWindow STFIW = new SelectTransformedFormIdWindow(SelectedTask.m_ucTransformedForm);
+                bool premise = sender == button_Edit_m_ucPremiseTransformedForm;
+                SelectTransformedFormIdWindow STFIW = new SelectTransformedFormIdWindow(premise ? SelectedTask.m_ucPremiseTransformedForm : SelectedTask.m_ucTransformedForm);
                 if (STFIW.ShowDialog() == DialogResult.OK)
-                    ChangeTransformedFormId(Convert.ToByte(STFIW.dataGridView_TransformedForms.CurrentRow.Cells[0].Value), 1);
+                    ChangeTransformedFormId(Convert.ToByte(STFIW.dataGridView_TransformedForms.CurrentRow.Cells[0].Value), premise ? 3 : 1);
             }
         }
 
@@ -411,7 +413,7 @@ namespace sTASKedit
 
         /// <summary>
         /// param 1: the task's transformed form; param 2: the first model type of the selected
-        /// wanted players (column 13).
+        /// wanted players (column 13); param 3: the premise's transformed form.
         /// </summary>
         public void ChangeTransformedFormId(byte FormId, int param)
         {
@@ -428,6 +430,10 @@ namespace sTASKedit
                         SelectedTask.m_PlayerWanted[(int)ArrList[i]].m_Requirements.ModelType[0] = FormId;
                         dataGridView_m_PlayerWanted.Rows[(int)ArrList[i]].Cells[13].Value = FormId.ToString();
                     }
+                    break;
+                case 3:
+                    SelectedTask.m_ucPremiseTransformedForm = FormId;
+                    textBox_m_ucPremiseTransformedForm.Text = FormId.ToString();
                     break;
             }
         }

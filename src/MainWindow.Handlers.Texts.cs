@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
@@ -175,6 +176,12 @@ namespace sTASKedit
             Methods = ComboTexts(comboBox_m_enumMethod);
             FinishTypes = ComboTexts(comboBox_m_enumFinishType);
             Chanels = ComboTexts(comboBox_Award_m_nMsgChannel);
+
+            // The graphics-type list: item i is type i, as select_task sets SelectedIndex.
+            comboBox_GfxType.Items.Clear();
+            if (GlobalProgramData.gfxtypeslist != null && GlobalProgramData.gfxtypeslist.Count > 0)
+                for (int i = 0; i <= GlobalProgramData.gfxtypeslist.Keys.Max(); i++)
+                    comboBox_GfxType.Items.Add(GlobalProgramData.GetGfxTypeName(i));
 
             for (int i = 0; i < listBox_Talks.Items.Count && i < 5; i++)
                 listBox_Talks.Items[i] = GlobalProgramData.GetLocalization(1704 + i) + "(" + (SelectedTask == null ? 0 : TalkOf(SelectedTask, i).num_window).ToString() + ")";

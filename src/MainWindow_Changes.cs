@@ -263,10 +263,9 @@ namespace sTASKedit
 						SelectedAward.m_CandItems = array;
 						for (int j = 0; j < dataGridView_Award_m_CandItems_m_AwardItems.RowCount; j++)
 						{
-							// Column 0 holds the zero-based index of the candidate group a row
-							// belongs to. Rows that point at a group removed by the shrink are
-							// taken out of the grid.
-							if (Convert.ToInt32(dataGridView_Award_m_CandItems_m_AwardItems.Rows[j].Cells[0].Value) >= SelectedAward.m_ulCandItems)
+							// The grid shows the items of the selected group; they are taken out
+							// only when the shrink removes that group.
+							if (checkedListBox_Award_m_CandItems_m_bRandChoose.SelectedIndex >= SelectedAward.m_ulCandItems)
 							{
 								dataGridView_Award_m_CandItems_m_AwardItems.Rows.RemoveAt(j);
 								// Step back after RemoveAt, because the next row shifts into index

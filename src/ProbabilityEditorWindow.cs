@@ -38,8 +38,10 @@ namespace sTASKedit
 		{
 			dataGridView_Elements.EndEdit();
 			float[] values = new float[Elements.Length];
+			// The chances are read as the grids show them (percents when "show percents" is on).
 			for (int i = 0; i < Elements.Length; i++)
-				if (!float.TryParse(Convert.ToString(dataGridView_Elements.Rows[i].Cells[2].Value), out values[i]))
+				try { values[i] = mConvert.PercentNumberToSingle(dataGridView_Elements.Rows[i].Cells[2].Value, Settings.Fields.EnableShowPercents); }
+				catch (FormatException)
 				{
 					dataGridView_Elements.CurrentCell = dataGridView_Elements.Rows[i].Cells[2];
 					MessageBox.Show(GlobalProgramData.GetLocalization(403, false));

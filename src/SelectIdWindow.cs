@@ -156,6 +156,8 @@ namespace sTASKedit
 
 		private void dataGridView_Elements_SelectionChanged(object sender, EventArgs e)
 		{
+			// Mono raises this while a new DataSource replaces the rows, before any cell is current.
+			if (dataGridView_Elements.CurrentCell == null) return;
             int listindex = ListIndexes[comboBox_Lists.SelectedIndex];
             //192+ not empty
             if (GlobalProgramData.eLC.Version >= 191 && listindex >= 58)

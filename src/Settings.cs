@@ -24,7 +24,7 @@ namespace sTASKedit
             public bool EnableAutoLoadElements = false;
             public bool EnableAutoLoadTasks = false;
             public bool EnableBackups = true;
-            public bool EnableChangeConf = true;
+            public bool EnableChangeConf = false;
             public bool EnableSetNewID = true;
             public bool EnableShowDigits = false;
             public bool EnableShowGreeting = true;

@@ -12,10 +12,11 @@ namespace tasks
 		void ITaskPart.IO(TaskIO s) { s.V(ref m_bRandChoose); s.V(ref m_AwardItems, s.N(ref m_ulAwardItems, m_AwardItems.Length)); }
 	}
 
+	// A new one is what the add handlers show: a common item, one of it.
 	public class RANKING_AWARD : ITaskPart
 	{
-		public int m_iRankingStart, m_iRankingEnd, m_ulAwardItemId, m_ulAwardItemNum;
-		public bool m_bCommonItem;
+		public int m_iRankingStart, m_iRankingEnd, m_ulAwardItemId, m_ulAwardItemNum = 1;
+		public bool m_bCommonItem = true;
 		public int m_lPeriod;
 
 		void ITaskPart.IO(TaskIO s)

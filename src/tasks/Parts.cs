@@ -50,12 +50,13 @@ namespace tasks
 		void ITaskPart.IO(TaskIO s) { s.V(ref nLeftType); s.V(ref lLeftNum); s.V(ref nCompOper); s.V(ref nRightType); s.V(ref lRightNum); }
 	}
 
+	// A new one is what the add handlers show: a common item, one of it, probability 1.
 	public class ITEM_WANTED : ITaskPart
 	{
 		public int m_ulItemTemplId;
-		public bool m_bCommonItem;
-		public int m_ulItemNum;
-		public float m_fProb;
+		public bool m_bCommonItem = true;
+		public int m_ulItemNum = 1;
+		public float m_fProb = 1;
 		public int m_lPeriod;
 
 		void ITaskPart.IO(TaskIO s) { s.V(ref m_ulItemTemplId); s.V(ref m_bCommonItem); s.V(ref m_ulItemNum); s.V(ref m_fProb); s.V(ref m_lPeriod); }
@@ -65,7 +66,7 @@ namespace tasks
 	{
 		public int m_ulMonsterTemplId, m_ulMonsterNum, m_ulDropItemId, m_ulDropItemCount;
 		public bool m_bDropCmnItem;
-		public float m_fDropProb;
+		public float m_fDropProb = 1;
 		public bool m_bKillerLev;
 		public int m_iDPH, m_iDPS;
 
@@ -81,7 +82,7 @@ namespace tasks
 	/// </summary>
 	public class PLAYER_REQUIREMENTS : ITaskPart
 	{
-		public int m_ulOccupations, m_iMinLevel, m_iMaxLevel, m_iGender, m_iForce;
+		public int m_ulOccupations, m_iMinLevel = 1, m_iMaxLevel = 150, m_iGender, m_iForce;
 		public bool ModelCheck;
 		public byte[] ModelType = new byte[3];
 
@@ -94,9 +95,9 @@ namespace tasks
 
 	public class PLAYER_WANTED : ITaskPart
 	{
-		public int m_ulPlayerNum, m_ulDropItemId, m_ulDropItemCount;
+		public int m_ulPlayerNum = 1, m_ulDropItemId, m_ulDropItemCount = 1;
 		public bool m_bDropCmnItem;
-		public float m_fDropProb;
+		public float m_fDropProb = 1;
 		public PLAYER_REQUIREMENTS m_Requirements = new PLAYER_REQUIREMENTS();
 
 		void ITaskPart.IO(TaskIO s)
@@ -108,7 +109,7 @@ namespace tasks
 
 	public class TEAM_MEM_WANTED : ITaskPart
 	{
-		public int m_ulLevelMin, m_ulLevelMax, m_ulRace, m_ulOccupation, m_ulGender, m_ulMinCount, m_ulMaxCount;
+		public int m_ulLevelMin = 1, m_ulLevelMax = 150, m_ulRace, m_ulOccupation = -1, m_ulGender, m_ulMinCount = 1, m_ulMaxCount = 5;
 		public short TeamMemTaskSpace;
 		public int m_ulTask, m_iForce;
 
@@ -128,7 +129,7 @@ namespace tasks
 
 	public class HOME_ITEM_WANTED : ITaskPart
 	{
-		public int m_ulHomeItemTid, m_ulHomeItemCount;
+		public int m_ulHomeItemTid, m_ulHomeItemCount = 1;
 
 		void ITaskPart.IO(TaskIO s) { s.V(ref m_ulHomeItemTid); s.V(ref m_ulHomeItemCount); }
 	}
@@ -140,7 +141,7 @@ namespace tasks
 	{
 		public int Id;
 		public short IdSpace;
-		public float Value;
+		public float Value = 1;
 
 		void ITaskPart.IO(TaskIO s) { s.V(ref Id); s.V(ref IdSpace); s.V(ref Value); }
 	}

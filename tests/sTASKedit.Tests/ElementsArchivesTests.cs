@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -21,19 +20,24 @@ public class ElementsArchivesTests : IDisposable
 	public ElementsArchivesTests()
 	{
 		Directory.CreateDirectory(dir);
-		Settings.Fields = new Settings.SettingsFields();
-		MainWindow.LoadedElements = false;
+		Reset();
 	}
 
 	public void Dispose()
 	{
+		Reset();
+		Directory.Delete(dir, true);
+	}
+
+	// The settings, the loaded data and the stand-in as a first start finds them.
+	static void Reset()
+	{
 		Settings.Fields = new Settings.SettingsFields();
 		MainWindow.LoadedElements = false;
-		UdE.API.Items = null;
-		UdE.API.SelectedIds = null;
-		UdE.API.bActivateAPI = false;
+		GlobalProgramData.addonslist = null; GlobalProgramData.buff_str = GlobalProgramData.item_ext_desc = GlobalProgramData.skillstr = GlobalProgramData.taskdescriptions = null;
+		GlobalProgramData.iconlist_ivtr = null; GlobalProgramData.ConfigsPCKIsLoaded = GlobalProgramData.InterfacesIsLoaded = false;
 		GlobalProgramData.ItemsCache = null;
-		Directory.Delete(dir, true);
+		UdE.API.Items = null; UdE.API.bActivateAPI = false;
 	}
 
 	static Dictionary<string, object> R(params object[] kv)
@@ -103,6 +107,10 @@ public class ElementsArchivesTests : IDisposable
 		t.m_ulItemsWanted = 2;
 		t.m_MonsterWanted = new[] { new MONSTER_WANTED { m_ulMonsterTemplId = 500, m_ulMonsterNum = 2, m_ulDropItemId = 8 } };
 		t.m_ulMonsterWanted = 1;
+		t.m_PlayerWanted = new[] { new PLAYER_WANTED { m_ulPlayerNum = 1 } };
+		t.m_ulPlayerWanted = 1;
+		t.m_pReachSite = new[] { new Task_Region { MapID = 1, zvMin = new ZONE_VERT { v = new[] { 1000f, 50f, 2000f } }, zvMax = new ZONE_VERT { v = new[] { -1000f, 0f, -500f } } } };
+		t.m_ulReachSiteCnt = 1;
 		return t;
 	}
 
@@ -125,12 +133,19 @@ public class ElementsArchivesTests : IDisposable
 	static object[] Cells(DataGridView g, int row) => g.Rows[row].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
 
 	// A game archive: a zip of the files by their inner paths (backslashes, as the program asks).
+	// (The zip classes are reached by reflection: the test project does not reference their assembly.)
 	string Pack(string name, params (string path, byte[] data)[] files)
 	{
 		string pck = Path.Combine(dir, name);
-		using (ZipArchive zip = ZipFile.Open(pck, ZipArchiveMode.Create))
+		Assembly zipAsm = Assembly.Load("System.IO.Compression, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089");
+		Type zipType = zipAsm.GetType("System.IO.Compression.ZipArchive");
+		using (FileStream fs = File.Create(pck))
+		using (var zip = (IDisposable)Activator.CreateInstance(zipType, fs, Enum.Parse(zipAsm.GetType("System.IO.Compression.ZipArchiveMode"), "Create")))
 			foreach (var f in files)
-				using (Stream s = zip.CreateEntry(f.path).Open()) s.Write(f.data, 0, f.data.Length);
+			{
+				object entry = zipType.GetMethod("CreateEntry", new[] { typeof(string) }).Invoke(zip, new object[] { f.path });
+				using (var s = (Stream)entry.GetType().GetMethod("Open").Invoke(entry, null)) s.Write(f.data, 0, f.data.Length);
+			}
 		return pck;
 	}
 
@@ -164,7 +179,7 @@ public class ElementsArchivesTests : IDisposable
 
 	// Sets the three archive paths in the file-paths window opened from its menu item; returns
 	// the messages the loading showed.
-	static List<string> SetPaths(MainWindow w, string configs, string interfaces, string surfaces)
+	static List<string> SetPaths(MainWindow w, string configs, string interfaces, string surfaces, string worldTargets = "")
 	{
 		var messages = new List<string>();
 		Dialogs.Answer(() => F<ToolStripMenuItem>(w, "toolStripMenuItem_SetingFilesPath").PerformClick(), f =>
@@ -174,6 +189,7 @@ public class ElementsArchivesTests : IDisposable
 				f.Controls.Find("textBox_Path3", true)[0].Text = configs;
 				f.Controls.Find("textBox_Path4", true)[0].Text = interfaces;
 				f.Controls.Find("textBox_Path5", true)[0].Text = surfaces;
+				f.Controls.Find("textBox_Path6", true)[0].Text = worldTargets;
 			}
 			else messages.Add(Message(f));
 			Dialogs.Click("OK")(f);
@@ -183,15 +199,47 @@ public class ElementsArchivesTests : IDisposable
 
 	// Answers a picker: keeps what it lists (its list choices, then id and name of each row),
 	// makes the row of the id current and clicks OK; with no id, Cancel.
-	static Action<Form> Pick(string id, List<string> listed) => f =>
+	static Action<Form> Pick(string id, List<string> listed, int list = 0) => f =>
+	{
+		if (Message(f) != null) Dialogs.Click("OK")(f); // the change confirmation
+		else try { PickIn(f, id, listed, list); } catch (Exception e) { listed.Add(f.Text + ": " + Message(f) + e.Message); f.Close(); }
+	};
+
+	static void PickIn(Form f, string id, List<string> listed, int list)
 	{
 		var grid = (DataGridView)new[] { "dataGridView_List", "dataGridView_Elements", "dataGridView_TaskDescriptions" }.SelectMany(n => f.Controls.Find(n, true)).First();
 		var lists = f.Controls.Find("comboBox_Lists", true);
 		if (lists.Length > 0) listed.AddRange(((ComboBox)lists[0]).Items.Cast<object>().Select(o => o.ToString()));
+		if (list > 0) ((ComboBox)lists[0]).SelectedIndex = list;
 		listed.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[grid.ColumnCount - 1].Value));
 		if (id != null) grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == id).Cells[0];
 		((Button)f.Controls.Find(id != null ? "button_Ok" : "button_Cancel", true)[0]).PerformClick();
+	}
+
+	// Answers a mask window: keeps its bit names, ticks the bits and clicks OK; with none, Cancel.
+	static Action<Form> Bits(List<string> listed, params int[] bits) => f =>
+	{
+		if (Message(f) != null) Dialogs.Click("OK")(f); // the change confirmation
+		else try { BitsIn(f, listed, bits); } catch (Exception e) { listed.Add(f.Text + ": " + Message(f) + e.Message); f.Close(); }
 	};
+
+	static void BitsIn(Form f, List<string> listed, int[] bits)
+	{
+		var box = (CheckedListBox)f.Controls.Find("checkedListBox_Bits", true)[0];
+		listed.AddRange(box.Items.Cast<object>().Select(o => o.ToString()));
+		foreach (int b in bits) box.SetItemChecked(b, true);
+		((Button)f.Controls.Find(bits.Length > 0 ? "button_Ok" : "button_Cancel", true)[0]).PerformClick();
+	}
+
+	// Clicks a button of the main window, its tab pages brought to the front first as the user does.
+	static void Press(MainWindow w, string name)
+	{
+		Button b = F<Button>(w, name);
+		for (Control c = b; c != null; c = c.Parent)
+			if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+		Application.DoEvents();
+		b.PerformClick();
+	}
 
 	// Clicks a grid cell as the user does (its content-click event, the cell current).
 	static void ClickCell(DataGridView g, int col, int row)
@@ -284,8 +332,8 @@ public class ElementsArchivesTests : IDisposable
 			Assert.Empty(SetPaths(w, configs, interfaces, surfaces));
 			Assert.Equal(new[] { configs, interfaces, surfaces }, new[] { Settings.Fields.FilesPath.ConfigsPath, Settings.Fields.FilesPath.InterfacesPath, Settings.Fields.FilesPath.SurfacesPath });
 		}
-		GlobalProgramData.addonslist = null; GlobalProgramData.buff_str = GlobalProgramData.item_ext_desc = GlobalProgramData.skillstr = GlobalProgramData.taskdescriptions = null;
-		GlobalProgramData.iconlist_ivtr = null; GlobalProgramData.ConfigsPCKIsLoaded = GlobalProgramData.InterfacesIsLoaded = false;
+		Reset();
+		Settings.Fields.FilesPath.ConfigsPath = configs; Settings.Fields.FilesPath.InterfacesPath = interfaces; Settings.Fields.FilesPath.SurfacesPath = surfaces;
 		Settings.Fields.FilesPath.ElementsPath = elements;
 		Settings.Fields.EnableAutoLoadElements = true;
 		using (MainWindow w = TestProgram.Start(TasksFile(), 0, 1))
@@ -308,7 +356,6 @@ public class ElementsArchivesTests : IDisposable
 	[Fact]
 	public void ABrokenArchiveShowsItsMessageAndTheRestStillLoads()
 	{
-		GlobalProgramData.taskdescriptions = null;
 		using (MainWindow w = TestProgram.Start())
 		{
 			var messages = SetPaths(w, Configs(skills: false), Path.Combine(dir, "missing.pck"), Surfaces(new byte[] { 1, 2, 3 }));
@@ -330,19 +377,144 @@ public class ElementsArchivesTests : IDisposable
 			SetPaths(w, Configs(), Interfaces(), Surfaces());
 			ATaskTempl t = F<ATaskTempl>(w, "SelectedTask");
 			var listed = new List<string>();
-			Dialogs.Answer(() => F<Button>(w, "button_Edit_m_ulPremIconStateID").PerformClick(), Pick("12", listed));
-			Assert.Equal(new[] { "0 None", "11 Haste", "12 Two\r\nlines" }, listed);
+			Dialogs.Answer(() => Press(w, "button_Edit_m_ulPremIconStateID"), Pick("12", listed));
+			Assert.Equal(new[] { "0 None", "11 Haste", "12 Two ..." }, listed);
 			Assert.Equal(12, t.m_ulPremIconStateID);
 			Assert.Equal("12", F<TextBox>(w, "textBox_m_ulPremIconStateID").Text);
-			Dialogs.Answer(() => F<Button>(w, "button_Edit_m_iDeliveredSkillID").PerformClick(), Pick("5", listed = new List<string>()));
+			Dialogs.Answer(() => Press(w, "button_Edit_m_iDeliveredSkillID"), Pick("5", listed = new List<string>()));
 			Assert.Contains("5 Fireball", listed);
 			Assert.Equal(5, t.m_iDeliveredSkillID);
-			Dialogs.Answer(() => F<Button>(w, "button_Edit_TransformedDescID").PerformClick(), Pick("6", listed = new List<string>()));
+			Dialogs.Answer(() => F<ComboBox>(w, "comboBox_m_enumMethod").SelectedIndex = 14, Dialogs.Click("OK")); // transform: its page shows the id
+			Dialogs.Answer(() => Press(w, "button_Edit_TransformedDescID"), Pick("6", listed = new List<string>()));
 			Assert.Equal(new[] { "0 None", "5 Bring the potion", "6 Go home" }, listed);
 			Assert.Equal(6, t.TransformedDescID);
-			Dialogs.Answer(() => F<Button>(w, "button_Edit_m_ulPremIconStateID").PerformClick(), Pick(null, listed));
-			Dialogs.Answer(() => F<Button>(w, "button_Edit_TransformedDescID").PerformClick(), Pick(null, listed));
+			Dialogs.Answer(() => Press(w, "button_Edit_m_ulPremIconStateID"), Pick(null, listed));
+			Dialogs.Answer(() => Press(w, "button_Edit_TransformedDescID"), Pick(null, listed));
 			Assert.Equal(new[] { 12, 6 }, new[] { t.m_ulPremIconStateID, t.TransformedDescID });
+		}
+	}
+	[Fact]
+	public void ItemMonsterAndForcePickersListTheElementsAndPutThePickInTheTask()
+	{
+		using (MainWindow w = TestProgram.Start(TasksFile(), 0, 1))
+		{
+			Dialogs.Answer(() => F<ToolStripButton>(w, "toolStripButton_LoadElements").PerformClick(), Open(GameElements()));
+			ATaskTempl t = F<ATaskTempl>(w, "SelectedTask");
+			var items = F<DataGridView>(w, "dataGridView_m_ItemsWanted");
+			var listed = new List<string>();
+			Dialogs.Answer(() => ClickCell(items, 2, 0), Pick("8", listed));
+			Assert.Contains("8 Mana potion", listed);
+			Assert.Equal(8, t.m_ItemsWanted[0].m_ulItemTemplId);
+			Assert.Equal("Mana potion", Cells(items, 0)[2]);
+			Dialogs.Answer(() => ClickCell(items, 2, 0), Pick(null, listed));
+			Assert.Equal(8, t.m_ItemsWanted[0].m_ulItemTemplId);
+			var monsters = F<DataGridView>(w, "dataGridView_m_MonsterWanted");
+			Dialogs.Answer(() => ClickCell(monsters, 1, 0), Pick("501", listed = new List<string>()));
+			Assert.Equal(new[] { "MONSTER_ESSENCE (2)", "0 None", "500 Wolf", "501 Bear" }, listed);
+			Assert.Equal(501, t.m_MonsterWanted[0].m_ulMonsterTemplId);
+			Assert.Equal("Bear", Cells(monsters, 0)[1]);
+			Dialogs.Answer(() => F<ComboBox>(w, "comboBox_m_enumMethod").SelectedIndex = 22, Dialogs.Click("OK")); // bind a carrier
+			Dialogs.Answer(() => Press(w, "button_Edit_TMBindCarrierId"), Pick("600", listed = new List<string>(), 1));
+			Assert.Equal(new[] { "MONSTER_ESSENCE (2)", "NPC_ESSENCE (1)", "MINE_ESSENCE (1)" }, listed.Take(3));
+			Assert.Contains("600 Elder", listed);
+			Assert.Equal(600, t.TMBindCarrierId);
+			Dialogs.Answer(() => Press(w, "button_Edit_m_iPremForce"), Pick("9", listed = new List<string>()));
+			Assert.Contains("9 Guild", listed);
+			Assert.Equal(9, t.m_iPremForce);
+		}
+	}
+
+	[Fact]
+	public void WorldRelayStationAndTransformedFormPickersPutThePickInTheTask()
+	{
+		string targets = Path.Combine(dir, "world_targets.txt");
+		File.WriteAllText(targets, "5\tPort\n6\tGate\n", Encoding.Unicode);
+		using (MainWindow w = TestProgram.Start(TasksFile(), 0, 1))
+		{
+			SetPaths(w, "", "", "", targets);
+			ATaskTempl t = F<ATaskTempl>(w, "SelectedTask");
+			var listed = new List<string>();
+			Dialogs.Answer(() => F<ComboBox>(w, "comboBox_m_enumMethod").SelectedIndex = 4, Dialogs.Click("OK")); // reach a site
+			Dialogs.Answer(() => Press(w, "button_Edit_m_ulReachSiteId"), Pick("101", listed));
+			Assert.Contains(listed, l => l.StartsWith("101 ") && l.EndsWith("Instance 101"));
+			Assert.Equal(101, t.m_ulReachSiteId);
+			Dialogs.Answer(() => Press(w, "button_Edit_Award_m_ulNewRelayStation"), Pick("6", listed = new List<string>()));
+			Assert.Equal(new[] { "0 None", "5 Port", "6 Gate" }, listed);
+			Assert.Equal(6, t.m_Award_S.m_ulNewRelayStation);
+			Dialogs.Answer(() => F<ComboBox>(w, "comboBox_m_enumMethod").SelectedIndex = 14, Dialogs.Click("OK")); // transform
+			Dialogs.Answer(() => Press(w, "button_Edit_m_ucTransformedForm"), Pick("2", listed = new List<string>()));
+			Assert.Contains(listed, l => l.StartsWith("2 "));
+			Assert.Equal(2, t.m_ucTransformedForm);
+			Dialogs.Answer(() => Press(w, "button_Edit_m_ucTransformedForm"), Pick(null, listed));
+			Assert.Equal(2, t.m_ucTransformedForm);
+		}
+	}
+
+	[Fact]
+	public void OccupationAndForceMasksFromThePlayerWantedGrid()
+	{
+		using (MainWindow w = TestProgram.Start(TasksFile(), 0, 1))
+		{
+			ATaskTempl t = F<ATaskTempl>(w, "SelectedTask");
+			var players = F<DataGridView>(w, "dataGridView_m_PlayerWanted");
+			var listed = new List<string>();
+			Dialogs.Answer(() => ClickCell(players, 7, 0), Bits(listed, 0, 2));
+			Assert.Equal(15, listed.Count);
+			Assert.Equal(5, t.m_PlayerWanted[0].m_Requirements.m_ulOccupations);
+			Assert.Equal("5", Convert.ToString(Cells(players, 0)[7]));
+			Dialogs.Answer(() => ClickCell(players, 11, 0), Bits(listed = new List<string>(), 1));
+			Assert.Equal(3, listed.Count);
+			Assert.Equal(2, t.m_PlayerWanted[0].m_Requirements.m_iForce);
+			Dialogs.Answer(() => ClickCell(players, 11, 0), Bits(listed));
+			Assert.Equal(2, t.m_PlayerWanted[0].m_Requirements.m_iForce);
+		}
+	}
+	[Fact]
+	public void WithUseUdEApiOnAndTheCompanionRunningNamesAndIconsComeFromIt()
+	{
+		using (MainWindow w = TestProgram.Start(TasksFile(), 0, 1))
+		{
+			Dialogs.Answer(() => F<ToolStripButton>(w, "toolStripButton_LoadElements").PerformClick(), Open(GameElements()));
+			var icon = new Bitmap(32, 32);
+			using (Graphics g = Graphics.FromImage(icon)) g.Clear(Color.Blue);
+			UdE.API.Items = new Dictionary<UdE.ItemType, Dictionary<int, RAE.ELEMENTS_ITEM>> {
+				{ UdE.ItemType.LordLoader_Item_ElementItem, new Dictionary<int, RAE.ELEMENTS_ITEM> { { 7, new RAE.ELEMENTS_ITEM { Name = "UdE potion", ItemIcon = icon } } } },
+				{ UdE.ItemType.LordLoader_Item_MonsterNPCMine, new Dictionary<int, RAE.ELEMENTS_ITEM> { { 500, new RAE.ELEMENTS_ITEM { Name = "UdE wolf" } } } } };
+			var menu = F<ToolStripMenuItem>(w, "toolStripMenuItem_UseUdEAPI");
+			var items = F<DataGridView>(w, "dataGridView_m_ItemsWanted");
+			menu.PerformClick();
+			Assert.True(Settings.Fields.UseUdE && UdE.API.bActivateAPI);
+			Assert.Equal(new object[] { "UdE potion", "Not Found!" }, new[] { Cells(items, 0)[2], Cells(items, 1)[2] });
+			AssertColor(Color.Blue, Cells(items, 0)[1]);
+			Assert.Equal(new Size(GlobalProgramData.ElementIconWidth, GlobalProgramData.ElementIconHeight), ((Image)Cells(items, 0)[1]).Size);
+			Assert.Equal("UdE wolf", Cells(F<DataGridView>(w, "dataGridView_m_MonsterWanted"), 0)[1]);
+			UdE.API.Items = null; // on, but the companion is not running
+			w.select_task(null, null);
+			Assert.Equal("Healing potion", Cells(items, 0)[2]);
+			UdE.API.Items = new Dictionary<UdE.ItemType, Dictionary<int, RAE.ELEMENTS_ITEM>>();
+			menu.PerformClick(); // off
+			Assert.False(Settings.Fields.UseUdE || UdE.API.bActivateAPI);
+			Assert.Equal("Healing potion", Cells(items, 0)[2]);
+			Assert.Equal("Wolf", Cells(F<DataGridView>(w, "dataGridView_m_MonsterWanted"), 0)[1]);
+		}
+	}
+
+	[Fact]
+	public void RegionGridsShowClientCoordinatesAndReadingThePlayersPositionNeedsTheClient()
+	{
+		using (MainWindow w = TestProgram.Start(TasksFile(), 0, 1))
+		{
+			Dialogs.Answer(() => F<ComboBox>(w, "comboBox_m_enumMethod").SelectedIndex = 4, Dialogs.Click("OK")); // reach a site
+			var sites = F<DataGridView>(w, "dataGridView_m_pReachSite");
+			sites.CurrentCell = sites.Rows[0].Cells[1];
+			Raise(sites, "OnSelectionChanged", EventArgs.Empty);
+			Assert.Equal("500, 750 (5)", F<TextBox>(w, "textBox_m_pReachSite_Min_Client").Text);
+			Assert.Equal("300, 500 (0)", F<TextBox>(w, "textBox_m_pReachSite_Max_Client").Text);
+			// No game client runs here: the position read is all zeros, written into the row.
+			Dialogs.Answer(() => F<ToolStripMenuItem>(w, "toolStripMenuItem_m_pReachSite_GetMinCoordinates").PerformClick(), Dialogs.Click("OK"));
+			ATaskTempl t = F<ATaskTempl>(w, "SelectedTask");
+			Assert.Equal(new[] { 0f, 0f, 0f }, t.m_pReachSite[0].zvMin.v);
+			Assert.Equal(new object[] { "0.000", "0.000", "0.000" }, Cells(sites, 0).Skip(1).Take(3));
 		}
 	}
 }

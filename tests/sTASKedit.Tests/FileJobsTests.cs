@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using sTASKedit;
 using tasks;
@@ -54,13 +55,24 @@ public class FileJobsTests
 		return d;
 	}
 
+	static readonly System.Collections.Generic.List<string> Said = new System.Collections.Generic.List<string>();
+
+	/// <summary>
+	/// Answers a message box with the button of that text, keeping what it said in Said.
+	/// </summary>
+	static Action<Form> Answer(string button) => f =>
+	{
+		Said.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f));
+		Dialogs.Click(button)(f);
+	};
+
 	/// <summary>
 	/// Answers the folder browser: the folder chosen in its tree, then OK.
 	/// </summary>
 	static Action<Form> Folder(string path) => f =>
 	{
 		Control tree = All(f).First(c => c.GetType().Name == "FolderBrowserTreeView");
-		tree.GetType().GetProperty("SelectedPath").SetValue(tree, path);
+		((FolderBrowserDialog)tree.GetType().GetField("parentDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree)).SelectedPath = path;
 		Dialogs.Click("OK")(f);
 	};
 
@@ -68,6 +80,21 @@ public class FileJobsTests
 	/// Answers a file dialog with several files, as typed in its name box.
 	/// </summary>
 	static Action<Form> Files(params string[] paths) => Dialogs.FileName("\"" + string.Join("\" \"", paths) + "\"");
+
+	/// <summary>
+	/// Answers a window whose button opens another modal window (the overwrite question): that one gets nested.
+	/// </summary>
+	static Action<Form> Nested(Action<Form> answer, Action<Form> nested) => f =>
+	{
+		var timer = new Timer { Interval = 100 };
+		timer.Tick += (s, e) =>
+		{
+			Form inner = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x != f && x.Modal && x.Visible);
+			if (inner != null) { timer.Stop(); nested(inner); }
+		};
+		timer.Start();
+		try { answer(f); } finally { timer.Dispose(); }
+	};
 
 	static Action<Form> SaveAs(int version, bool backup) => f =>
 	{
@@ -102,13 +129,16 @@ public class FileJobsTests
 				Assert.Equal(3, w.treeView_tasks.Nodes.Count);
 				Assert.Equal(2, w.treeView_tasks.Nodes[0].Nodes.Count);
 
-				Settings.Fields.EnableBackups = true;
+				// Settings › Make Backups on, then off.
+				if (!Settings.Fields.EnableBackups) Click(w, "toolStripMenuItem_MakeBackups");
+				Assert.True(Item<ToolStripMenuItem>(w, "toolStripMenuItem_MakeBackups").Checked);
 				GlobalProgramData.Tasks[1].m_Award_S.m_ulExp = 4242;
 				Click(w, "SaveToolStripMenuItem");
 				Assert.Equal(original, File.ReadAllBytes(path + ".bak"));
 				Assert.Equal(4242, new TasksFile(path, false).Tasks[1].m_Award_S.m_ulExp);
 				File.Delete(path + ".bak");
-				Settings.Fields.EnableBackups = false;
+				Click(w, "toolStripMenuItem_MakeBackups");
+				Assert.False(Settings.Fields.EnableBackups);
 				Click(w, "SaveToolStripMenuItem");
 				Assert.False(File.Exists(path + ".bak"));
 
@@ -117,9 +147,10 @@ public class FileJobsTests
 				Assert.False(File.Exists(other + ".bak"));
 				byte[] saved = File.ReadAllBytes(other);
 				Assert.Equal(161, BitConverter.ToInt32(saved, 4));
-				Click(w, "SaveAsToolStripMenuItem", Dialogs.FileName(other), SaveAs(161, true));
+				Click(w, "SaveAsToolStripMenuItem", Nested(Dialogs.FileName(other), Dialogs.Click("OK")), SaveAs(161, true));
 				Assert.Equal(saved, File.ReadAllBytes(other + ".bak"));
 
+				// The tasks in memory, the selected one included, stay as they were while the other file loads.
 				ATaskTempl[] expected = GlobalProgramData.Tasks;
 				Click(w, "loadToolStripMenuItem", Dialogs.FileName(other), Dialogs.Click("OK"));
 				Assert.Equal(161, GlobalData.version);
@@ -147,11 +178,15 @@ public class FileJobsTests
 				byte[] wrong = (byte[])data.Clone();
 				BitConverter.GetBytes(value).CopyTo(wrong, offset);
 				File.WriteAllBytes(bad, wrong);
-				var seen = Click(w, "loadToolStripMenuItem", Dialogs.FileName(bad), Dialogs.Click("OK"));
-				Assert.StartsWith(message + "|", seen[1]);
+				Said.Clear();
+				Click(w, "loadToolStripMenuItem", Dialogs.FileName(bad), Answer("OK"));
+				Assert.Equal(new[] { message }, Said);
 				Assert.Same(loaded, GlobalProgramData.Tasks);
 				Assert.Equal(3, w.treeView_tasks.Nodes.Count);
 			}
+			Said.Clear();
+			Click(w, "toolStripMenuItem_ImportText", Dialogs.FileName(bad), Answer("No"), Answer("OK"));
+			Assert.Equal(GlobalProgramData.GetLocalization(470) + "999", Said[1]);
 		}
 		File.Delete(path); File.Delete(bad);
 	}
@@ -194,8 +229,33 @@ public class FileJobsTests
 			Assert.Equal(36, GlobalProgramData.Tasks[5].pSub[0].m_ID);
 			Assert.Equal(37, (int)w.numericUpDown_NewID.Value);
 			Assert.Equal(6, w.treeView_tasks.Nodes.Count);
+
+			Click(w, "SaveToolStripMenuItem");
+			ATaskTempl[] saved = new TasksFile(path, false).Tasks;
+			Assert.Equal(new[] { 34, 32, 1, 2, 3, 35 }, saved.Select(t => t.m_ID));
+			Assert.Equal((33, 32, 32), (saved[1].m_ulFirstChild, saved[1].pSub[0].m_ulParent, saved[1].m_DelvTaskTalk.windows[0].options[0].id));
 		}
-		Directory.Delete(dir, true); File.Delete(path);
+		Directory.Delete(dir, true); File.Delete(path); File.Delete(path + ".bak");
+	}
+
+	[Fact]
+	public void ABrokenImportChangesNothingAndACancelledOneLeavesTheSelectionWorking()
+	{
+		string path = TaskFiles.Write(Last, Sample()), broken = Path.ChangeExtension(path, ".broken.data");
+		File.WriteAllBytes(broken, Pack(Filled(5), Last).Take(100).ToArray());
+		using (MainWindow w = TestProgram.Start(path))
+		{
+			Said.Clear();
+			Click(w, "toolStripMenuItem_ImportMultipleTask", Files(broken), Answer("OK"));
+			Assert.Equal(new[] { GlobalProgramData.GetLocalization(466) }, Said);
+			Assert.Equal(new[] { 1, 2, 3 }, GlobalProgramData.Tasks.Select(t => t.m_ID));
+			Assert.Equal(3, w.treeView_tasks.Nodes.Count);
+
+			Click(w, "toolStripMenuItem_ImportMultipleLastNode", Dialogs.Click("Cancel"));
+			w.treeView_tasks.SelectedNode = w.treeView_tasks.Nodes[1];
+			Assert.Equal(2, TestProgram.Field<ATaskTempl>(w, "SelectedTask").m_ID);
+		}
+		File.Delete(path); File.Delete(broken);
 	}
 
 	[Fact]
@@ -222,7 +282,11 @@ public class FileJobsTests
 		string other = TaskFiles.Write(Last, others);
 		using (MainWindow w = TestProgram.Start(path))
 		{
-			var seen = Click(w, "importTaskDataFromFileToolStripMenuItem", Dialogs.FileName(other), Dialogs.Click("OK"));
+			// Every id in both files: nothing to list, and the job still ends with its message.
+			Said.Clear();
+			Click(w, "importTaskDataFromFileToolStripMenuItem", Dialogs.FileName(path), Answer("OK"));
+			Assert.Single(Said);
+			Click(w, "importTaskDataFromFileToolStripMenuItem", Dialogs.FileName(other), Dialogs.Click("OK"));
 			Assert.Equal((5, 6, 100), (GlobalProgramData.Tasks[0].m_ulType, GlobalProgramData.Tasks[0].pSub[0].m_ulType, GlobalProgramData.Tasks[1].m_ulType));
 			Assert.Equal(new[] { "12", "2", "99" }, Clipboard.GetText().Split('\n').OrderBy(x => x));
 

@@ -10,12 +10,17 @@ using Xunit;
 
 // Showing and editing a task on the Basic Properties, Special Parameters, Given and Complete
 // Requirements pages, from the program's start on a tasks file made here with their lists filled.
-public class TaskPagesTests
+public class TaskPagesTests : IDisposable
 {
+	// Each change would otherwise show its confirmation box (Settings › Change Confirmation).
+	public TaskPagesTests() { Settings.Fields = new Settings.SettingsFields { EnableChangeConf = false }; }
+	public void Dispose() { Settings.Fields = new Settings.SettingsFields(); }
+
 	static readonly int Version = GlobalData.Versions[GlobalData.Versions.Count - 1];
 
 	static Task_Region Region(int map) => new Task_Region { MapID = map, zvMin = new ZONE_VERT { v = new float[] { 1, 2, 3 } }, zvMax = new ZONE_VERT { v = new float[] { 4, 5, 6 } } };
 	static char[] Exp(string s) { var c = new char[64]; s.CopyTo(0, c, 0, s.Length); return c; }
+	static string S(char[] c) => new string(c).TrimEnd('\0');
 	static short[] Chars(string s) => tasksConvert.UnicodeStringToShorts(s, 64);
 
 	// A task with every list of these pages filled.
@@ -52,43 +57,44 @@ public class TaskPagesTests
 		return t;
 	}
 
-	// Each grid of these pages: its page and the task's counts that must equal its rows.
-	static readonly (string grid, string page, Func<ATaskTempl, int[]> counts)[] Grids =
+	// Each grid of these pages: its page, the task's counts that must equal its rows, and a cell
+	// (column, text typed) with the task's value it sets.
+	static readonly (string grid, string page, Func<ATaskTempl, int[]> counts, int col, string text, Func<ATaskTempl, object> value)[] Grids =
 	{
-		("m_tmType_m_tmStart_m_tmEnd", "BasicProperties_1", t => new[] { t.m_ulTimetable, t.m_tmStart.Length, t.m_tmEnd.Length }),
-		("m_pDelvRegion", "BasicProperties_2", t => new[] { t.m_ulDelvRegionCnt, t.m_pDelvRegion.Length }),
-		("m_pEnterRegion", "BasicProperties_2", t => new[] { t.m_ulEnterRegionCnt, t.m_pEnterRegion.Length }),
-		("m_pLeaveRegion", "BasicProperties_2", t => new[] { t.m_ulLeaveRegionCnt, t.m_pLeaveRegion.Length }),
-		("m_plChangeKey", "BasicProperties_3", t => new[] { t.m_ulChangeKeyCnt, t.m_plChangeKey.Length, t.m_plChangeKeyValue.Length, t.m_pbChangeType.Length }),
-		("PersonChangeKey", "BasicProperties_3", t => new[] { t.PersonChangeKeyCnt, t.PersonChangeKey.Length, t.PersonChangeKeyValue.Length, t.PersonChangeType.Length }),
-		("HistoryChangeKey", "BasicProperties_3", t => new[] { t.HistoryChangeKeyCnt, t.HistoryChangeKey.Length, t.HistoryChangeKeyValue.Length, t.HistoryChangeType.Length }),
-		("m_pszPQExp", "BasicProperties_3", t => new[] { t.m_ulPQExpCnt, t.m_pszPQExp.Length, t.m_pPQExpArr.Length }),
-		("m_MonstersContrib", "BasicProperties_4", t => new[] { t.m_ulMonsterContribCnt, t.m_MonstersContrib.Length }),
-		("PropMonsterSummoned_m_Monsters", "BasicProperties_5", t => new[] { t.PropMonsterSummonedCnt, t.PropMonsterSummoned.m_ulMonsterNum }),
-		("SpecialParameters_UseItemIDs", "SpecialParameters", t => new[] { t.SpecialParameters.UseItemIDs.Length, t.SpecialParameters.UseItemCount }),
-		("SpecialParameters_CompleteTaskIDs", "SpecialParameters", t => new[] { t.SpecialParameters.CompleteTaskIDs.Length, t.SpecialParameters.CompleteTaskCount }),
-		("m_GivenItems", "GivenRequirements_1", t => new[] { t.m_ulGivenItems, t.m_GivenItems.Length }),
-		("m_PremItems", "GivenRequirements_1", t => new[] { t.m_ulPremItems, t.m_PremItems.Length }),
-		("m_ulMutexTasks", "GivenRequirements_2", t => new[] { t.m_ulMutexTaskCount }),
-		("m_ulPremise_Tasks", "GivenRequirements_2", t => new[] { t.m_ulPremise_Task_Count }),
-		("m_TeamMemsWanted", "GivenRequirements_3", t => new[] { t.m_ulTeamMemsWanted, t.m_TeamMemsWanted.Length }),
-		("m_PremTitles", "GivenRequirements_4", t => new[] { t.m_iPremTitleNumTotal, t.m_PremTitles.Length }),
-		("NeededTask", "GivenRequirements_5", t => new[] { t.NeededTaskCount }),
-		("m_MonsterWanted", "CompleteRequirements", t => new[] { t.m_ulMonsterWanted, t.m_MonsterWanted.Length }),
-		("m_ItemsWanted", "CompleteRequirements", t => new[] { t.m_ulItemsWanted, t.m_ItemsWanted.Length }),
-		("m_pReachSite", "CompleteRequirements", t => new[] { t.m_ulReachSiteCnt, t.m_pReachSite.Length }),
-		("m_pLeaveSite", "CompleteRequirements", t => new[] { t.m_ulLeaveSiteCnt, t.m_pLeaveSite.Length }),
-		("m_pszExp", "CompleteRequirements", t => new[] { t.m_ulExpCnt, t.m_pszExp.Length, t.m_pExpArr.Length }),
-		("m_pTaskChar", "CompleteRequirements", t => new[] { t.m_ulTaskCharCnt, t.m_pTaskChar.Length }),
-		("PersonExp", "CompleteRequirements", t => new[] { t.PersonExpCnt, t.PersonExp.Length, t.PersonExpArr.Length }),
-		("PersonTaskChar", "CompleteRequirements", t => new[] { t.PersonTaskCharCnt, t.PersonTaskChar.Length }),
-		("HistoryExp", "CompleteRequirements", t => new[] { t.HistoryExpCnt, t.HistoryExp.Length, t.HistoryExpArr.Length }),
-		("HistoryTaskChar", "CompleteRequirements", t => new[] { t.HistoryTaskCharCnt, t.HistoryTaskChar.Length }),
-		("m_PlayerWanted", "CompleteRequirements", t => new[] { t.m_ulPlayerWanted, t.m_PlayerWanted.Length }),
-		("m_HomeItemsWanted", "CompleteRequirements", t => new[] { t.m_ulHomeItemsWanted, t.m_HomeItemsWanted.Length }),
-		("TaskEventMonsterData", "CompleteRequirements", t => new[] { t.TaskEventMonsterCount, t.TaskEventMonsterData.Length }),
-		("TaskEventMineData", "CompleteRequirements", t => new[] { t.TaskEventMineCount, t.TaskEventMineData.Length }),
-		("TaskEventTaskData", "CompleteRequirements", t => new[] { t.TaskEventTaskCount, t.TaskEventTaskData.Length }),
+		("m_tmType_m_tmStart_m_tmEnd", "BasicProperties_1", t => new[] { t.m_ulTimetable, t.m_tmStart.Length, t.m_tmEnd.Length }, 1, "2022", t => t.m_tmStart[0].year),
+		("m_pDelvRegion", "BasicProperties_2", t => new[] { t.m_ulDelvRegionCnt, t.m_pDelvRegion.Length }, 1, "10.5", t => t.m_pDelvRegion[0].zvMin.v[0]),
+		("m_pEnterRegion", "BasicProperties_2", t => new[] { t.m_ulEnterRegionCnt, t.m_pEnterRegion.Length }, 0, "7", t => t.m_pEnterRegion[0].MapID),
+		("m_pLeaveRegion", "BasicProperties_2", t => new[] { t.m_ulLeaveRegionCnt, t.m_pLeaveRegion.Length }, 4, "20", t => t.m_pLeaveRegion[0].zvMax.v[0]),
+		("m_plChangeKey", "BasicProperties_3", t => new[] { t.m_ulChangeKeyCnt, t.m_plChangeKey.Length, t.m_plChangeKeyValue.Length, t.m_pbChangeType.Length }, 1, "77", t => t.m_plChangeKeyValue[0]),
+		("PersonChangeKey", "BasicProperties_3", t => new[] { t.PersonChangeKeyCnt, t.PersonChangeKey.Length, t.PersonChangeKeyValue.Length, t.PersonChangeType.Length }, 0, "12", t => t.PersonChangeKey[0]),
+		("HistoryChangeKey", "BasicProperties_3", t => new[] { t.HistoryChangeKeyCnt, t.HistoryChangeKey.Length, t.HistoryChangeKeyValue.Length, t.HistoryChangeType.Length }, 1, "13", t => t.HistoryChangeKeyValue[0]),
+		("m_pszPQExp", "BasicProperties_3", t => new[] { t.m_ulPQExpCnt, t.m_pszPQExp.Length, t.m_pPQExpArr.Length }, 0, "2*3", t => S(t.m_pszPQExp[0])),
+		("m_MonstersContrib", "BasicProperties_4", t => new[] { t.m_ulMonsterContribCnt, t.m_MonstersContrib.Length }, 2, "9", t => t.m_MonstersContrib[0].m_iWholeContrib),
+		("PropMonsterSummoned_m_Monsters", "BasicProperties_5", t => new[] { t.PropMonsterSummonedCnt, t.PropMonsterSummoned.m_ulMonsterNum }, 2, "3", t => t.PropMonsterSummoned.m_Monsters[0].m_ulMonsterNum),
+		("SpecialParameters_UseItemIDs", "SpecialParameters", t => new[] { t.SpecialParameters.UseItemIDs.Length, t.SpecialParameters.UseItemCount }, 0, "8", t => t.SpecialParameters.UseItemIDs[0]),
+		("SpecialParameters_CompleteTaskIDs", "SpecialParameters", t => new[] { t.SpecialParameters.CompleteTaskIDs.Length, t.SpecialParameters.CompleteTaskCount }, 1, "5", t => t.SpecialParameters.CompleteTaskIDs[0]),
+		("m_GivenItems", "GivenRequirements_1", t => new[] { t.m_ulGivenItems, t.m_GivenItems.Length }, 4, "6", t => t.m_GivenItems[0].m_ulItemNum),
+		("m_PremItems", "GivenRequirements_1", t => new[] { t.m_ulPremItems, t.m_PremItems.Length }, 0, "15", t => t.m_PremItems[0].m_ulItemTemplId),
+		("m_ulMutexTasks", "GivenRequirements_2", t => new[] { t.m_ulMutexTaskCount }, 1, "3", t => t.m_ulMutexTasks[0]),
+		("m_ulPremise_Tasks", "GivenRequirements_2", t => new[] { t.m_ulPremise_Task_Count }, 1, "4", t => t.m_ulPremise_Tasks[0]),
+		("m_TeamMemsWanted", "GivenRequirements_3", t => new[] { t.m_ulTeamMemsWanted, t.m_TeamMemsWanted.Length }, 1, "60", t => t.m_TeamMemsWanted[0].m_ulLevelMax),
+		("m_PremTitles", "GivenRequirements_4", t => new[] { t.m_iPremTitleNumTotal, t.m_PremTitles.Length }, 0, "34", t => t.m_PremTitles[0]),
+		("NeededTask", "GivenRequirements_5", t => new[] { t.NeededTaskCount }, 1, "6", t => t.NeededTask[0]),
+		("m_MonsterWanted", "CompleteRequirements", t => new[] { t.m_ulMonsterWanted, t.m_MonsterWanted.Length }, 2, "7", t => t.m_MonsterWanted[0].m_ulMonsterNum),
+		("m_ItemsWanted", "CompleteRequirements", t => new[] { t.m_ulItemsWanted, t.m_ItemsWanted.Length }, 4, "5", t => t.m_ItemsWanted[0].m_ulItemNum),
+		("m_pReachSite", "CompleteRequirements", t => new[] { t.m_ulReachSiteCnt, t.m_pReachSite.Length }, 0, "9", t => t.m_pReachSite[0].MapID),
+		("m_pLeaveSite", "CompleteRequirements", t => new[] { t.m_ulLeaveSiteCnt, t.m_pLeaveSite.Length }, 0, "8", t => t.m_pLeaveSite[0].MapID),
+		("m_pszExp", "CompleteRequirements", t => new[] { t.m_ulExpCnt, t.m_pszExp.Length, t.m_pExpArr.Length }, 0, "9+9", t => S(t.m_pszExp[0])),
+		("m_pTaskChar", "CompleteRequirements", t => new[] { t.m_ulTaskCharCnt, t.m_pTaskChar.Length }, 0, "abc", t => tasksConvert.ShortsToUnicodeString(t.m_pTaskChar[0])),
+		("PersonExp", "CompleteRequirements", t => new[] { t.PersonExpCnt, t.PersonExp.Length, t.PersonExpArr.Length }, 0, "1*1", t => S(t.PersonExp[0])),
+		("PersonTaskChar", "CompleteRequirements", t => new[] { t.PersonTaskCharCnt, t.PersonTaskChar.Length }, 0, "pq", t => tasksConvert.ShortsToUnicodeString(t.PersonTaskChar[0])),
+		("HistoryExp", "CompleteRequirements", t => new[] { t.HistoryExpCnt, t.HistoryExp.Length, t.HistoryExpArr.Length }, 0, "2-1", t => S(t.HistoryExp[0])),
+		("HistoryTaskChar", "CompleteRequirements", t => new[] { t.HistoryTaskCharCnt, t.HistoryTaskChar.Length }, 0, "hq", t => tasksConvert.ShortsToUnicodeString(t.HistoryTaskChar[0])),
+		("m_PlayerWanted", "CompleteRequirements", t => new[] { t.m_ulPlayerWanted, t.m_PlayerWanted.Length }, 0, "3", t => t.m_PlayerWanted[0].m_ulPlayerNum),
+		("m_HomeItemsWanted", "CompleteRequirements", t => new[] { t.m_ulHomeItemsWanted, t.m_HomeItemsWanted.Length }, 3, "4", t => t.m_HomeItemsWanted[0].m_ulHomeItemCount),
+		("TaskEventMonsterData", "CompleteRequirements", t => new[] { t.TaskEventMonsterCount, t.TaskEventMonsterData.Length }, 2, "2.5", t => t.TaskEventMonsterData[0].Value),
+		("TaskEventMineData", "CompleteRequirements", t => new[] { t.TaskEventMineCount, t.TaskEventMineData.Length }, 0, "701", t => t.TaskEventMineData[0].Id),
+		("TaskEventTaskData", "CompleteRequirements", t => new[] { t.TaskEventTaskCount, t.TaskEventTaskData.Length }, 1, "3", t => t.TaskEventTaskData[0].Id),
 	};
 
 	static T F<T>(object o, string name) => TestProgram.Field<T>(o, name);
@@ -99,7 +105,11 @@ public class TaskPagesTests
 	static void Raise(Control c, string on, EventArgs e = null) =>
 		c.GetType().GetMethod("On" + on, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e?.GetType() ?? typeof(EventArgs) }, null).Invoke(c, new object[] { e ?? EventArgs.Empty });
 
-	static void Type(MainWindow w, string box, string text) { var c = F<TextBox>(w, box); c.Text = text; Raise(c, "Leave"); }
+	// A row's cell texts as a user reads them: the decimal comma of fixed texts as a point, a period without its zero days.
+	static string[] Cells(DataGridView g, int row) =>
+		g.Rows[row].Cells.Cast<DataGridViewCell>().Select(c => c.Value is System.Drawing.Image ? "image" : System.Text.RegularExpressions.Regex.Replace(c.Value?.ToString().Replace(',', '.') ?? "", "^00-(..:)", "$1")).ToArray();
+
+	static List<string> Type(MainWindow w, string box, string text) { var c = F<TextBox>(w, box); c.Text = text; return Do(() => Raise(c, "Leave")); }
 
 	static void Show(MainWindow w, string page)
 	{
@@ -108,8 +118,21 @@ public class TaskPagesTests
 		Application.DoEvents();
 	}
 
-	static List<string> Click(MainWindow w, string item, string answer = "OK") =>
-		Dialogs.Answer(() => F<ToolStripMenuItem>(w, item).PerformClick(), Dialogs.Click(answer));
+	// Runs a user's action, answering each message box with OK and each other window with window;
+	// returns what the boxes said.
+	static List<string> Do(Action act, Action<Form> window = null)
+	{
+		var said = new List<string>();
+		Dialogs.Answer(act, bottom =>
+		{
+			Form f = Application.OpenForms.Cast<Form>().Last(o => o.Modal && o.Visible); // the box on top of a window
+			var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
+			if (text != null || window == null) { said.Add(text ?? f.Text); Dialogs.Click("OK")(f); } else window(f);
+		});
+		return said;
+	}
+
+	static List<string> Click(MainWindow w, string item) => Do(() => F<ToolStripMenuItem>(w, item).PerformClick());
 
 	static MainWindow SaveAndReopen(MainWindow w, string path, int id)
 	{
@@ -125,7 +148,7 @@ public class TaskPagesTests
 		using (MainWindow w = TestProgram.Start(path, 0, 1))
 		{
 			ATaskTempl t = Selected(w);
-			foreach (var (grid, page, counts) in Grids)
+			foreach (var (grid, page, counts, _, _, _) in Grids)
 			{
 				Show(w, page);
 				Assert.Equal((grid, 1), (grid, Grid(w, grid).Rows.Count));
@@ -141,7 +164,7 @@ public class TaskPagesTests
 			Show(w, "SpecialParameters");
 			Assert.True(F<GroupBox>(w, "groupBox_SpecialParameters_ByRequireUseItem").Visible);
 			Assert.Equal("3", F<TextBox>(w, "textBox_SpecialParameters_FailWhenGetOffCarrier").Text);
-			Assert.Equal(10m, F<NumericUpDown>(w, "numericUpDown_m_ulPremise_Lev_Min").Value);
+			Assert.Equal("10", F<NumericUpDown>(w, "numericUpDown_m_ulPremise_Lev_Min").Text);
 			Assert.Equal(1, F<ComboBox>(w, "comboBox_m_ulCoTaskCond").SelectedIndex);
 			Assert.True(F<CheckBox>(w, "checkBox_m_bTeamwork").Checked);
 			Assert.Equal("44", F<TextBox>(w, "textBox_PreFactionScore").Text);
@@ -211,22 +234,156 @@ public class TaskPagesTests
 	{
 		string path = TaskFiles.Write(Version, Rich(1), TaskFiles.Task(2));
 		using (MainWindow w = TestProgram.Start(path, 0, 1))
-			foreach (var (grid, page, counts) in Grids.Where(g => g.page.StartsWith(pages)))
+			foreach (var (grid, page, counts, col, text, value) in Grids.Where(g => g.page.StartsWith(pages)))
 			{
 				Show(w, page);
 				DataGridView g = Grid(w, grid);
 				void Check(int rows) { Assert.Equal((grid, rows), (grid, g.Rows.Count)); Assert.All(counts(Selected(w)), n => Assert.Equal((grid, rows), (grid, n))); }
 				void Menu(string what) { g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible); Assert.Empty(Click(w, "toolStripMenuItem_" + grid + "_" + what)); }
 				Menu("Add"); Check(2);
-				if (w.GetType().GetField("toolStripMenuItem_" + grid + "_Clone", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) != null)
-				{
-					Menu("Clone"); Check(3);
-					Assert.Equal(g.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value?.ToString()), g.Rows[2].Cells.Cast<DataGridViewCell>().Select(c => c.Value?.ToString()));
-					Menu("Remove");
-				}
+				string[] added = Cells(g, 1);
+				bool clone = w.GetType().GetField("toolStripMenuItem_" + grid + "_Clone", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) != null;
+				if (clone) { Menu("Clone"); Check(3); }
+				var tree = F<TreeView>(w, "treeView_tasks"); tree.SelectedNode = tree.Nodes[1]; tree.SelectedNode = tree.Nodes[0]; Show(w, page);
+				Assert.Equal(Cells(g, 1), added);
+				if (clone) { Assert.Equal(Cells(g, 1), Cells(g, 2)); Menu("Remove"); }
 				Menu("Remove"); Check(1);
+				g.CurrentCell = g.Rows[0].Cells[col]; g.CurrentCell.Value = text;
+				Assert.Equal((grid, text), (grid, value(Selected(w)).ToString()));
 				Assert.Equal(TaskFiles.Record(Rich(1), Version).Length, TaskFiles.Record(Selected(w), Version).Length);
 			}
 		File.Delete(path);
+	}
+
+	[Fact]
+	public void AddingStopsAtEachListsLimitWithItsMessage()
+	{
+		string path = TaskFiles.Write(Version, TaskFiles.Task(1), TaskFiles.Task(2));
+		using (MainWindow w = TestProgram.Start(path, 0, 1))
+			foreach (var (grid, page, max) in new[] { ("m_tmType_m_tmStart_m_tmEnd", "BasicProperties_1", 24), ("m_pDelvRegion", "BasicProperties_2", 16),
+				("m_GivenItems", "GivenRequirements_1", 10), ("m_ulPremise_Tasks", "GivenRequirements_2", 20), ("m_ulMutexTasks", "GivenRequirements_2", 5),
+				("m_TeamMemsWanted", "GivenRequirements_3", 15), ("NeededTask", "GivenRequirements_5", 5), ("m_MonsterWanted", "CompleteRequirements", 6), ("m_pszExp", "CompleteRequirements", 32) })
+			{
+				Show(w, page);
+				List<string> said;
+				for (int n = 0; (said = Click(w, "toolStripMenuItem_" + grid + "_Add")).Count == 0 && n <= max; n++) { }
+				Assert.Equal((grid, max, "The maximum number of rows is reached."), (grid, Grid(w, grid).Rows.Count, said.FirstOrDefault()));
+			}
+		File.Delete(path);
+	}
+
+	// Each "% Editor" button of these pages (the player-wanted one is hidden by its designer part): a bad chance is refused with its message, a good one
+	// reaches the task and the grid.
+	[Fact]
+	public void TheProbabilityEditorWritesTheChancesBackAndRefusesABadOne()
+	{
+		string path = TaskFiles.Write(Version, Rich(1), TaskFiles.Task(2));
+		using (MainWindow w = TestProgram.Start(path, 0, 1))
+			foreach (var (grid, page, col, prob, method) in new (string, string, int, Func<ATaskTempl, float>, int)[] {
+				("PropMonsterSummoned_m_Monsters", "BasicProperties_5", 3, t => t.PropMonsterSummoned.m_Monsters[0].m_fSummonProb, 0),
+				("m_PremItems", "GivenRequirements_1", 5, t => t.m_PremItems[0].m_fProb, 0), ("m_GivenItems", "GivenRequirements_1", 5, t => t.m_GivenItems[0].m_fProb, 0),
+				("m_ItemsWanted", "CompleteRequirements", 5, t => t.m_ItemsWanted[0].m_fProb, 2), ("m_MonsterWanted", "CompleteRequirements", 8, t => t.m_MonsterWanted[0].m_fDropProb, 1) })
+			{
+				Show(w, page);
+				if (method > 0) F<ComboBox>(w, "comboBox_m_enumMethod").SelectedIndex = method; // the method that shows the list
+				string[] typed = { "x", "0.25" };
+				int round = 0;
+				var said = Do(() => F<Button>(w, "button_" + grid + "_EditProbabilities").PerformClick(), f =>
+				{
+					Assert.IsType<ProbabilityEditorWindow>(f);
+					F<DataGridView>(f, "dataGridView_Elements").Rows[0].Cells[2].Value = typed[round++];
+					var later = new Timer { Interval = 10 };
+					later.Tick += (s, e) => { later.Dispose(); F<Button>(f, "button_Ok").PerformClick(); };
+					later.Start();
+				});
+				Assert.Equal((grid, 2, 0.25f), (grid, round, prob(Selected(w))));
+				Assert.Equal(new[] { "Wrong value!" }, said);
+				Assert.Equal(0.25f.ToString(GlobalProgramData.ProbValueFormat), Grid(w, grid).Rows[0].Cells[col].Value);
+			}
+		File.Delete(path);
+	}
+
+	// The transformed-form pickers of Given Requirements I and Complete Requirements: the picked
+	// form lands in the page's own field; a cancelled picker changes nothing.
+	[Fact]
+	public void TheTransformedFormPickersWriteThePickedFormAndACancelChangesNothing()
+	{
+		string path = TaskFiles.Write(Version, Rich(1), TaskFiles.Task(2));
+		Action<Form> Pick(string id) => f =>
+		{
+			var g = F<DataGridView>(f, "dataGridView_TransformedForms");
+			if (id == null) { Dialogs.Click("Cancel")(f); return; }
+			g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == id).Cells[0];
+			Dialogs.Click("OK")(f);
+		};
+		using (MainWindow w = TestProgram.Start(path, 0, 1))
+		{
+			Show(w, "GivenRequirements_1");
+			Do(() => F<Button>(w, "button_Edit_m_ucPremiseTransformedForm").PerformClick(), Pick("2"));
+			Show(w, "CompleteRequirements");
+			F<ComboBox>(w, "comboBox_m_enumMethod").SelectedIndex = 14; // the method that shows the form
+			Do(() => F<Button>(w, "button_Edit_m_ucTransformedForm").PerformClick(), Pick(null));
+			ATaskTempl t = Selected(w);
+			Assert.Equal((2, 0), (t.m_ucPremiseTransformedForm, t.m_ucTransformedForm));
+			Assert.Equal("2", F<TextBox>(w, "textBox_m_ucPremiseTransformedForm").Text);
+			Do(() => F<Button>(w, "button_Edit_m_ucTransformedForm").PerformClick(), Pick("3"));
+			Assert.Equal((2, 3), (t.m_ucPremiseTransformedForm, t.m_ucTransformedForm));
+		}
+		File.Delete(path);
+	}
+
+	[Fact]
+	public void ANonNumericEntryShowsItsMessageAndLeavesTheTaskAsItWas()
+	{
+		string path = TaskFiles.Write(Version, Rich(1), TaskFiles.Task(2));
+		using (MainWindow w = TestProgram.Start(path, 0, 1))
+		{
+			Show(w, "GivenRequirements_4");
+			Assert.Equal(new[] { "Wrong value!" }, Type(w, "textBox_PreFactionScore", "abc"));
+			Show(w, "GivenRequirements_1");
+			DataGridView g = Grid(w, "m_PremItems");
+			g.CurrentCell = g.Rows[0].Cells[4];
+			Assert.Equal(new[] { "Wrong value!" }, Do(() => g.CurrentCell.Value = "many"));
+			ATaskTempl t = Selected(w);
+			Assert.Equal((44, 1), (t.PreFactionScore, t.m_PremItems[0].m_ulItemNum));
+		}
+		File.Delete(path);
+	}
+
+	// Add From… and the Edit cell open the item picker on the elements file of ElementsArchivesTests
+	// (items 7 and 8); the picked items land in the task and the grid.
+	[Fact]
+	public void AddFromAndTheEditCellOpenTheItemPickerAndThePickedItemsLandInTheTask()
+	{
+		var data = new ElementsArchivesTests();
+		string elements = (string)typeof(ElementsArchivesTests).GetMethod("GameElements", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(data, new object[] { 0 });
+		Settings.Fields.EnableChangeConf = false;
+		string path = TaskFiles.Write(Version, Rich(1), TaskFiles.Task(2));
+		Action<Form> Pick(params string[] ids) => f =>
+		{
+			var g = F<DataGridView>(f, "dataGridView_Items");
+			var lists = (ComboBox)f.GetType().BaseType.GetField("comboBox_Lists", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+			for (int i = 0; !g.Rows.Cast<DataGridViewRow>().Any(r => ids.Contains(r.Cells[0].Value?.ToString())); i++) lists.SelectedIndex = i;
+			var rows = g.Rows.Cast<DataGridViewRow>().Where(r => ids.Contains(r.Cells[0].Value?.ToString())).ToList();
+			g.CurrentCell = rows[0].Cells[0];
+			rows.ForEach(r => r.Selected = true);
+			Dialogs.Click("OK")(f);
+		};
+		try
+		{
+			using (MainWindow w = TestProgram.Start(path, 0, 1))
+			{
+				Do(() => F<ToolStripMenuItem>(w, "loadelementsToolStripMenuItem").PerformClick(), Dialogs.FileName(elements));
+				Show(w, "GivenRequirements_1");
+				Do(() => F<ToolStripMenuItem>(w, "toolStripMenuItem_m_PremItems_AddFrom").PerformClick(), Pick("7", "8"));
+				Assert.Equal(new[] { 11, 7, 8 }, Selected(w).m_PremItems.Select(i => i.m_ulItemTemplId));
+				Assert.Equal("Healing potion", Grid(w, "m_PremItems").Rows[1].Cells[2].Value);
+				DataGridView g = Grid(w, "m_GivenItems");
+				g.CurrentCell = g.Rows[0].Cells[2];
+				Do(() => Raise(g, "CellContentClick", new DataGridViewCellEventArgs(2, 0)), Pick("8"));
+				Assert.Equal(8, Selected(w).m_GivenItems[0].m_ulItemTemplId);
+			}
+		}
+		finally { data.Dispose(); File.Delete(path); }
 	}
 }

@@ -12,8 +12,11 @@ using Xunit;
 /// The tools and settings of the main window: replace, replace texts, extended, quick and developer search,
 /// debug mode, the Settings menu kept across a restart, language switch, and the conversions of the grids.
 /// </summary>
-public class ToolsAndSettingsTests
+public class ToolsAndSettingsTests : IDisposable
 {
+	// The options a test changes do not reach the next one.
+	public void Dispose() => Settings.Fields = new Settings.SettingsFields();
+
 	static int Last => GlobalData.Versions[GlobalData.Versions.Count - 1];
 	static T F<T>(object o, string name) => TestProgram.Field<T>(o, name);
 	static T C<T>(Control f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
@@ -30,7 +33,9 @@ public class ToolsAndSettingsTests
 	[Fact]
 	public void ReplaceSetsAPropertyOnAllOrMarkedTasksAndAddsToAnAwardValue()
 	{
-		using (MainWindow w = Open(TaskFiles.Task(1, TaskFiles.Task(11)), TaskFiles.Task(2)))
+		ATaskTempl two = TaskFiles.Task(2);
+		two.m_ulType = 5;
+		using (MainWindow w = Open(TaskFiles.Task(1, TaskFiles.Task(11)), two))
 		{
 			F<ToolStripMenuItem>(w, "toolStripMenuItem_ShowReplaceWindow").PerformClick();
 			Form r = Shown<ReplaceWindow>();
@@ -43,10 +48,27 @@ public class ToolsAndSettingsTests
 			Assert.Equal(new[] { 100, 100, 100 }, t.Select(x => x.m_ulTimeLimit));
 
 			C<RadioButton>(r, "radioButton_Marked").PerformClick();
+			F<ToolStripMenuItem>(w, "toolStripMenuItem_ShowMarks").PerformClick();
+			Assert.True(F<TreeView>(w, "treeView_tasks").CheckBoxes);
 			F<TreeView>(w, "treeView_tasks").Nodes[1].Checked = true;
 			C<TextBox>(r, "textBox_NewValue").Text = "5";
 			C<Button>(r, "button_Replace").PerformClick();
 			Assert.Equal(new[] { 100, 100, 5 }, t.Select(x => x.m_ulTimeLimit));
+
+			// Replace an old value only: type 100 (list index 13) becomes 102 (index 15); task 2 keeps its type.
+			C<RadioButton>(r, "radioButton_All").PerformClick();
+			C<RadioButton>(r, "radioButton_ReplaceOldValue").PerformClick();
+			parameters.SelectedItem = "m_ulType";
+			C<ComboBox>(r, "comboBox_OldValue").SelectedIndex = 13;
+			C<ComboBox>(r, "comboBox_NewValue").SelectedIndex = 15;
+			C<Button>(r, "button_Replace").PerformClick();
+			Assert.Equal(new[] { 102, 102, 5 }, t.Select(x => x.m_ulType));
+			// A yes/no parameter takes its check box.
+			C<RadioButton>(r, "radioButton_SetNewValue").PerformClick();
+			parameters.SelectedItem = "m_bCanGiveUp";
+			C<CheckBox>(r, "checkBox_NewValue").Checked = true;
+			C<Button>(r, "button_Replace").PerformClick();
+			Assert.All(t, x => Assert.True(x.m_bCanGiveUp));
 
 			C<RadioButton>(r, "radioButton_Awards").PerformClick();
 			parameters.SelectedItem = "m_ulExp";
@@ -109,7 +131,7 @@ public class ToolsAndSettingsTests
 			Assert.Equal(new object[] { "11" }, grid.Rows.Cast<DataGridViewRow>().Select(x => x.Cells[1].Value.ToString()));
 			grid.CurrentCell = grid.Rows[0].Cells[1];
 			Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
-			Assert.Same(sub, Selected(w));
+			Assert.Equal(11, Selected(w).m_ID);
 
 			foreach (string bad in new[] { "", "fifty" })
 			{
@@ -221,7 +243,7 @@ public class ToolsAndSettingsTests
 				Assert.True(GlobalProgramData.Debug);
 				Assert.Contains(F<TabPage>(w, "tabPage_Debug"), F<TabControl>(w, "tabControl1").TabPages.Cast<TabPage>());
 				var detect = F<ToolStripMenuItem>(w, "toolStripMenuItem_DetectUnknownValues");
-				Assert.True(detect.Available || detect.Visible || F<ToolStripMenuItem>(w, "toolStripMenuItem_Tools").DropDownItems.Contains(detect));
+				Assert.True(detect.Available);
 				detect.PerformClick();
 				string log = File.ReadAllText(Path.Combine(Application.StartupPath, "logs.txt"));
 				Assert.Contains("sTASKedit log file", log);
@@ -233,7 +255,7 @@ public class ToolsAndSettingsTests
 				Raise(text, "OnKeyDown", new KeyEventArgs(Keys.Return));
 				foreach (string dll in copied) File.Delete(dll);
 			}
-			Assert.False(GlobalProgramData.Debug);
+			Assert.False(GlobalProgramData.Debug || F<ToolStripMenuItem>(w, "toolStripMenuItem_DetectUnknownValues").Available);
 			Assert.DoesNotContain(F<TabPage>(w, "tabPage_Debug"), F<TabControl>(w, "tabControl1").TabPages.Cast<TabPage>());
 		}
 	}
@@ -244,11 +266,10 @@ public class ToolsAndSettingsTests
 		ATaskTempl t = TaskFiles.Task(1);
 		t.m_ItemsWanted[0].m_ulItemNum = 1234567; t.m_ItemsWanted[0].m_fProb = 0.5f; t.m_ItemsWanted[0].m_lPeriod = 93784;
 		using (MainWindow w = Open(t))
-		try
 		{
-			foreach (string item in new[] { "toolStripMenuItem_ShowTips", "toolStripMenuItem_MakeBackups", "toolStripMenuItem_ChangeConfirmation" })
+			foreach (string item in new[] { "toolStripMenuItem_ShowTips", "toolStripMenuItem_MakeBackups", "toolStripMenuItem_ChangeConfirmation", "toolStripMenuItem_AutoLoadTasks" })
 				F<ToolStripMenuItem>(w, item).PerformClick();
-			Assert.Equal(new[] { false, false, false }, new[] { Settings.Fields.EnableShowTips, Settings.Fields.EnableBackups, Settings.Fields.EnableChangeConf });
+			Assert.Equal(new[] { false, false, false, true }, new[] { Settings.Fields.EnableShowTips, Settings.Fields.EnableBackups, Settings.Fields.EnableChangeConf, Settings.Fields.EnableAutoLoadTasks });
 
 			var grid = F<DataGridView>(w, "dataGridView_m_ItemsWanted");
 			string[] Row() => grid.Rows[0].Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value.ToString()).ToArray();
@@ -286,10 +307,6 @@ public class ToolsAndSettingsTests
 			Dialogs.Answer(() => Raise(box, "OnClick", EventArgs.Empty), Dialogs.Click("OK"));
 			Assert.Equal("^000000", code.Text);
 		}
-		finally
-		{
-			Settings.Fields = new Settings.SettingsFields();
-		}
 	}
 
 	[Fact]
@@ -309,7 +326,7 @@ public class ToolsAndSettingsTests
 			var languages = F<ToolStripComboBox>(w, "toolStripComboBox_Languages");
 			var talks = F<ListBox>(w, "listBox_Talks");
 			Assert.StartsWith("Give task dialogue", talks.Items[0].ToString());
-			languages.SelectedIndex = 1;
+			Assert.Empty(Dialogs.Answer(() => languages.SelectedIndex = 1, Dialogs.Click("OK")));   // no change of the task to confirm
 			Assert.Equal(1, Settings.Fields.Language);
 			Assert.StartsWith("Dialogue ZZ", talks.Items[0].ToString());
 			languages.SelectedIndex = 0;
@@ -317,7 +334,6 @@ public class ToolsAndSettingsTests
 		}
 		finally
 		{
-			Settings.Fields.Language = 0;
 			File.Delete(texts); File.Delete(worlds);
 		}
 	}
@@ -332,17 +348,21 @@ public class ToolsAndSettingsTests
 	{
 		string dir = AppDomain.CurrentDomain.BaseDirectory, xml = Path.Combine(dir, "settings.xml");
 		var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Settings.SettingsFields));
-		var saved = new Settings.SettingsFields { EnableShowTips = false, EnableShowDigits = true, EnableShowMarks = true, EnableBackups = false, Language = 7 };
-		using (var f = File.Create(xml)) serializer.Serialize(f, saved);
 		string path = TaskFiles.Write(Last, TaskFiles.Task(1));
-		var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "sTASKedit.exe " + path) { WorkingDirectory = dir, UseShellExecute = false });
+		var saved = new Settings.SettingsFields { EnableShowTips = false, EnableShowDigits = true, EnableShowMarks = true, EnableBackups = false, Language = 7,
+			EnableShowGreeting = false, EnableChangeConf = false, EnableAutoLoadTasks = true };
+		saved.FilesPath.TasksPath = path;
+		using (var f = File.Create(xml)) serializer.Serialize(f, saved);
+		var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "sTASKedit.exe") { WorkingDirectory = dir, UseShellExecute = false });
 		try
 		{
-			Assert.True(X11.Close(Path.GetFileName(path), 40), "the window of the program did not show");
+			// The saved tasks file loads at start: its name is in the window's title.
+			Assert.True(X11.Close(Path.GetFileName(path), 40), "the window with the tasks file did not show");
 			Assert.True(p.WaitForExit(30000), "the program did not end on close");
 			Settings.SettingsFields read;
 			using (var f = File.OpenRead(xml)) read = (Settings.SettingsFields)serializer.Deserialize(f);
 			Assert.Equal((false, true, true, false, 0, path), (read.EnableShowTips, read.EnableShowDigits, read.EnableShowMarks, read.EnableBackups, read.Language, read.FilesPath.TasksPath));
+			Assert.False(read.EnableShowGreeting || read.EnableChangeConf || !read.EnableAutoLoadTasks);
 		}
 		finally
 		{

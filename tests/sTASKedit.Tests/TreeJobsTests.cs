@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using sTASKedit;
 using tasks;
@@ -6,8 +7,8 @@ using Xunit;
 
 /// <summary>
 /// The main window's own jobs on the task tree (add, add sub-task, clone with sub-tasks and
-/// dialogue, clone as child, delete: tree, ids and links after save and reopen), a list's
-/// add/clone/remove, and the dialogue tab.
+/// dialogue, clone as child, delete, delete many, the ID field: tree, ids and links after File >
+/// Save and reopen; mark, expand, collapse, to top), a list's add/clone/remove, and the dialogue tab.
 /// </summary>
 public class TreeJobsTests
 {
@@ -24,24 +25,28 @@ public class TreeJobsTests
 		Dialogs.Answer(() => { F<TreeView>(w, "treeView_tasks").SelectedNode = node; Application.DoEvents(); }, Dialogs.Click("OK"));
 	}
 
-	// Tasks 100 (sub-tasks 101, 102; its deliver talk offers task 100) and 200, opened at start.
-	static MainWindow Open() =>
-		TestProgram.Start(TaskFiles.Write(187, TaskFiles.Task(100, TaskFiles.Task(101), TaskFiles.Task(102)), TaskFiles.Task(200)));
+	// Tasks 100 (sub-tasks 101, 102; each deliver talk offers its own task) and 200, or the tasks
+	// given, opened at start.
+	static MainWindow Open(params ATaskTempl[] list) =>
+		TestProgram.Start(TaskFiles.Write(187, list.Length > 0 ? list : new[] { TaskFiles.Task(100, TaskFiles.Task(101), TaskFiles.Task(102)), TaskFiles.Task(200) }));
 
-	// The loaded tasks written as the program saves them and opened in a new window.
+	// File > Save (to the file opened), and the file opened in a new window.
 	static MainWindow Reopen(MainWindow w)
 	{
-		string path = TaskFiles.Write(GlobalData.version, GlobalProgramData.Tasks);
+		Click(w, "SaveToolStripMenuItem");
 		w.Dispose();
-		return TestProgram.Start(path);
+		return TestProgram.Start(Settings.Fields.FilesPath.TasksPath);
 	}
 
-	[Fact]
-	public void AddTaskAndSubTaskTakeFreeIdsAndLinks()
+	// Each job through its toolbar button and through the tree's context menu.
+	[Theory]
+	[InlineData("toolStripButton_Add")]
+	[InlineData("toolStripMenuItem_AddTask")]
+	public void AddTaskAndSubTaskTakeFreeIdsAndLinks(string add)
 	{
 		MainWindow w = Open();
 		F<NumericUpDown>(w, "numericUpDown_NewID").Value = 300;
-		Click(w, "toolStripButton_Add");
+		Click(w, add);
 		Select(w, 0);
 		Click(w, "toolStripMenuItem_AddSubTask");
 		Assert.Equal(302m, F<NumericUpDown>(w, "numericUpDown_NewID").Value);
@@ -58,13 +63,15 @@ public class TreeJobsTests
 		}
 	}
 
-	[Fact]
-	public void CloneWithSubTasksAndDialogueRenumbersAndRelinks()
+	[Theory]
+	[InlineData("toolStripButton_Clone")]
+	[InlineData("toolStripMenuItem_CloneSelected")]
+	public void CloneWithSubTasksAndDialogueRenumbersAndRelinks(string clone)
 	{
 		MainWindow w = Open();
 		F<NumericUpDown>(w, "numericUpDown_NewID").Value = 500;
 		Select(w, 0);
-		Click(w, "toolStripButton_Clone");
+		Click(w, clone);
 		using (w = Reopen(w))
 		{
 			ATaskTempl[] t = GlobalProgramData.Tasks;
@@ -83,21 +90,23 @@ public class TreeJobsTests
 		}
 	}
 
-	[Fact]
-	public void CloneAsChildAndDeleteRelinkSiblings()
+	[Theory]
+	[InlineData("toolStripButton_CloneAsChild", "toolStripButton_Delete")]
+	[InlineData("toolStripMenuItem_CloneSelectedAsChild", "toolStripMenuItem_DeleteSelected")]
+	public void CloneAsChildAndDeleteRelinkSiblings(string cloneAsChild, string delete)
 	{
 		MainWindow w = Open();
 		F<NumericUpDown>(w, "numericUpDown_NewID").Value = 700;
 		Select(w, 1);
-		Click(w, "toolStripButton_CloneAsChild");
+		Click(w, cloneAsChild);
 		Select(w, 0, 0);
-		Click(w, "toolStripButton_Delete");
+		Click(w, delete);
 		using (w = Reopen(w))
 		{
 			ATaskTempl[] t = GlobalProgramData.Tasks;
 			Assert.Equal(1, t[0].m_nSubCount);
 			Assert.Equal(102, t[0].pSub[0].m_ID);
-			Assert.Equal(0, t[0].pSub[0].m_ulPrevSibling);
+			Assert.Equal(new[] { 102, 0 }, new[] { t[0].m_ulFirstChild, t[0].pSub[0].m_ulPrevSibling });
 			Assert.Single(F<TreeView>(w, "treeView_tasks").Nodes[0].Nodes);
 			Assert.Equal(700, t[1].m_ulFirstChild);
 			Assert.Equal(200, t[1].pSub[0].m_ulParent);
@@ -155,6 +164,109 @@ public class TreeJobsTests
 			Click(w, "toolStripMenuItem_Talk_windows_Remove");
 			Assert.Empty(GlobalProgramData.Tasks[0].m_DelvTaskTalk.windows);
 			Assert.Empty(windows.Items);
+		}
+	}
+
+	// Tools > Delete Tasks removes the first 670 top-level tasks, or all when there are fewer.
+	[Fact]
+	public void DeleteManyRemovesTheFirst670Tasks()
+	{
+		var list = new ATaskTempl[672];
+		for (int i = 0; i < list.Length; i++) list[i] = TaskFiles.Task(1000 + i);
+		MainWindow w = Open(list);
+		Click(w, "toolStripMenuItem_DeleteTasks");
+		using (w = Reopen(w))
+		{
+			Assert.Equal(new[] { 1670, 1671 }, Array.ConvertAll(GlobalProgramData.Tasks, t => t.m_ID));
+			Assert.Equal(2, F<TreeView>(w, "treeView_tasks").Nodes.Count);
+			Click(w, "toolStripMenuItem_DeleteTasks");
+			Assert.Empty(GlobalProgramData.Tasks);
+			Assert.Empty(F<TreeView>(w, "treeView_tasks").Nodes);
+		}
+	}
+
+	[Fact]
+	public void MarkExpandCollapseAndToTop()
+	{
+		using (MainWindow w = Open(TaskFiles.Task(100, TaskFiles.Task(101, TaskFiles.Task(103)), TaskFiles.Task(102)), TaskFiles.Task(200, TaskFiles.Task(201))))
+		{
+			TreeView tree = F<TreeView>(w, "treeView_tasks");
+			TreeNode a = tree.Nodes[0], b = tree.Nodes[1];
+			Func<bool[]> expanded = () => new[] { a.IsExpanded, a.Nodes[0].IsExpanded, b.IsExpanded };
+			try
+			{
+				Click(w, "toolStripMenuItem_ShowMarks");
+				Assert.True(tree.CheckBoxes);
+				Select(w, 0);
+				Click(w, "toolStripMenuItem_MarkAllNode");
+				Assert.Equal(new[] { true, true, true, false }, new[] { a.Checked, a.Nodes[0].Nodes[0].Checked, a.Nodes[1].Checked, b.Checked });
+				Click(w, "toolStripMenuItem_UnmarkAllNode");
+				Assert.False(a.Checked || a.Nodes[0].Nodes[0].Checked);
+			}
+			finally { Settings.Fields.EnableShowMarks = false; }
+
+			Click(w, "toolStripButton_ExpandAllNodes");
+			Assert.Equal(new[] { true, true, true }, expanded());
+			Click(w, "toolStripButton_CollapseAllNodes");
+			Assert.Equal(new[] { false, false, false }, expanded());
+			Click(w, "toolStripMenuItem_ExpandAllNodes");
+			Assert.Equal(new[] { true, true, true }, expanded());
+			Click(w, "toolStripMenuItem_CollapseAllSelectedNode");
+			Assert.Equal(new[] { false, true }, new[] { a.IsExpanded, b.IsExpanded });
+			Click(w, "toolStripMenuItem_CollapseAllNodes");
+			Click(w, "toolStripMenuItem_ExpandAllSelectedNode");
+			Assert.Equal(new[] { true, true, false }, expanded());
+
+			Select(w, 1, 0);
+			Dialogs.Answer(() => F<Button>(w, "button_ToTop").PerformClick(), Dialogs.Click("OK"));
+			Assert.Same(a, tree.SelectedNode);
+			Assert.Equal("100", F<TextBox>(w, "textBox_m_ID").Text);
+		}
+	}
+
+	// The jobs that need a selected task do nothing when none is.
+	[Fact]
+	public void NothingSelectedChangesNothing()
+	{
+		using (MainWindow w = Open())
+		{
+			TreeView tree = F<TreeView>(w, "treeView_tasks");
+			tree.SelectedNode = null;
+			foreach (string item in new[] { "toolStripButton_Clone", "toolStripButton_CloneAsChild", "toolStripButton_Delete", "toolStripMenuItem_MarkAllNode", "toolStripMenuItem_UnmarkAllNode", "toolStripMenuItem_ExpandAllSelectedNode" })
+				Assert.Empty(Dialogs.Answer(() => F<ToolStripItem>(w, item).PerformClick(), Dialogs.Click("OK")));
+			Assert.Equal(new[] { 2, 2, 2 }, new[] { GlobalProgramData.Tasks.Length, tree.Nodes.Count, GlobalProgramData.Tasks[0].m_nSubCount });
+		}
+	}
+
+	// An id typed in the ID field is applied on leaving it: the parent, siblings and children are
+	// relinked and the task's own dialogue follows; a non-numeric id is refused with a message.
+	[Fact]
+	public void TaskIdFieldRelinksAndRewritesDialogue()
+	{
+		MainWindow w = Open();
+		TextBox id = F<TextBox>(w, "textBox_m_ID");
+		Func<string, System.Collections.Generic.List<string>> type = text => Dialogs.Answer(() =>
+		{
+			id.Text = text;
+			typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(id, new object[] { EventArgs.Empty });
+		}, Dialogs.Click("OK"));
+		Select(w, 0);
+		Assert.Single(type("x1"));
+		Assert.Equal(100, GlobalProgramData.Tasks[0].m_ID);
+		type("150");
+		Select(w, 0, 0);
+		type("151");
+		Select(w, 0, 1);
+		type("152");
+		using (w = Reopen(w))
+		{
+			ATaskTempl p = GlobalProgramData.Tasks[0];
+			Assert.Equal(new[] { 150, 151, 152 }, new[] { p.m_ID, p.pSub[0].m_ID, p.pSub[1].m_ID });
+			Assert.Equal(151, p.m_ulFirstChild);
+			Assert.Equal(new[] { 150, 150 }, new[] { p.pSub[0].m_ulParent, p.pSub[1].m_ulParent });
+			Assert.Equal(new[] { 152, 151 }, new[] { p.pSub[0].m_ulNextSibling, p.pSub[1].m_ulPrevSibling });
+			Assert.Equal(new[] { 150, 151 }, new[] { p.m_DelvTaskTalk.windows[0].options[0].id, p.pSub[0].m_DelvTaskTalk.windows[0].options[0].id });
+			Assert.StartsWith("151 - ", F<TreeView>(w, "treeView_tasks").Nodes[0].Nodes[0].Text);
 		}
 	}
 }
