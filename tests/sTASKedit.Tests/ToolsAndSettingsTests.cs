@@ -267,9 +267,12 @@ public class ToolsAndSettingsTests : IDisposable
 		t.m_ItemsWanted[0].m_ulItemNum = 1234567; t.m_ItemsWanted[0].m_fProb = 0.5f; t.m_ItemsWanted[0].m_lPeriod = 93784;
 		using (MainWindow w = Open(t))
 		{
+			bool[] Options() => new[] { Settings.Fields.EnableShowTips, Settings.Fields.EnableBackups, Settings.Fields.EnableChangeConf, Settings.Fields.EnableAutoLoadTasks };
+			bool[] before = Options();
 			foreach (string item in new[] { "toolStripMenuItem_ShowTips", "toolStripMenuItem_MakeBackups", "toolStripMenuItem_ChangeConfirmation", "toolStripMenuItem_AutoLoadTasks" })
 				F<ToolStripMenuItem>(w, item).PerformClick();
-			Assert.Equal(new[] { false, false, false, true }, new[] { Settings.Fields.EnableShowTips, Settings.Fields.EnableBackups, Settings.Fields.EnableChangeConf, Settings.Fields.EnableAutoLoadTasks });
+			Assert.Equal(before.Select(b => !b), Options());
+			if (Settings.Fields.EnableChangeConf) F<ToolStripMenuItem>(w, "toolStripMenuItem_ChangeConfirmation").PerformClick();
 
 			var grid = F<DataGridView>(w, "dataGridView_m_ItemsWanted");
 			string[] Row() => grid.Rows[0].Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value.ToString()).ToArray();
@@ -387,6 +390,11 @@ static class X11
 	[DllImport(Lib)] static extern int XSendEvent(IntPtr d, IntPtr w, bool propagate, IntPtr mask, IntPtr e);
 	[DllImport(Lib)] static extern int XFlush(IntPtr d);
 	[DllImport(Lib)] static extern int XFree(IntPtr p);
+	delegate int ErrorHandler(IntPtr d, IntPtr e);
+	[DllImport(Lib)] static extern IntPtr XSetErrorHandler(ErrorHandler h);
+	[DllImport(Lib, EntryPoint = "XSetErrorHandler")] static extern IntPtr XRestoreErrorHandler(IntPtr h);
+	// A window that goes away while the tree is walked gives an X error, which by default ends the process.
+	static readonly ErrorHandler Ignore = (d, e) => 0;
 
 	static IntPtr Find(IntPtr d, IntPtr w, string title)
 	{
@@ -406,7 +414,7 @@ static class X11
 
 	public static bool Close(string title, int seconds)
 	{
-		IntPtr d = XOpenDisplay(IntPtr.Zero);
+		IntPtr d = XOpenDisplay(IntPtr.Zero), keep = XSetErrorHandler(Ignore);
 		try
 		{
 			for (int i = 0; i < seconds * 2; i++, System.Threading.Thread.Sleep(500))
@@ -429,6 +437,6 @@ static class X11
 			}
 			return false;
 		}
-		finally { XCloseDisplay(d); }
+		finally { XCloseDisplay(d); XRestoreErrorHandler(keep); }
 	}
 }
