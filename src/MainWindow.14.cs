@@ -111,8 +111,12 @@ namespace sTASKedit
                     }
 
                     // The tree node is removed last, so an exception during the array work leaves
-                    // both the tree and the data unchanged.
+                    // both the tree and the data unchanged. Mono selects no node when the last of
+                    // its siblings goes: the one before it, or its parent, is shown then.
+                    TreeNode shown = treeView_tasks.SelectedNode.PrevNode ?? treeView_tasks.SelectedNode.Parent;
                     treeView_tasks.SelectedNode.Remove();
+                    if (treeView_tasks.SelectedNode == null)
+                        treeView_tasks.SelectedNode = shown;
                 }
                 catch (Exception err)
                 {

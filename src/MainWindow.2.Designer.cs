@@ -471,8 +471,6 @@ partial class MainWindow {
 			// 
 			// groupBox_CompleteRequirements_TMReachSite
 			// 
-			this.groupBox_CompleteRequirements_TMReachSite.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-						| System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMReachSite.Controls.Add(this.button_Edit_m_ulReachSiteId);
 			this.groupBox_CompleteRequirements_TMReachSite.Controls.Add(this.textBox_m_pReachSite_Max_Client);
 			this.groupBox_CompleteRequirements_TMReachSite.Controls.Add(this.dataGridView_m_pReachSite);

@@ -168,6 +168,62 @@ namespace sTASKedit
 
         #endregion
 
+        #region replaceTask
+
+        /// <summary>
+        /// Replaces the selected task, with its sub-tasks, by the task of a file that Export
+        /// Selected wrote: it takes the selected task's place in the tree and among its siblings.
+        /// </summary>
+        private void click_replaceSelectedTask(object sender, EventArgs e)
+        {
+            if (GlobalProgramData.Tasks == null || treeView_tasks.SelectedNode == null)
+                return;
+
+            OpenFileDialog _f = new OpenFileDialog
+            {
+                Filter = "Task File (*.data)|*.data|All Files (*.*)|*.*"
+            };
+            if (_f.ShowDialog() != DialogResult.OK || !System.IO.File.Exists(_f.FileName))
+                return;
+
+            try
+            {
+                TreeNode _node = treeView_tasks.SelectedNode;
+                TreeNode _read = new TreeNode();
+                tasks.ATaskTempl _task;
+                using (System.IO.BinaryReader _reader = new System.IO.BinaryReader(System.IO.File.OpenRead(_f.FileName)))
+                {
+                    tasks.TASK_PACK_HEADER _header = new tasks.TASK_PACK_HEADER(_reader);
+                    _task = new tasks.ATaskTempl(_header.version, _reader, _header.item_count * 4 + 12,
+                        _read.Nodes, GlobalProgramData.imageList2.Images.Count - 1);
+                }
+
+                TreeNode _newNode = _read.Nodes[0];
+                _newNode.Remove();
+                int _index = _node.Index;
+                if (_node.Parent == null)
+                {
+                    GlobalProgramData.Tasks[_index] = _task;
+                    treeView_tasks.Nodes.Insert(_index, _newNode);
+                }
+                else
+                {
+                    tasks.ATaskTempl _parent = GetTaskOfNode(_node.Parent);
+                    _parent.pSub[_index] = _task;
+                    SetSubTaskLinks(_parent, _index);
+                    _node.Parent.Nodes.Insert(_index, _newNode);
+                }
+                treeView_tasks.SelectedNode = _newNode;
+                _node.Remove();
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(GlobalProgramData.GetLocalization(469) + err.Message);
+            }
+        }
+
+        #endregion
+
         #region set new ID
 
         /// <summary>

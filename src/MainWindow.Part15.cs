@@ -54,7 +54,6 @@ namespace sTASKedit
 			this.flowLayoutPanel_CompleteRequirements.Size = new System.Drawing.Size(755, 525);
 			this.flowLayoutPanel_CompleteRequirements.TabIndex = 1;
 			this.flowLayoutPanel_CompleteRequirements.WrapContents = false;
-			this.groupBox_CompleteRequirements_TMKillNumMonster.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMKillNumMonster.Controls.Add(this.label_m_MonsterWanted);
 			this.groupBox_CompleteRequirements_TMKillNumMonster.Controls.Add(this.dataGridView_m_MonsterWanted);
 			this.groupBox_CompleteRequirements_TMKillNumMonster.Controls.Add(this.button_m_MonsterWanted_EditProbabilities);
@@ -153,7 +152,6 @@ namespace sTASKedit
 			this.checkBox_MonsterTotalCount.Text = "Monster Total Count:";
 			this.checkBox_MonsterTotalCount.UseVisualStyleBackColor = true;
 			this.checkBox_MonsterTotalCount.CheckedChanged += new System.EventHandler(this.change_TaskParameters);
-			this.groupBox_CompleteRequirements_TMCollectNumArticle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMCollectNumArticle.Controls.Add(this.label_m_ItemsWanted);
 			this.groupBox_CompleteRequirements_TMCollectNumArticle.Controls.Add(this.dataGridView_m_ItemsWanted);
 			this.groupBox_CompleteRequirements_TMCollectNumArticle.Controls.Add(this.button_m_ItemsWanted_EditProbabilities);
@@ -277,7 +275,6 @@ namespace sTASKedit
 			this.textBox_m_iFactionExpContribWanted.Size = new System.Drawing.Size(60, 20);
 			this.textBox_m_iFactionExpContribWanted.TabIndex = 10;
 			this.textBox_m_iFactionExpContribWanted.Leave += new System.EventHandler(this.change_TaskParameters);
-			this.groupBox_CompleteRequirements_TMWaitTime.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMWaitTime.Controls.Add(this.label_m_ulWaitTime);
 			this.groupBox_CompleteRequirements_TMWaitTime.Controls.Add(this.textBox_m_ulWaitTime);
 			this.groupBox_CompleteRequirements_TMWaitTime.Controls.Add(this.label_BarrageChannel);
@@ -307,7 +304,6 @@ namespace sTASKedit
 			this.textBox_BarrageChannel.Size = new System.Drawing.Size(60, 20);
 			this.textBox_BarrageChannel.TabIndex = 2;
 			this.textBox_BarrageChannel.Leave += new System.EventHandler(this.change_TaskParameters);
-			this.groupBox_CompleteRequirements_TMTinyGame.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMTinyGame.Controls.Add(this.label_TMTinyGameType);
 			this.groupBox_CompleteRequirements_TMTinyGame.Controls.Add(this.comboBox_TMTinyGameType);
 			this.groupBox_CompleteRequirements_TMTinyGame.Location = new System.Drawing.Point(3, 525);
@@ -332,7 +328,6 @@ namespace sTASKedit
 			this.comboBox_TMTinyGameType.Size = new System.Drawing.Size(60, 21);
 			this.comboBox_TMTinyGameType.TabIndex = 1;
 			this.comboBox_TMTinyGameType.SelectedIndexChanged += new System.EventHandler(this.change_TaskParameters);
-			this.groupBox_CompleteRequirements_TMProtectNPC.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMProtectNPC.Controls.Add(this.label_m_ulNPCToProtect);
 			this.groupBox_CompleteRequirements_TMProtectNPC.Controls.Add(this.textBox_m_ulNPCToProtect);
 			this.groupBox_CompleteRequirements_TMProtectNPC.Controls.Add(this.label_m_ulProtectTimeLen);
@@ -364,7 +359,6 @@ namespace sTASKedit
 			this.label_m_ulProtectTimeLen.Size = new System.Drawing.Size(93, 13);
 			this.label_m_ulProtectTimeLen.TabIndex = 2;
 			this.label_m_ulProtectTimeLen.Text = "Protect Time Len:";
-			this.groupBox_CompleteRequirements_TMNPCReachSite.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMNPCReachSite.Controls.Add(this.label_m_ulNPCMoving);
 			this.groupBox_CompleteRequirements_TMNPCReachSite.Controls.Add(this.textBox_m_ulNPCMoving);
 			this.groupBox_CompleteRequirements_TMNPCReachSite.Controls.Add(this.label_m_ulNPCDestSite);
@@ -401,7 +395,6 @@ namespace sTASKedit
 			this.textBox_m_ulNPCDestSite.Size = new System.Drawing.Size(60, 20);
 			this.textBox_m_ulNPCDestSite.TabIndex = 3;
 			this.textBox_m_ulNPCDestSite.Leave += new System.EventHandler(this.change_TaskParameters);
-			this.groupBox_CompleteRequirements_TMGlobalValOK.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMGlobalValOK.Controls.Add(this.checkBox_m_bFinNeedComp);
 			this.groupBox_CompleteRequirements_TMGlobalValOK.Controls.Add(this.label_m_nFinExp1AndOrExp2);
 			this.groupBox_CompleteRequirements_TMGlobalValOK.Controls.Add(this.comboBox_m_nFinExp1AndOrExp2);
@@ -528,7 +521,6 @@ namespace sTASKedit
 			this.richTextBox_PreviewText_m_pTaskChar.Size = new System.Drawing.Size(312, 98);
 			this.richTextBox_PreviewText_m_pTaskChar.TabIndex = 10;
 			this.richTextBox_PreviewText_m_pTaskChar.Text = "";
-			this.groupBox_CompleteRequirements_TMLeaveSite.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMLeaveSite.Controls.Add(this.label_m_ulLeaveSiteId);
 			this.groupBox_CompleteRequirements_TMLeaveSite.Controls.Add(this.textBox_m_ulLeaveSiteId);
 			this.groupBox_CompleteRequirements_TMLeaveSite.Controls.Add(this.button_Edit_m_ulLeaveSiteId);
@@ -623,7 +615,6 @@ namespace sTASKedit
 			this.Column_m_pLeaveSite_zvMax_v_3.HeaderText = "Max Z";
 			this.Column_m_pLeaveSite_zvMax_v_3.Name = "Column_m_pLeaveSite_zvMax_v_3";
 			this.Column_m_pLeaveSite_zvMax_v_3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-			this.groupBox_CompleteRequirements_TMReachTreasureZone.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMReachTreasureZone.Controls.Add(this.button_m_TreasureStartZone_GetCoordinates);
 			this.groupBox_CompleteRequirements_TMReachTreasureZone.Controls.Add(this.button_Edit_treasureZoneMapID);
 			this.groupBox_CompleteRequirements_TMReachTreasureZone.Controls.Add(this.textBox_treasureZoneMapID);

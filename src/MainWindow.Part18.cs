@@ -108,7 +108,6 @@ namespace sTASKedit
 			this.toolStripMenuItem_PersonTaskChar_Remove.Size = new System.Drawing.Size(159, 22);
 			this.toolStripMenuItem_PersonTaskChar_Remove.Text = "Remove";
 			this.toolStripMenuItem_PersonTaskChar_Remove.Click += new System.EventHandler(this.remove_PersonTaskChar);
-			this.groupBox_CompleteRequirements_TMHistoryValOK.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_CompleteRequirements_TMHistoryValOK.Controls.Add(this.checkBox_FinNeedCompHistory);
 			this.groupBox_CompleteRequirements_TMHistoryValOK.Controls.Add(this.label_FinHistoryExp1AndOrExp2);
 			this.groupBox_CompleteRequirements_TMHistoryValOK.Controls.Add(this.comboBox_FinHistoryExp1AndOrExp2);

@@ -771,6 +771,7 @@ namespace sTASKedit
             this.toolStripMenuItem_ReplaceSelectedItem.Name = "toolStripMenuItem_ReplaceSelectedItem";
             this.toolStripMenuItem_ReplaceSelectedItem.Size = new System.Drawing.Size(286, 22);
             this.toolStripMenuItem_ReplaceSelectedItem.Text = "Replace Selected";
+            this.toolStripMenuItem_ReplaceSelectedItem.Click += new System.EventHandler(this.click_replaceSelectedTask);
             // 
             // toolStripSeparator3
             // 

@@ -166,6 +166,7 @@ namespace sTASKedit.Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
             this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.comboBox_nRightType);
             this.Controls.Add(this.comboBox_nCompOper);

@@ -91,6 +91,7 @@ namespace sTASKedit.Controls
 			}
 			AutoScaleDimensions = new SizeF(6f, 13f);
 			AutoScaleMode = AutoScaleMode.Font;
+			AutoSize = true;
 			Name = "Controltask_tm";
 			Size = new Size(285, 39);
 			ResumeLayout(false);

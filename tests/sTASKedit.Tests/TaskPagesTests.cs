@@ -178,6 +178,40 @@ public class TaskPagesTests : IDisposable
 		File.Delete(path);
 	}
 
+	// Under Mono the window is scaled to its font: each method's group, and the key/value and time
+	// controls inside, must still hold every control they lay out, none cut off at the right.
+	[Fact]
+	public void EachMethodsGroupShowsEveryControlWhole()
+	{
+		string path = TaskFiles.Write(Version, Rich(1));
+		using (MainWindow w = TestProgram.Start(path, 0, 1))
+		{
+			Show(w, "BasicProperties_1");
+			Fits(F<Control>(w, "controltask_tm_NextFailTime"));
+			ComboBox method = F<ComboBox>(w, "comboBox_m_enumMethod");
+			for (int m = 0; m < method.Items.Count; m++)
+			{
+				Show(w, "CompleteRequirements");
+				method.SelectedIndex = m;
+				Application.DoEvents();
+				foreach (Control group in F<Control>(w, "flowLayoutPanel_CompleteRequirements").Controls)
+					if (group.Visible) Fits(group);
+			}
+		}
+		File.Delete(path);
+	}
+
+	static void Fits(Control parent)
+	{
+		if (parent is DataGridView) return;
+		foreach (Control c in parent.Controls)
+			if (c.Visible)
+			{
+				Assert.True(c.Right <= parent.ClientSize.Width, c.Name + " ends at " + c.Right + " in " + parent.Name + " of " + parent.ClientSize.Width);
+				Fits(c);
+			}
+	}
+
 	[Fact]
 	public void AFieldOfEachPageTypedInReachesTheTaskAndStaysAfterSaveAndReopen()
 	{

@@ -113,6 +113,39 @@ public class TreeJobsTests
 		}
 	}
 
+	// Deleting the last task shows the one before it (Mono itself leaves no node selected).
+	[Fact]
+	public void DeletingTheLastTaskShowsTheOneBefore()
+	{
+		using (MainWindow w = Open())
+		{
+			Select(w, 1);
+			Click(w, "toolStripMenuItem_DeleteSelected");
+			Assert.Same(F<TreeView>(w, "treeView_tasks").Nodes[0], F<TreeView>(w, "treeView_tasks").SelectedNode);
+			Assert.Equal("100", F<TextBox>(w, "textBox_m_ID").Text);
+		}
+	}
+
+	// Replace Selected puts the task of a one-task file, with its sub-tasks, in the selected task's place.
+	[Fact]
+	public void ReplaceSelectedPutsTheFilesTaskInTheSelectedTasksPlace()
+	{
+		string file = TaskFiles.Write(187, TaskFiles.Task(900, TaskFiles.Task(901)));
+		MainWindow w = Open();
+		Select(w, 0, 0);
+		Dialogs.Answer(() => { F<ToolStripItem>(w, "toolStripMenuItem_ReplaceSelectedItem").PerformClick(); Application.DoEvents(); }, Dialogs.FileName(file));
+		Assert.Equal("900", F<TextBox>(w, "textBox_m_ID").Text);
+		using (w = Reopen(w))
+		{
+			ATaskTempl t = GlobalProgramData.Tasks[0];
+			Assert.Equal(new[] { 900, 102 }, new[] { t.pSub[0].m_ID, t.pSub[1].m_ID });
+			Assert.Equal((900, 100, 0, 102, 900), (t.m_ulFirstChild, t.pSub[0].m_ulParent, t.pSub[0].m_ulPrevSibling, t.pSub[0].m_ulNextSibling, t.pSub[1].m_ulPrevSibling));
+			Assert.Equal(901, t.pSub[0].pSub[0].m_ID);
+			Assert.StartsWith("901 - ", F<TreeView>(w, "treeView_tasks").Nodes[0].Nodes[0].Nodes[0].Text);
+		}
+		System.IO.File.Delete(file);
+	}
+
 	[Fact]
 	public void ListAddCloneRemoveChangeTaskAndGrid()
 	{
