@@ -65,14 +65,14 @@ namespace sTASKedit
 	                        GlobalProgramData.GetItemIcon(SelectedTask.m_PlayerWanted[(int)bb[a]].m_ulDropItemId),
 	                        GlobalProgramData.GetItemName(SelectedTask.m_PlayerWanted[(int)bb[a]].m_ulDropItemId),
 	                        mConvert.Int32ToString(SelectedTask.m_PlayerWanted[(int)bb[a]].m_ulDropItemCount),
-	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_bDropCmnItem.ToString(),
+	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_bDropCmnItem,
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_fDropProb.ToString(GlobalProgramData.ProbValueFormat),
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.m_ulOccupations.ToString(),  
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.m_iMinLevel.ToString(),
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.m_iMaxLevel.ToString(),
 	                        Column_m_PlayerWanted_m_Requirements_m_iGender.Items[SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.m_iGender].ToString(),  
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.m_iForce.ToString(),
-	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.ModelCheck.ToString(),
+	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.ModelCheck,
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.ModelType[0].ToString(),
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.ModelType[1].ToString(),
 	                        SelectedTask.m_PlayerWanted[(int)bb[a]].m_Requirements.ModelType[2].ToString()
@@ -133,9 +133,9 @@ namespace sTASKedit
                             GlobalProgramData.GetItemIcon(SelectedTask.m_MonsterWanted[(int)bb[a]].m_ulDropItemId),
                             GlobalProgramData.GetItemName(SelectedTask.m_MonsterWanted[(int)bb[a]].m_ulDropItemId),
                             mConvert.Int32ToString(SelectedTask.m_MonsterWanted[(int)bb[a]].m_ulDropItemCount),
-                            SelectedTask.m_MonsterWanted[(int)bb[a]].m_bDropCmnItem.ToString(),
+                            SelectedTask.m_MonsterWanted[(int)bb[a]].m_bDropCmnItem,
                             SelectedTask.m_MonsterWanted[(int)bb[a]].m_fDropProb.ToString(GlobalProgramData.ProbValueFormat),
-                            SelectedTask.m_MonsterWanted[(int)bb[a]].m_bKillerLev.ToString(),
+                            SelectedTask.m_MonsterWanted[(int)bb[a]].m_bKillerLev,
                             SelectedTask.m_MonsterWanted[(int)bb[a]].m_iDPH.ToString(),
                             SelectedTask.m_MonsterWanted[(int)bb[a]].m_iDPS.ToString()
                         };
@@ -183,7 +183,7 @@ namespace sTASKedit
 	                        SelectedTask.m_ItemsWanted[(int)bb[a]].m_ulItemTemplId.ToString(),
 	                        GlobalProgramData.GetItemIcon(SelectedTask.m_ItemsWanted[(int)bb[a]].m_ulItemTemplId),
 	                        GlobalProgramData.GetItemName(SelectedTask.m_ItemsWanted[(int)bb[a]].m_ulItemTemplId),
-	                        SelectedTask.m_ItemsWanted[(int)bb[a]].m_bCommonItem.ToString(),
+	                        SelectedTask.m_ItemsWanted[(int)bb[a]].m_bCommonItem,
 	                        mConvert.Int32ToString(SelectedTask.m_ItemsWanted[(int)bb[a]].m_ulItemNum),
 	                        SelectedTask.m_ItemsWanted[(int)bb[a]].m_fProb.ToString(GlobalProgramData.ProbValueFormat),
 	                        mConvert.SecondsToString(SelectedTask.m_ItemsWanted[(int)bb[a]].m_lPeriod, 0)

@@ -647,7 +647,7 @@ namespace sTASKedit
                                 SelectedTask.m_PremItems[i].m_ulItemTemplId.ToString(),
                                 GlobalProgramData.GetItemIcon(SelectedTask.m_PremItems[i].m_ulItemTemplId),
                                 GlobalProgramData.GetItemName(SelectedTask.m_PremItems[i].m_ulItemTemplId),
-                                SelectedTask.m_PremItems[i].m_bCommonItem.ToString(),
+                                SelectedTask.m_PremItems[i].m_bCommonItem,
                                 SelectedTask.m_PremItems[i].m_ulItemNum.Int32ToString(),
                                 SelectedTask.m_PremItems[i].m_fProb.ToString(GlobalProgramData.ProbValueFormat),
                                 SelectedTask.m_PremItems[i].m_lPeriod.SecondsToString()
@@ -685,7 +685,7 @@ namespace sTASKedit
                                 SelectedTask.m_GivenItems[i].m_ulItemTemplId.ToString(),
                                 GlobalProgramData.GetItemIcon(SelectedTask.m_GivenItems[i].m_ulItemTemplId),
                                 GlobalProgramData.GetItemName(SelectedTask.m_GivenItems[i].m_ulItemTemplId),
-                                SelectedTask.m_GivenItems[i].m_bCommonItem.ToString(),
+                                SelectedTask.m_GivenItems[i].m_bCommonItem,
                                 SelectedTask.m_GivenItems[i].m_ulItemNum.Int32ToString(),
                                 SelectedTask.m_GivenItems[i].m_fProb.ToString(GlobalProgramData.ProbValueFormat),
                                 SelectedTask.m_GivenItems[i].m_lPeriod.SecondsToString(1)
@@ -1239,14 +1239,14 @@ namespace sTASKedit
                                 GlobalProgramData.GetItemIcon(SelectedTask.m_PlayerWanted[i].m_ulDropItemId),
                                 GlobalProgramData.GetItemName(SelectedTask.m_PlayerWanted[i].m_ulDropItemId),
                                 SelectedTask.m_PlayerWanted[i].m_ulDropItemCount.Int32ToString(),
-                                SelectedTask.m_PlayerWanted[i].m_bDropCmnItem.ToString(),
+                                SelectedTask.m_PlayerWanted[i].m_bDropCmnItem,
                                 SelectedTask.m_PlayerWanted[i].m_fDropProb.ToString(GlobalProgramData.ProbValueFormat),
                                 SelectedTask.m_PlayerWanted[i].m_Requirements.m_ulOccupations.ToString(),
                                 SelectedTask.m_PlayerWanted[i].m_Requirements.m_iMinLevel.ToString(),
                                 SelectedTask.m_PlayerWanted[i].m_Requirements.m_iMaxLevel.ToString(),
                                 Column_m_PlayerWanted_m_Requirements_m_iGender.Items[SelectedTask.m_PlayerWanted[i].m_Requirements.m_iGender].ToString(),
                                 SelectedTask.m_PlayerWanted[i].m_Requirements.m_iForce.ToString(),
-                                SelectedTask.m_PlayerWanted[i].m_Requirements.ModelCheck.ToString(),
+                                SelectedTask.m_PlayerWanted[i].m_Requirements.ModelCheck,
                                 SelectedTask.m_PlayerWanted[i].m_Requirements.ModelType[0].ToString(),
                                 SelectedTask.m_PlayerWanted[i].m_Requirements.ModelType[1].ToString(),
                                 SelectedTask.m_PlayerWanted[i].m_Requirements.ModelType[2].ToString()
@@ -1279,9 +1279,9 @@ namespace sTASKedit
                                 GlobalProgramData.GetItemIcon(SelectedTask.m_MonsterWanted[i].m_ulDropItemId),
                                 GlobalProgramData.GetItemName(SelectedTask.m_MonsterWanted[i].m_ulDropItemId),
                                 SelectedTask.m_MonsterWanted[i].m_ulDropItemCount.Int32ToString(),
-                                SelectedTask.m_MonsterWanted[i].m_bDropCmnItem.ToString(),
+                                SelectedTask.m_MonsterWanted[i].m_bDropCmnItem,
                                 SelectedTask.m_MonsterWanted[i].m_fDropProb.ToString(GlobalProgramData.ProbValueFormat),
-                                SelectedTask.m_MonsterWanted[i].m_bKillerLev.ToString(),
+                                SelectedTask.m_MonsterWanted[i].m_bKillerLev,
                                 SelectedTask.m_MonsterWanted[i].m_iDPH.ToString(),
                                 SelectedTask.m_MonsterWanted[i].m_iDPS.ToString()
                             };
@@ -1312,7 +1312,7 @@ namespace sTASKedit
                                 SelectedTask.m_ItemsWanted[i].m_ulItemTemplId.ToString(),
                                 GlobalProgramData.GetItemIcon(SelectedTask.m_ItemsWanted[i].m_ulItemTemplId),
                                 GlobalProgramData.GetItemName(SelectedTask.m_ItemsWanted[i].m_ulItemTemplId),
-                                SelectedTask.m_ItemsWanted[i].m_bCommonItem.ToString(),
+                                SelectedTask.m_ItemsWanted[i].m_bCommonItem,
                                 SelectedTask.m_ItemsWanted[i].m_ulItemNum.Int32ToString(),
                                 SelectedTask.m_ItemsWanted[i].m_fProb.ToString(GlobalProgramData.ProbValueFormat),
                                 SelectedTask.m_ItemsWanted[i].m_lPeriod.SecondsToString()

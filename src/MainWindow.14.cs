@@ -175,10 +175,9 @@ namespace sTASKedit
                     toolStripProgressBar_Progress.Maximum = GlobalProgramData.Tasks.Length;
                     toolStripProgressBar_Progress.Value = 0;
 
+                    tasks.ATaskTempl shown = SelectedTask;
                     for (int i = 0; i < GlobalProgramData.Tasks.Length; i++)
                     {
-                        // SelectedTask is reassigned for every task, so after the export it points
-                        // at the last task in the array.
                         SelectedTask = GlobalProgramData.Tasks[i];
 
                         FileStream _stream =
@@ -204,6 +203,7 @@ namespace sTASKedit
                         _writer.Close();
                         _stream.Close();
                     }
+                    SelectedTask = shown;
 
                     toolStripProgressBar_Progress.Value = 0;
                     this.Cursor = Cursors.Default;

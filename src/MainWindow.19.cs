@@ -255,6 +255,7 @@ namespace sTASKedit
         }
 		private void textBox_ExtendedSearchParameterName_TextChanged(object sender, EventArgs e)
 		{
+			listBox_ExtendedSearchParameters.BeginUpdate();
 			listBox_ExtendedSearchParameters.Items.Clear();
 
 			// EnableCreateExtendedSearchParametersTable is false while a suggestion is being
@@ -315,6 +316,7 @@ namespace sTASKedit
 			{
 				listBox_ExtendedSearchParameters.Visible = false;
 			}
+			listBox_ExtendedSearchParameters.EndUpdate();
 		}
 		private void textBox_ExtendedSearchParameterName_Leave(object sender, EventArgs e)
 		{

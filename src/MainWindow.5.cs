@@ -135,7 +135,7 @@ namespace sTASKedit
 						"0",
 						GlobalProgramData.GetItemIcon(0),
 						GlobalProgramData.GetLocalization(402, false),
-						"True",
+						true,
 						"1",
 						this.ProbAddValueFormat,
 						"00-00:00:00"
@@ -164,7 +164,7 @@ namespace sTASKedit
 						"0",
 						GlobalProgramData.GetItemIcon(0),
 						GlobalProgramData.GetLocalization(402, false),
-						"True",
+						true,
 						"1",
 						this.ProbAddValueFormat,
 						"00-00:00:00"
@@ -352,14 +352,14 @@ namespace sTASKedit
 						GlobalProgramData.GetItemIcon(0),
 						GlobalProgramData.GetLocalization(402, false),
 						"1",
-						"False",
+						false,
 						this.ProbAddValueFormat,
 						this.SelectedTask.m_PlayerWanted[this.SelectedTask.m_PlayerWanted.Length - 1].m_Requirements.m_ulOccupations.ToString(),
 						"1",
 						"150",
 						this.Column_m_PlayerWanted_m_Requirements_m_iGender.Items[0].ToString(),
 						"0",
-						"False",
+						false,
 						"0",
 						"0",
 						"0"
@@ -392,9 +392,9 @@ namespace sTASKedit
 						GlobalProgramData.GetItemIcon(0),
 						GlobalProgramData.GetLocalization(402, false),
 						"0",
-						"False",
+						false,
 						this.ProbAddValueFormat,
-						"False",
+						false,
 						"0",
 						"0"
 					});
@@ -422,7 +422,7 @@ namespace sTASKedit
 						"0",
 						GlobalProgramData.GetItemIcon(0),
 						GlobalProgramData.GetLocalization(402, false),
-						"True",
+						true,
 						"1",
 						this.ProbAddValueFormat,
 						"00-00:00:00"

@@ -434,7 +434,7 @@ namespace sTASKedit
 "0",
 GlobalProgramData.GetItemIcon(0),
 GlobalProgramData.GetLocalization(402, false),
-"True",
+true,
 "1",
 ProbAddValueFormat,
 "00-00:00:00"

@@ -63,7 +63,7 @@ namespace sTASKedit
 					{
 						"0",
 						"0",
-						"True",
+						true,
 						"0",
 						GlobalProgramData.GetItemIcon(0),
 						GlobalProgramData.GetLocalization(402, false),

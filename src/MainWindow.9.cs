@@ -208,7 +208,7 @@ namespace sTASKedit
             (object) this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_ulItemTemplId.ToString(),
             (object) GlobalProgramData.GetItemIcon(this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_ulItemTemplId),
             (object) GlobalProgramData.GetItemName(this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_ulItemTemplId),
-            (object) this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_bCommonItem.ToString(),
+            (object) this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_bCommonItem,
             (object) this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_ulItemNum.Int32ToString(),
             (object) this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_fProb.ToString(GlobalProgramData.ProbValueFormat),
             (object) this.SelectedTask.m_PremItems[(int) selectedCells[index]].m_lPeriod.SecondsToString(0)
@@ -247,7 +247,7 @@ namespace sTASKedit
             (object) this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_ulItemTemplId.ToString(),
             (object) GlobalProgramData.GetItemIcon(this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_ulItemTemplId),
             (object) GlobalProgramData.GetItemName(this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_ulItemTemplId),
-            (object) this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_bCommonItem.ToString(),
+            (object) this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_bCommonItem,
             (object) this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_ulItemNum.Int32ToString(),
             (object) this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_fProb.ToString(GlobalProgramData.ProbValueFormat),
             (object) this.SelectedTask.m_GivenItems[(int) selectedCells[index]].m_lPeriod.SecondsToString(0)

@@ -268,6 +268,7 @@ namespace sTASKedit
 
                 dataGridView_Award_m_pszExp.Rows.Clear();
                 dataGridView_Award_m_pszExp_Debug.Rows.Clear();
+                dataGridView_Award_m_pExpArr_Debug.Rows.Clear();
 
                 dataGridView_Award_m_pTaskChar.Rows.Clear();
 
@@ -445,7 +446,7 @@ namespace sTASKedit
             {
                 try
                 {
-                    dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows.Add(new object[] { mConvert.Int32ToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_iRankingStart), mConvert.Int32ToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_iRankingEnd), SelectedAward.m_PQRankingAward.m_RankingAward[m].m_bCommonItem.ToString(), SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemId.ToString(), GlobalProgramData.GetItemIcon(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemId), GlobalProgramData.GetItemName(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemId), mConvert.Int32ToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemNum), mConvert.SecondsToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_lPeriod, 1) });
+                    dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows.Add(new object[] { mConvert.Int32ToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_iRankingStart), mConvert.Int32ToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_iRankingEnd), SelectedAward.m_PQRankingAward.m_RankingAward[m].m_bCommonItem, SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemId.ToString(), GlobalProgramData.GetItemIcon(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemId), GlobalProgramData.GetItemName(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemId), mConvert.Int32ToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_ulAwardItemNum), mConvert.SecondsToString(SelectedAward.m_PQRankingAward.m_RankingAward[m].m_lPeriod, 1) });
                     dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows[dataGridView_Award_m_PQRankingAward_m_RankingAward.RowCount - 1].HeaderCell.Value = dataGridView_Award_m_PQRankingAward_m_RankingAward.RowCount.ToString();
                 }
                 catch { System.Windows.Forms.MessageBox.Show(GlobalProgramData.GetLocalization(451, false)); }
@@ -514,6 +515,7 @@ namespace sTASKedit
             }
 
             dataGridView_Award_m_pszExp_Debug.Rows.Clear();
+            dataGridView_Award_m_pExpArr_Debug.Rows.Clear();
             // The debug grid is always emptied. It is filled only in debug mode.
             if (GlobalProgramData.Debug)
             {

@@ -379,7 +379,7 @@ namespace sTASKedit
                         m_ulAwardItemNum = src.m_ulAwardItemNum,
                         m_lPeriod = src.m_lPeriod
                     };
-                    dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows.Add(new object[] { mConvert.Int32ToString(src.m_iRankingStart), mConvert.Int32ToString(src.m_iRankingEnd), src.m_bCommonItem.ToString(), src.m_ulAwardItemId.ToString(), GlobalProgramData.GetItemIcon(src.m_ulAwardItemId), GlobalProgramData.GetItemName(src.m_ulAwardItemId), mConvert.Int32ToString(src.m_ulAwardItemNum), mConvert.SecondsToString(src.m_lPeriod, 1) });
+                    dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows.Add(new object[] { mConvert.Int32ToString(src.m_iRankingStart), mConvert.Int32ToString(src.m_iRankingEnd), src.m_bCommonItem, src.m_ulAwardItemId.ToString(), GlobalProgramData.GetItemIcon(src.m_ulAwardItemId), GlobalProgramData.GetItemName(src.m_ulAwardItemId), mConvert.Int32ToString(src.m_ulAwardItemNum), mConvert.SecondsToString(src.m_lPeriod, 1) });
                     dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows[dataGridView_Award_m_PQRankingAward_m_RankingAward.RowCount - 1].HeaderCell.Value = dataGridView_Award_m_PQRankingAward_m_RankingAward.RowCount.ToString();
                 }
                 SelectedAward.m_ulPQRankingAwardCnt = SelectedAward.m_PQRankingAward.m_RankingAward.Length;

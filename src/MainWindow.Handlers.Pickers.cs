@@ -172,6 +172,8 @@ namespace sTASKedit
                 if ((Control)sender == button_Edit_TMBindCarrierId) ShowSelectItemDialog(4, 1, ItemType.ITEM_TYPE_MONSTER);
                 else if ((Control)sender == button_Edit_SpecialParameters_GetOffCarrierID) ShowSelectItemDialog(6, 1, ItemType.ITEM_TYPE_MONSTER);
                 else if ((Control)sender == button_Edit_SpecialParameters_RideCarrierID) ShowSelectItemDialog(7, 1, ItemType.ITEM_TYPE_MONSTER);
+                else if ((Control)sender == button_Edit_m_ulDelvNPC) ShowSelectNpcDialog(1);
+                else if ((Control)sender == button_Edit_m_ulAwardNPC) ShowSelectNpcDialog(2);
             }
         }
 
@@ -302,7 +304,7 @@ namespace sTASKedit
             row.Cells[idCell].Value = ItemId.ToString();
             row.Cells[idCell + 1].Value = GlobalProgramData.GetItemIcon(ItemId);
             row.Cells[idCell + 2].Value = GlobalProgramData.GetItemName(ItemId);
-            if (commonCell > -1) row.Cells[commonCell].Value = CommonItem.ToString();
+            if (commonCell > -1) row.Cells[commonCell].Value = CommonItem;
             Change_Antirecurse = antirecurse;
         }
 

@@ -171,7 +171,7 @@ namespace sTASKedit
                             items[i].m_ulItemTemplId.ToString(),
                             GlobalProgramData.GetItemIcon(items[i].m_ulItemTemplId),
                             GlobalProgramData.GetItemName(items[i].m_ulItemTemplId),
-                            items[i].m_bCommonItem.ToString(),
+                            items[i].m_bCommonItem,
                             items[i].m_ulItemNum.Int32ToString(),
                             items[i].m_fProb.ToString(GlobalProgramData.ProbValueFormat),
                             mConvert.SecondsToString(items[i].m_lPeriod, 1)

@@ -173,6 +173,10 @@ namespace sTASKedit
 
             Periods = ComboTexts(comboBox_m_ulPremise_Period);
             Periods1 = ComboTexts(comboBox_Award_m_ulNewPeriod);
+            for (int i = 0; i < comboBox_m_enumMethod.Items.Count; i++)
+                comboBox_m_enumMethod.Items[i] = GlobalProgramData.GetLocalization(2570 + i, false);
+            for (int i = 0; i < comboBox_m_enumFinishType.Items.Count; i++)
+                comboBox_m_enumFinishType.Items[i] = GlobalProgramData.GetLocalization(2610 + i, false);
             Methods = ComboTexts(comboBox_m_enumMethod);
             FinishTypes = ComboTexts(comboBox_m_enumFinishType);
             Chanels = ComboTexts(comboBox_Award_m_nMsgChannel);

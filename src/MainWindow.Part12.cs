@@ -93,6 +93,7 @@ namespace sTASKedit
 			this.label_m_ulPremise_Period.TabIndex = 12;
 			this.label_m_ulPremise_Period.Text = "Premise Period:";
 			this.comboBox_m_ulPremise_Period.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox_m_ulPremise_Period.BackColor = System.Drawing.Color.FromArgb(32, 32, 32);
 			this.comboBox_m_ulPremise_Period.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.comboBox_m_ulPremise_Period.FormattingEnabled = true;
 			this.comboBox_m_ulPremise_Period.Items.AddRange(new object[] { "[0]", "[1]", "[2]", "[3]", "[4]", "[5]", "[6]", "[7]", "[8]", "[20]", "[30]", "[21]", "[31]", "[22]", "[32]", "[40]", "[41]" });

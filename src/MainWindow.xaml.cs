@@ -51,7 +51,7 @@ namespace sTASKedit
                                 // name, common flag, count "1", the probability text
                                 // ProbAddValueFormat, and a zeroed period "00-00:00:00". Changing
                                 // the table's columns means changing this array to match.
-                                object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem.ToString(), "1", ProbAddValueFormat, "00-00:00:00" };
+                                object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem, "1", ProbAddValueFormat, "00-00:00:00" };
                                 this.dataGridView_m_PremItems.Rows.Add(row);
                                 // The header cell shows a 1-based row number. RowCount is read
                                 // after the add, so the first row gets "1".
@@ -76,7 +76,7 @@ namespace sTASKedit
                                 this.SelectedTask.m_GivenItems[this.SelectedTask.m_GivenItems.Length - 1].m_ulItemTemplId = Convert.ToInt32(ItemIds[i]);
                                 this.SelectedTask.m_GivenItems[this.SelectedTask.m_GivenItems.Length - 1].m_bCommonItem = CommonItem;
 
-                                object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem.ToString(), "1", ProbAddValueFormat, "00-00:00:00" };
+                                object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem, "1", ProbAddValueFormat, "00-00:00:00" };
                                 this.dataGridView_m_GivenItems.Rows.Add(row);
                                 this.dataGridView_m_GivenItems.Rows[this.dataGridView_m_GivenItems.RowCount - 1].HeaderCell.Value = this.dataGridView_m_GivenItems.RowCount.ToString();
                             }
@@ -99,7 +99,7 @@ namespace sTASKedit
                                 this.SelectedTask.m_ItemsWanted[this.SelectedTask.m_ItemsWanted.Length - 1].m_ulItemTemplId = Convert.ToInt32(ItemIds[i]);
                                 this.SelectedTask.m_ItemsWanted[this.SelectedTask.m_ItemsWanted.Length - 1].m_bCommonItem = CommonItem;
 
-                                object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem.ToString(), "1", ProbAddValueFormat, "00-00:00:00" };
+                                object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem, "1", ProbAddValueFormat, "00-00:00:00" };
                                 this.dataGridView_m_ItemsWanted.Rows.Add(row);
                                 this.dataGridView_m_ItemsWanted.Rows[this.dataGridView_m_ItemsWanted.RowCount - 1].HeaderCell.Value = this.dataGridView_m_ItemsWanted.RowCount.ToString();
                             }
@@ -131,7 +131,7 @@ namespace sTASKedit
                                     this.SelectedAward.m_CandItems[selected].m_AwardItems[this.SelectedAward.m_CandItems[selected].m_AwardItems.Length - 1].m_ulItemTemplId = Convert.ToInt32(ItemIds[i]);
                                     this.SelectedAward.m_CandItems[selected].m_AwardItems[this.SelectedAward.m_CandItems[selected].m_AwardItems.Length - 1].m_bCommonItem = CommonItem;
 
-                                    object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem.ToString(), "1", ProbAddValueFormat, "00-00:00:00" };
+                                    object[] row = new object[] { ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), CommonItem, "1", ProbAddValueFormat, "00-00:00:00" };
                                     this.dataGridView_Award_m_CandItems_m_AwardItems.Rows.Add(row);
                                     this.dataGridView_Award_m_CandItems_m_AwardItems.Rows[this.dataGridView_Award_m_CandItems_m_AwardItems.RowCount - 1].HeaderCell.Value = this.dataGridView_Award_m_CandItems_m_AwardItems.RowCount.ToString();
                                 }
@@ -165,7 +165,7 @@ namespace sTASKedit
                                 // The column order differs from the other item tables. The row
                                 // starts with two "0" cells, then the common flag, then the ID,
                                 // icon, name, count "1" and period.
-                                object[] row = new object[] { "0", "0", CommonItem.ToString(), ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), "1", "00-00:00:00" };
+                                object[] row = new object[] { "0", "0", CommonItem, ItemIds[i].ToString(), GlobalProgramData.GetItemIcon(Convert.ToInt32(ItemIds[i])), GlobalProgramData.GetItemName(Convert.ToInt32(ItemIds[i])), "1", "00-00:00:00" };
                                 this.dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows.Add(row);
                                 this.dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows[this.dataGridView_Award_m_PQRankingAward_m_RankingAward.RowCount - 1].HeaderCell.Value = this.dataGridView_Award_m_PQRankingAward_m_RankingAward.RowCount.ToString();
                             }
@@ -259,7 +259,7 @@ namespace sTASKedit
                                 // The new row shows item icon 0 and a localized text in place of
                                 // an item, which pairs with a new MONSTER_WANTED that carries only
                                 // the monster ID.
-                                object[] row = new object[] { MonsterIds[i].ToString(), GlobalProgramData.GetMonsterNPCMineName(Convert.ToInt32(MonsterIds[i])), "0", "0", GlobalProgramData.GetItemIcon(0), GlobalProgramData.GetLocalization(402, false), "0", "False", ProbAddValueFormat, "False", "0", "0" };
+                                object[] row = new object[] { MonsterIds[i].ToString(), GlobalProgramData.GetMonsterNPCMineName(Convert.ToInt32(MonsterIds[i])), "0", "0", GlobalProgramData.GetItemIcon(0), GlobalProgramData.GetLocalization(402, false), "0", false, ProbAddValueFormat, false, "0", "0" };
                                 this.dataGridView_m_MonsterWanted.Rows.Add(row);
                                 this.dataGridView_m_MonsterWanted.Rows[this.dataGridView_m_MonsterWanted.RowCount - 1].HeaderCell.Value = this.dataGridView_m_MonsterWanted.RowCount.ToString();
                             }

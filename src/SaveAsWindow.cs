@@ -19,9 +19,7 @@ namespace sTASKedit
         public SaveAsWindow( int version )
         {
             InitializeComponent();
-            // The last entry of Versions is never offered. With a single entry the list stays
-            // empty.
-            for( int i = 0; i < tasks.GlobalData.Versions.Count - 1; i++ )
+            for( int i = 0; i < tasks.GlobalData.Versions.Count; i++ )
             {
                 comboBox_SaveVersion.Items.Add( ( int )tasks.GlobalData.Versions[ i ] );
             }

@@ -24,9 +24,7 @@ namespace sTASKedit
                     x = true;
                 }
 
-                // The Use cell is seeded with the string "True" or "False". Convert.ToBoolean in
-                // the OK handler reads both that string and the bool a toggled checkbox holds.
-                dataGridView_GrowthTargets.Rows.Add(k.ToString(), x.ToString(), GlobalProgramData.GetLocalization(3800 + i, false));
+                dataGridView_GrowthTargets.Rows.Add(k.ToString(), x, GlobalProgramData.GetLocalization(3800 + i, false));
                 k *= 2;
             }
         }

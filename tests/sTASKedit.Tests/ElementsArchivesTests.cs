@@ -425,6 +425,23 @@ public class ElementsArchivesTests : IDisposable
 	}
 
 	[Fact]
+	public void TheDelvAndAwardNpcButtonsPutThePickedNpcInTheTask()
+	{
+		using (MainWindow w = TestProgram.Start(TasksFile(), 0, 1))
+		{
+			Dialogs.Answer(() => F<ToolStripButton>(w, "toolStripButton_LoadElements").PerformClick(), Open(GameElements()));
+			ATaskTempl t = F<ATaskTempl>(w, "SelectedTask");
+			var listed = new List<string>();
+			Dialogs.Answer(() => Press(w, "button_Edit_m_ulDelvNPC"), Pick("600", listed));
+			Assert.Contains("600 Elder", listed);
+			Assert.Equal(600, t.m_ulDelvNPC);
+			Assert.Equal("600", F<TextBox>(w, "textBox_m_ulDelvNPC").Text);
+			Dialogs.Answer(() => Press(w, "button_Edit_m_ulAwardNPC"), Pick("600", listed));
+			Assert.Equal(600, t.m_ulAwardNPC);
+		}
+	}
+
+	[Fact]
 	public void WorldRelayStationAndTransformedFormPickersPutThePickInTheTask()
 	{
 		string targets = Path.Combine(dir, "world_targets.txt");

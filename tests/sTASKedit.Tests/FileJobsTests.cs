@@ -166,6 +166,26 @@ public class FileJobsTests
 	}
 
 	[Fact]
+	public void SaveAsOffersTheNewestVersionAndPreselectsTheFilesOwn()
+	{
+		string path = TaskFiles.Write(161, Sample()), other = Path.ChangeExtension(path, ".new.data");
+		try
+		{
+			using (MainWindow w = TestProgram.Start(path))
+			{
+				Click(w, "SaveAsToolStripMenuItem", Dialogs.FileName(other), SaveAs(Last, false));
+				Assert.Equal(Last, BitConverter.ToInt32(File.ReadAllBytes(other), 4));
+				Click(w, "loadToolStripMenuItem", Dialogs.FileName(other), Dialogs.Click("OK"));
+				Assert.Equal(Last, GlobalData.version);
+				Same(Sample(), GlobalProgramData.Tasks, Last);
+				Click(w, "SaveAsToolStripMenuItem", Nested(Dialogs.FileName(other), Dialogs.Click("OK")), Dialogs.Click("OK"));
+				Assert.Equal(Last, BitConverter.ToInt32(File.ReadAllBytes(other), 4));
+			}
+		}
+		finally { foreach (string f in new[] { path, other, other + ".bak" }) File.Delete(f); }
+	}
+
+	[Fact]
 	public void AFileOfAWrongMagicOrAnUnknownVersionIsRefused()
 	{
 		string path = TaskFiles.Write(Last, Sample()), bad = Path.ChangeExtension(path, ".bad.data");

@@ -201,6 +201,42 @@ public class TaskPagesTests : IDisposable
 		File.Delete(path);
 	}
 
+	[Fact]
+	public void TheMethodAndFinishTypeListsShowTheirLanguageTexts()
+	{
+		string path = TaskFiles.Write(Version, Rich(1));
+		using (MainWindow w = TestProgram.Start(path, 0, 1))
+		{
+			Show(w, "CompleteRequirements");
+			Assert.Equal("[2] Collect items", F<ComboBox>(w, "comboBox_m_enumMethod").Text);
+			Assert.Equal("[2] Collect items", F<string[]>(w, "Methods")[2]);
+			Assert.Equal("[0] Finish type 0", F<ComboBox>(w, "comboBox_m_enumFinishType").Text);
+		}
+		File.Delete(path);
+	}
+
+	// Mono draws a check-box cell ticked only for a bool value.
+	[Fact]
+	public void ACommonItemCellShowsItsFlagAndAClickChangesItForTheSave()
+	{
+		string path = TaskFiles.Write(Version, TaskFiles.Task(1));
+		MainWindow w = TestProgram.Start(path, 0, 1);
+		try
+		{
+			Show(w, "CompleteRequirements");
+			DataGridView g = Grid(w, "m_ItemsWanted");
+			Assert.Equal(true, g.Rows[0].Cells[3].Value);
+			g.CurrentCell = g.Rows[0].Cells[3];
+			Raise(g, "CellContentClick", new DataGridViewCellEventArgs(3, 0));
+			g.CurrentCell = g.Rows[0].Cells[4];
+			Assert.False(Selected(w).m_ItemsWanted[0].m_bCommonItem);
+			w = SaveAndReopen(w, path, 1);
+			Assert.False(Selected(w).m_ItemsWanted[0].m_bCommonItem);
+			Assert.Equal(false, Grid(w, "m_ItemsWanted").Rows[0].Cells[3].Value);
+		}
+		finally { w.Dispose(); File.Delete(path); }
+	}
+
 	static void Fits(Control parent)
 	{
 		if (parent is DataGridView) return;
