@@ -40,7 +40,11 @@ namespace sTASKedit.Controls
             // An emptied box is shown and stored as 0.
             if (textBox_lLeftNum.Text == "")
                 textBox_lLeftNum.Text = "0";
-            compare_key_value.lLeftNum = Convert.ToInt32(textBox_lLeftNum.Text);
+            int leftNum;
+            if (int.TryParse(textBox_lLeftNum.Text, out leftNum))
+                compare_key_value.lLeftNum = leftNum;
+            else
+                textBox_lLeftNum.Text = compare_key_value.lLeftNum.ToString();
         }
 
         private void comboBox_nCompOper_SelectedIndexChanged(object sender, EventArgs e)
@@ -57,7 +61,11 @@ namespace sTASKedit.Controls
         {
             if (textBox_lRightNum.Text == "")
                 textBox_lRightNum.Text = "0";
-            compare_key_value.lRightNum = Convert.ToInt32(textBox_lRightNum.Text);
+            int rightNum;
+            if (int.TryParse(textBox_lRightNum.Text, out rightNum))
+                compare_key_value.lRightNum = rightNum;
+            else
+                textBox_lRightNum.Text = compare_key_value.lRightNum.ToString();
         }
 
         public void SetLocalization()
@@ -74,16 +82,23 @@ namespace sTASKedit.Controls
                 GlobalProgramData.GetLocalization(2521, false),
                 GlobalProgramData.GetLocalization(2522, false) };
 
+            int leftType = compare_key_value.nLeftType;
+            int compOper = compare_key_value.nCompOper;
+            int rightType = compare_key_value.nRightType;
+
             label_nLeftType.Text = GlobalProgramData.GetLocalization(5041, false);
             comboBox_nLeftType.Items.Clear();
             comboBox_nLeftType.Items.AddRange(typeItems);
+            comboBox_nLeftType.SelectedIndex = leftType;
             label_lLeftNum.Text = GlobalProgramData.GetLocalization(5042, false);
             label_nCompOper.Text = GlobalProgramData.GetLocalization(5043, false);
             comboBox_nCompOper.Items.Clear();
             comboBox_nCompOper.Items.AddRange(operatorItems);
+            comboBox_nCompOper.SelectedIndex = compOper;
             label_nRightType.Text = GlobalProgramData.GetLocalization(5044, false);
             comboBox_nRightType.Items.Clear();
             comboBox_nRightType.Items.AddRange(typeItems);
+            comboBox_nRightType.SelectedIndex = rightType;
             label_lRightNum.Text = GlobalProgramData.GetLocalization(5045, false);
         }
     }
