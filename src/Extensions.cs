@@ -1326,8 +1326,8 @@ namespace sTASKedit
                                 NewLine = "\r\n" + SR.ReadLine();
                                 EndIndex = NewLine.IndexOf("\"");
                             }
-                            while (EndIndex < 0);
-                            String += NewLine.Substring(0, EndIndex);
+                            while (EndIndex < 0 && !SR.EndOfStream);
+                            String += EndIndex < 0 ? NewLine : NewLine.Substring(0, EndIndex);
                         }
                         // Dictionary.Add throws on a duplicate ID, so each ID may appear only once
                         // in the file.
@@ -1375,8 +1375,8 @@ namespace sTASKedit
                                 NewLine = "\r\n" + SR.ReadLine();
                                 EndIndex = NewLine.IndexOf("\"");
                             }
-                            while (EndIndex < 0);
-                            String += NewLine.Substring(0, EndIndex);
+                            while (EndIndex < 0 && !SR.EndOfStream);
+                            String += EndIndex < 0 ? NewLine : NewLine.Substring(0, EndIndex);
                         }
                         Strings.Add(ID, String);
                     }
