@@ -13,9 +13,8 @@ namespace sTASKedit
         private void dataGridView_m_pszPQExp_Debug_SelectionChanged(object sender, EventArgs e) {
             
             dataGridView_m_pPQExpArr_Debug.Rows.Clear();
-            // Throws if the grid has no current row, since CurrentRow is then null; the -1 check
-            // below never sees that case.
-            int selectedRowIndex = dataGridView_m_pszPQExp_Debug.CurrentRow.Index;
+            // With no current row the index is taken as -1, so the check below skips the read.
+            int selectedRowIndex = dataGridView_m_pszPQExp_Debug.CurrentRow?.Index ?? -1;
             
             if(SelectedTask!=null)
             if(selectedRowIndex > -1)
@@ -45,7 +44,7 @@ namespace sTASKedit
         private void dataGridView_m_pszExp_Debug_SelectionChanged(object sender, EventArgs e) {
             
             dataGridView_m_pExpArr_Debug.Rows.Clear();
-            int selectedRowIndex = dataGridView_m_pszExp_Debug.CurrentRow.Index;
+            int selectedRowIndex = dataGridView_m_pszExp_Debug.CurrentRow?.Index ?? -1;
 
             if(SelectedTask!=null)
             if(selectedRowIndex > -1)
@@ -72,7 +71,7 @@ namespace sTASKedit
         private void dataGridView_PersonExp_Debug_SelectionChanged(object sender, EventArgs e) {
             
             dataGridView_PersonExpArr_Debug.Rows.Clear();
-            int selectedRowIndex = dataGridView_PersonExp_Debug.CurrentRow.Index;
+            int selectedRowIndex = dataGridView_PersonExp_Debug.CurrentRow?.Index ?? -1;
             
             if(SelectedTask!=null)
             if(selectedRowIndex > -1)
