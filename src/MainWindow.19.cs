@@ -430,7 +430,7 @@ namespace sTASKedit
 		}
         private void dataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (ModifierKeys == Keys.Control)
+            if (ModifierKeys == Keys.Control && e.RowIndex > -1)
             {
                 DataGridView dgv = (DataGridView)sender;
 
@@ -441,7 +441,7 @@ namespace sTASKedit
 				{
                     column_m_pDataRatio = 1;
                     // Each per-row space array must be indexed in step with its grid rows; a
-                    // header double-click gives RowIndex -1 and would fail here.
+                    // header double-click gives RowIndex -1 and is skipped above.
                     search_task_id_space = SelectedTask.PremiseTaskSpace[e.RowIndex];
                 }
 				else if (dgv == dataGridView_m_ulMutexTasks)
