@@ -14,6 +14,7 @@ namespace sTASKedit
 {
     public partial class MainWindow : Form
     {
+        private Thread packLoaderThread;
         public void comboBox_m_ulType_Filling()
         {
             // Version 156 and later read the goal-type names from a second block of localization
@@ -337,6 +338,10 @@ namespace sTASKedit
         }
         private void MainWindow_Shown(object sender, EventArgs e)
         {
+            if (packLoaderThread != null && (CmdFileName != "" || Settings.Fields.EnableAutoLoadTasks))
+            {
+                packLoaderThread.Join();
+            }
             // A file name passed on the command line takes priority over auto-loading. It also
             // replaces the saved tasks path, so it is written back to settings when the window
             // closes.
@@ -356,14 +361,15 @@ namespace sTASKedit
         private void MainWindow_Load(object sender, EventArgs e)
         {
             // The three pack files load on a background thread so the window can open without
-            // waiting for them. Any code that reads their data during startup can run before they
-            // have finished loading.
-            new Thread(delegate()
+            // waiting for them. Code that reads or reloads their data waits for this thread to
+            // finish first.
+            packLoaderThread = new Thread(delegate()
             {
                 LoadFiles.LoadFromConfigsPCK();
                 LoadFiles.LoadFromInterfacesPCK();
                 LoadFiles.LoadFromSurfacesPCK();
-            }).Start();
+            });
+            packLoaderThread.Start();
             // Sleep(0) gives up the rest of this time slice so the loader thread can begin
             // running.
             Thread.Sleep(0);
@@ -495,6 +501,10 @@ namespace sTASKedit
             // a check and without a reload.
             if (setingFilesPathWindow.ShowDialog() == DialogResult.OK)
             {
+                if (packLoaderThread != null)
+                {
+                    packLoaderThread.Join();
+                }
                 Settings.Fields.FilesPath.ElementPath = setingFilesPathWindow.FilePaths[0];
                 if (setingFilesPathWindow.FilePaths[3] != Settings.Fields.FilesPath.ConfigsPath)
                 {
