@@ -133,8 +133,7 @@ namespace sTASKedit
             // call for sub-quests. The dialog state must not change during a run.
             string lowOldValue = textBox_OldValue.Text;
             string newValue = textBox_NewValue.Text;
-            // The search matches without regard to case, but the replacement only matches exact
-            // case (see below).
+            // The search and the replacement both match without regard to case (see below).
             lowOldValue = lowOldValue.ToLower();
 
             bool replace = true;
@@ -148,18 +147,16 @@ namespace sTASKedit
             {
                 #region m_szName
                 // Every field block below has the same shape. In Set New Value mode the whole
-                // field is overwritten. Otherwise a lowercase Contains test decides, and then two
-                // exact-case Replace calls follow: first with the lowercased search text, then
-                // with the text as typed. For example, with "Wolf" typed and a name of "Grey
-                // Wolf", the lowercase "wolf" passes the test. The first Replace finds no "wolf",
-                // and the second replaces "Wolf". With a name of "WOLF", the test passes but
-                // neither Replace matches, so the name stays the same.
+                // field is overwritten. Otherwise a lowercase Contains test decides, and then
+                // ReplaceIgnoreCase replaces every span that the test found, once, in a single pass.
+                // For example, with "Wolf" typed, "Grey WOLF" and "grey wolf" both have the word
+                // replaced.
                 if (checkBox_m_szName.Checked)
                 {
                     // An exception in a block leaves that field as it was and moves on to the next
-                    // field. An empty search text makes Contains return true and String.Replace
-                    // throw, so nothing is changed in Replace mode. A null field throws at ToLower
-                    // and is skipped the same way.
+                    // field. An empty search text makes Contains return true and ReplaceIgnoreCase
+                    // return the text as it is, so nothing is changed in Replace mode. A null field
+                    // throws at ToLower and is skipped.
                     try
                     {
                         if (radioButton_SetNewValue.Checked)
@@ -178,11 +175,7 @@ namespace sTASKedit
 
                             if (name.Contains(lowOldValue))
                             {
-                                // If the search text is already lowercase, this call and the next
-                                // one use the same search string. The second call then finds
-                                // nothing left to replace.
-                                task.Name = task.Name.Replace(lowOldValue, newValue);
-                                task.Name = task.Name.Replace(textBox_OldValue.Text, newValue);
+                                task.Name = ReplaceIgnoreCase(task.Name, lowOldValue, newValue);
                                 node.Text = task.m_ID + " - " + GlobalFunctions.ColorClean(task.Name);
                                 node.ForeColor = Extensions.GetColor(task);
                             }
@@ -210,8 +203,7 @@ namespace sTASKedit
 
                             if (Signature.Contains(lowOldValue))
                             {
-                                task.Signature = task.Signature.Replace(lowOldValue, newValue);
-                                task.Signature = task.Signature.Replace(textBox_OldValue.Text, newValue);
+                                task.Signature = ReplaceIgnoreCase(task.Signature, lowOldValue, newValue);
                             }
                         }
                     }
@@ -239,17 +231,13 @@ namespace sTASKedit
                             else
                             {
                                 // Each entry is decoded to a string, searched, and then encoded
-                                // again. When both Replace steps run, the second decodes the
-                                // result of the first.
+                                // again.
                                 string m_pTaskChar = tasksConvert.ShortsToUnicodeString(task.m_pTaskChar[i]);
                                 m_pTaskChar = m_pTaskChar.ToLower();
 
                                 if (m_pTaskChar.Contains(lowOldValue))
                                 {
-                                    // The first pass replaces the lowercased search text, and the
-                                    // encoded result is stored before the second pass reads it.
-                                    task.m_pTaskChar[i] = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.m_pTaskChar[i]).Replace(lowOldValue, newValue), 64);
-                                    task.m_pTaskChar[i] = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.m_pTaskChar[i]).Replace(textBox_OldValue.Text, newValue), 64);
+                                    task.m_pTaskChar[i] = tasksConvert.UnicodeStringToShorts(ReplaceIgnoreCase(tasksConvert.ShortsToUnicodeString(task.m_pTaskChar[i]), lowOldValue, newValue), 64);
                                 }
                             }
                         }
@@ -280,8 +268,7 @@ namespace sTASKedit
 
                                 if (PersonTaskChar.Contains(lowOldValue))
                                 {
-                                    task.PersonTaskChar[i] = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.PersonTaskChar[i]).Replace(lowOldValue, newValue), 64);
-                                    task.PersonTaskChar[i] = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.PersonTaskChar[i]).Replace(textBox_OldValue.Text, newValue), 64);
+                                    task.PersonTaskChar[i] = tasksConvert.UnicodeStringToShorts(ReplaceIgnoreCase(tasksConvert.ShortsToUnicodeString(task.PersonTaskChar[i]), lowOldValue, newValue), 64);
                                 }
                             }
                         }
@@ -312,8 +299,7 @@ namespace sTASKedit
 
                                 if (HistoryTaskChar.Contains(lowOldValue))
                                 {
-                                    task.HistoryTaskChar[i] = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.HistoryTaskChar[i]).Replace(lowOldValue, newValue), 64);
-                                    task.HistoryTaskChar[i] = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.HistoryTaskChar[i]).Replace(textBox_OldValue.Text, newValue), 64);
+                                    task.HistoryTaskChar[i] = tasksConvert.UnicodeStringToShorts(ReplaceIgnoreCase(tasksConvert.ShortsToUnicodeString(task.HistoryTaskChar[i]), lowOldValue, newValue), 64);
                                 }
                             }
                         }
@@ -344,8 +330,7 @@ namespace sTASKedit
 
                             if (Dialog.Contains(lowOldValue))
                             {
-                                task.Dialog = tasksConvert.GbkStringToShorts(tasksConvert.ShortsToGbkString(task.Dialog).Replace(lowOldValue, newValue), 20);
-                                task.Dialog = tasksConvert.GbkStringToShorts(tasksConvert.ShortsToGbkString(task.Dialog).Replace(textBox_OldValue.Text, newValue), 20);
+                                task.Dialog = tasksConvert.GbkStringToShorts(ReplaceIgnoreCase(tasksConvert.ShortsToGbkString(task.Dialog), lowOldValue, newValue), 20);
                             }
                         }
                     }
@@ -372,8 +357,7 @@ namespace sTASKedit
 
                             if (TaskEventChar.Contains(lowOldValue))
                             {
-                                task.TaskEventChar = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.TaskEventChar).Replace(lowOldValue, newValue), 30);
-                                task.TaskEventChar = tasksConvert.UnicodeStringToShorts(tasksConvert.ShortsToUnicodeString(task.TaskEventChar).Replace(textBox_OldValue.Text, newValue), 30);
+                                task.TaskEventChar = tasksConvert.UnicodeStringToShorts(ReplaceIgnoreCase(tasksConvert.ShortsToUnicodeString(task.TaskEventChar), lowOldValue, newValue), 30);
                             }
                         }
                     }
@@ -400,8 +384,7 @@ namespace sTASKedit
 
                             if (Descript.Contains(lowOldValue))
                             {
-                                task.Descript = task.Descript.Replace(lowOldValue, newValue);
-                                task.Descript = task.Descript.Replace(textBox_OldValue.Text, newValue);
+                                task.Descript = ReplaceIgnoreCase(task.Descript, lowOldValue, newValue);
                             }
                         }
                     }
@@ -427,8 +410,7 @@ namespace sTASKedit
 
                             if (OkText.Contains(lowOldValue))
                             {
-                                task.OkText = task.OkText.Replace(lowOldValue, newValue);
-                                task.OkText = task.OkText.Replace(textBox_OldValue.Text, newValue);
+                                task.OkText = ReplaceIgnoreCase(task.OkText, lowOldValue, newValue);
                             }
                         }
                     }
@@ -454,8 +436,7 @@ namespace sTASKedit
 
                             if (NoText.Contains(lowOldValue))
                             {
-                                task.NoText = task.NoText.Replace(lowOldValue, newValue);
-                                task.NoText = task.NoText.Replace(textBox_OldValue.Text, newValue);
+                                task.NoText = ReplaceIgnoreCase(task.NoText, lowOldValue, newValue);
                             }
                         }
                     }
@@ -481,8 +462,7 @@ namespace sTASKedit
 
                             if (Tribute.Contains(lowOldValue))
                             {
-                                task.Tribute = task.Tribute.Replace(lowOldValue, newValue);
-                                task.Tribute = task.Tribute.Replace(textBox_OldValue.Text, newValue);
+                                task.Tribute = ReplaceIgnoreCase(task.Tribute, lowOldValue, newValue);
                             }
                         }
                     }
@@ -515,8 +495,7 @@ namespace sTASKedit
 
                                 if (talktext.Contains(lowOldValue))
                                 {
-                                    task.m_DelvTaskTalk.windows[i].talktext = task.m_DelvTaskTalk.windows[i].talktext.Replace(lowOldValue, newValue);
-                                    task.m_DelvTaskTalk.windows[i].talktext = task.m_DelvTaskTalk.windows[i].talktext.Replace(textBox_OldValue.Text, newValue);
+                                    task.m_DelvTaskTalk.windows[i].talktext = ReplaceIgnoreCase(task.m_DelvTaskTalk.windows[i].talktext, lowOldValue, newValue);
                                 }
                             }
                         }
@@ -541,8 +520,7 @@ namespace sTASKedit
 
                                 if (talktext.Contains(lowOldValue))
                                 {
-                                    task.m_UnqualifiedTaskTalk.windows[i].talktext = task.m_UnqualifiedTaskTalk.windows[i].talktext.Replace(lowOldValue, newValue);
-                                    task.m_UnqualifiedTaskTalk.windows[i].talktext = task.m_UnqualifiedTaskTalk.windows[i].talktext.Replace(textBox_OldValue.Text, newValue);
+                                    task.m_UnqualifiedTaskTalk.windows[i].talktext = ReplaceIgnoreCase(task.m_UnqualifiedTaskTalk.windows[i].talktext, lowOldValue, newValue);
                                 }
                             }
                         }
@@ -567,8 +545,7 @@ namespace sTASKedit
 
                                 if (talktext.Contains(lowOldValue))
                                 {
-                                    task.m_DelvItemTalk.windows[i].talktext = task.m_DelvItemTalk.windows[i].talktext.Replace(lowOldValue, newValue);
-                                    task.m_DelvItemTalk.windows[i].talktext = task.m_DelvItemTalk.windows[i].talktext.Replace(textBox_OldValue.Text, newValue);
+                                    task.m_DelvItemTalk.windows[i].talktext = ReplaceIgnoreCase(task.m_DelvItemTalk.windows[i].talktext, lowOldValue, newValue);
                                 }
                             }
                         }
@@ -593,8 +570,7 @@ namespace sTASKedit
 
                                 if (talktext.Contains(lowOldValue))
                                 {
-                                    task.m_ExeTalk.windows[i].talktext = task.m_ExeTalk.windows[i].talktext.Replace(lowOldValue, newValue);
-                                    task.m_ExeTalk.windows[i].talktext = task.m_ExeTalk.windows[i].talktext.Replace(textBox_OldValue.Text, newValue);
+                                    task.m_ExeTalk.windows[i].talktext = ReplaceIgnoreCase(task.m_ExeTalk.windows[i].talktext, lowOldValue, newValue);
                                 }
                             }
                         }
@@ -619,8 +595,7 @@ namespace sTASKedit
 
                                 if (talktext.Contains(lowOldValue))
                                 {
-                                    task.m_AwardTalk.windows[i].talktext = task.m_AwardTalk.windows[i].talktext.Replace(lowOldValue, newValue);
-                                    task.m_AwardTalk.windows[i].talktext = task.m_AwardTalk.windows[i].talktext.Replace(textBox_OldValue.Text, newValue);
+                                    task.m_AwardTalk.windows[i].talktext = ReplaceIgnoreCase(task.m_AwardTalk.windows[i].talktext, lowOldValue, newValue);
                                 }
                             }
                         }
@@ -657,8 +632,7 @@ namespace sTASKedit
 
                                     if (optiontext.Contains(lowOldValue))
                                     {
-                                        task.m_DelvTaskTalk.windows[i0].options[i].optiontext = task.m_DelvTaskTalk.windows[i0].options[i].optiontext.Replace(lowOldValue, newValue);
-                                        task.m_DelvTaskTalk.windows[i0].options[i].optiontext = task.m_DelvTaskTalk.windows[i0].options[i].optiontext.Replace(textBox_OldValue.Text, newValue);
+                                        task.m_DelvTaskTalk.windows[i0].options[i].optiontext = ReplaceIgnoreCase(task.m_DelvTaskTalk.windows[i0].options[i].optiontext, lowOldValue, newValue);
                                     }
                                 }
                             }
@@ -686,8 +660,7 @@ namespace sTASKedit
 
                                     if (optiontext.Contains(lowOldValue))
                                     {
-                                        task.m_UnqualifiedTaskTalk.windows[i0].options[i].optiontext = task.m_UnqualifiedTaskTalk.windows[i0].options[i].optiontext.Replace(lowOldValue, newValue);
-                                        task.m_UnqualifiedTaskTalk.windows[i0].options[i].optiontext = task.m_UnqualifiedTaskTalk.windows[i0].options[i].optiontext.Replace(textBox_OldValue.Text, newValue);
+                                        task.m_UnqualifiedTaskTalk.windows[i0].options[i].optiontext = ReplaceIgnoreCase(task.m_UnqualifiedTaskTalk.windows[i0].options[i].optiontext, lowOldValue, newValue);
                                     }
                                 }
                             }
@@ -715,8 +688,7 @@ namespace sTASKedit
 
                                     if (optiontext.Contains(lowOldValue))
                                     {
-                                        task.m_DelvItemTalk.windows[i0].options[i].optiontext = task.m_DelvItemTalk.windows[i0].options[i].optiontext.Replace(lowOldValue, newValue);
-                                        task.m_DelvItemTalk.windows[i0].options[i].optiontext = task.m_DelvItemTalk.windows[i0].options[i].optiontext.Replace(textBox_OldValue.Text, newValue);
+                                        task.m_DelvItemTalk.windows[i0].options[i].optiontext = ReplaceIgnoreCase(task.m_DelvItemTalk.windows[i0].options[i].optiontext, lowOldValue, newValue);
                                     }
                                 }
                             }
@@ -744,8 +716,7 @@ namespace sTASKedit
 
                                     if (optiontext.Contains(lowOldValue))
                                     {
-                                        task.m_ExeTalk.windows[i0].options[i].optiontext = task.m_ExeTalk.windows[i0].options[i].optiontext.Replace(lowOldValue, newValue);
-                                        task.m_ExeTalk.windows[i0].options[i].optiontext = task.m_ExeTalk.windows[i0].options[i].optiontext.Replace(textBox_OldValue.Text, newValue);
+                                        task.m_ExeTalk.windows[i0].options[i].optiontext = ReplaceIgnoreCase(task.m_ExeTalk.windows[i0].options[i].optiontext, lowOldValue, newValue);
                                     }
                                 }
                             }
@@ -773,8 +744,7 @@ namespace sTASKedit
 
                                     if (optiontext.Contains(lowOldValue))
                                     {
-                                        task.m_AwardTalk.windows[i0].options[i].optiontext = task.m_AwardTalk.windows[i0].options[i].optiontext.Replace(lowOldValue, newValue);
-                                        task.m_AwardTalk.windows[i0].options[i].optiontext = task.m_AwardTalk.windows[i0].options[i].optiontext.Replace(textBox_OldValue.Text, newValue);
+                                        task.m_AwardTalk.windows[i0].options[i].optiontext = ReplaceIgnoreCase(task.m_AwardTalk.windows[i0].options[i].optiontext, lowOldValue, newValue);
                                     }
                                 }
                             }
@@ -791,6 +761,22 @@ namespace sTASKedit
             // applied at every depth. node.Nodes must have at least pSub.Length children.
             for (int i = 0; i < task.pSub.Length; i++)
                 Raplace(task.pSub[i], node.Nodes[i]);
+        }
+
+        private static string ReplaceIgnoreCase(string text, string lowOldValue, string newValue)
+        {
+            if (lowOldValue.Length == 0)
+                return text;
+            string lowText = text.ToLower();
+            System.Text.StringBuilder result = new System.Text.StringBuilder();
+            int start = 0;
+            int index;
+            while ((index = lowText.IndexOf(lowOldValue, start, StringComparison.Ordinal)) >= 0)
+            {
+                result.Append(text, start, index - start).Append(newValue);
+                start = index + lowOldValue.Length;
+            }
+            return result.Append(text, start, text.Length - start).ToString();
         }
 
         /// <summary>
