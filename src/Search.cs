@@ -1184,8 +1184,8 @@ namespace sTASKedit
 		/// <summary>
 		/// Returns the index path of the node after selectedNode in tree order, for the next
 		/// search. If the node has children it steps into its first child. Otherwise it moves to
-		/// the next sibling of the node or of the nearest ancestor that has one. Then it descends
-		/// through first children down to a leaf. If the node's Index is negative the result is
+		/// the next sibling of the node or of the nearest ancestor that has one. If the node's
+		/// Index is negative the result is
 		/// {0}, the first root.
 		/// </summary>
 		public static int[] next_treeNode(TreeNode selectedNode)
@@ -1228,10 +1228,10 @@ namespace sTASKedit
 			}
 
 			// The descent starts from selectedNode, not from the node the path now points to. For
-			// a node without children it does nothing. For a node with children it appends one 0
-			// per level down the first-child chain.
+			// a node without children it does nothing. For a node with children it appends a
+			// single 0 for its first child.
 			currentNode = selectedNode;
-			while (currentNode.Nodes.Count > 0) {
+			if (currentNode.Nodes.Count > 0) {
 				currentNode = currentNode.Nodes[0];
 				Array.Resize<int>(ref indices, indices.Length + 1);
 				indices[indices.Length - 1] = 0;
