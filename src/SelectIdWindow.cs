@@ -410,7 +410,7 @@ namespace sTASKedit
 							if (GlobalProgramData.eLC.GetValue(listindex, j, cuIdx).ToLower().Contains(textBox_SearchElementName.Text.ToLower()))
 							{
 								comboBox_Lists.SelectedIndex = i;
-								dataGridView_Elements.CurrentCell = dataGridView_Elements.Rows[j + 1].Cells[0];
+								dataGridView_Elements.CurrentCell = dataGridView_Elements.Rows[j + (ListIndexes[i] == 150 /*QUESTDELIVERITEM_TABLE*/ ? 2 : 1)].Cells[0];
 								dataGridView_Elements_SelectionChanged(null, null);
 								return;
 							}
