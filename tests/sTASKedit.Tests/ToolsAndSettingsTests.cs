@@ -91,7 +91,9 @@ public class ToolsAndSettingsTests : IDisposable
 	[Fact]
 	public void ReplaceTextReplacesTheNamesOfTheTasksAndTheirNodes()
 	{
-		using (MainWindow w = Open(TaskFiles.Task(1, TaskFiles.Task(11)), TaskFiles.Task(2)))
+		ATaskTempl two = TaskFiles.Task(2);
+		two.Signature = "a quest";
+		using (MainWindow w = Open(TaskFiles.Task(1, TaskFiles.Task(11)), two))
 		{
 			F<ToolStripMenuItem>(w, "toolStripMenuItem_ShowReplaceTextWindow").PerformClick();
 			Form r = Shown<ReplaceTextWindow>();
@@ -103,6 +105,14 @@ public class ToolsAndSettingsTests : IDisposable
 			C<Button>(r, "button_Replace").PerformClick();
 			Assert.Equal(new[] { "Quest 1", "Quest 11", "Quest 2" }, new[] { GlobalProgramData.Tasks[0].Name, GlobalProgramData.Tasks[0].pSub[0].Name, GlobalProgramData.Tasks[1].Name });
 			Assert.Equal("2 - Quest 2", F<TreeView>(w, "treeView_tasks").Nodes[1].Text);
+
+			// Every case of the search text is replaced, once, also where the new text holds it.
+			C<CheckBox>(r, "checkBox_m_pszSignature").Checked = true;
+			C<TextBox>(r, "textBox_OldValue").Text = "Quest";
+			C<TextBox>(r, "textBox_NewValue").Text = "Big Quest";
+			C<Button>(r, "button_Replace").PerformClick();
+			Assert.Equal("Big Quest 2", GlobalProgramData.Tasks[1].Name);
+			Assert.Equal("a Big Quest", GlobalProgramData.Tasks[1].Signature);
 			r.Close();
 		}
 	}
@@ -203,6 +213,16 @@ public class ToolsAndSettingsTests : IDisposable
 			var seen = Dialogs.Answer(() => F<Button>(w, "button_search").PerformClick(), Dialogs.Click("OK"));
 			Assert.Single(seen);
 			Assert.Equal(102, Selected(w).m_ID);
+		}
+
+		// From a task, its first sub-task is searched next, also when it has sub-tasks of its own.
+		using (MainWindow w = Open(TaskFiles.Task(1, TaskFiles.Task(11, TaskFiles.Task(111))), TaskFiles.Task(2)))
+		{
+			F<ComboBox>(w, "comboBox_search").SelectedIndex = 0;
+			F<TextBox>(w, "textBox_search").Text = "11";
+			F<TreeView>(w, "treeView_tasks").SelectedNode = F<TreeView>(w, "treeView_tasks").Nodes[0];
+			Assert.Empty(Dialogs.Answer(() => F<Button>(w, "button_search").PerformClick(), Dialogs.Click("OK")));
+			Assert.Equal(11, Selected(w).m_ID);
 		}
 	}
 
@@ -317,7 +337,8 @@ public class ToolsAndSettingsTests : IDisposable
 	{
 		string dir = Application.StartupPath, ini = Path.Combine(dir, "configs", "config.ini"), keep = File.ReadAllText(ini);
 		string texts = Path.Combine(dir, "localization", "language_zz.txt"), worlds = Path.Combine(dir, "localization", "instance_zz.txt");
-		File.WriteAllText(texts, File.ReadAllText(Path.Combine(dir, "localization", "language_en.txt")).Replace("1704 \"Give task dialogue\"", "1704 \"Dialogue ZZ\""));
+		// Its last text lacks the closing quote: it runs to the end of the file.
+		File.WriteAllText(texts, File.ReadAllText(Path.Combine(dir, "localization", "language_en.txt")).Replace("1704 \"Give task dialogue\"", "1704 \"Dialogue ZZ\"") + "\n99999 \"Open\nend");
 		File.Copy(Path.Combine(dir, "localization", "instance_en.txt"), worlds, true);
 		MainWindow w;
 		File.WriteAllText(ini, keep.Replace("LangCount=1", "LangCount=2\nLangTag1=zz\nLangName1=Test"));
@@ -332,6 +353,7 @@ public class ToolsAndSettingsTests : IDisposable
 			Assert.Empty(Dialogs.Answer(() => languages.SelectedIndex = 1, Dialogs.Click("OK")));   // no change of the task to confirm
 			Assert.Equal(1, Settings.Fields.Language);
 			Assert.StartsWith("Dialogue ZZ", talks.Items[0].ToString());
+			Assert.Equal("Open\r\nend", GlobalProgramData.GetLocalization(99999));
 			languages.SelectedIndex = 0;
 			Assert.StartsWith("Give task dialogue", talks.Items[0].ToString());
 		}
