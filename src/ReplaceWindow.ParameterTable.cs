@@ -9,7 +9,7 @@ namespace sTASKedit
 	/// The parameter tables of the replace window and the award replace. Each table is a flat list
 	/// of pairs, the parameter id at the even slot and its label (the field it edits) at the odd
 	/// slot, as comboBox_Parameters_SelectedIndexChanged reads them. Property ids are the cases of
-	/// Raplace (ReplaceWindow.3.cs); an id with no case there has no entry. Award ids 0 and 1 are
+	/// Raplace (ReplaceWindow.Replace.cs); an id with no case there has no entry. Award ids 0 and 1 are
 	/// the award types that Raplace edits itself; the others are the cases of RaplaceAward, which
 	/// edits one award block (every entry of an array field).
 	/// </summary>
