@@ -7,7 +7,8 @@ namespace sTASKedit
 {
     /// <summary>
     /// The cell-edit handlers (change_X collects the edited cells, subchange_X writes them into
-    /// the task) of the grids that src/ lacked, in the form of their siblings in MainWindow.3.cs.
+    /// the task) of the wanted, site, title and needed-task grids, in the form of their siblings in
+    /// MainWindow.Handlers.Changes.Premise.cs.
     /// </summary>
     public partial class MainWindow
     {

@@ -7,7 +7,7 @@ using tasks;
 namespace sTASKedit
 {
     /// <summary>
-    /// Grid and combo events of the main window that src/ lacked: the CellMouseEnter handlers
+    /// Grid and combo events of the main window: the CellMouseEnter handlers
     /// (Alt + right button drag moves rows, hover shows the element's info) of five grids, the
     /// award expression debug view and the award period combo drawing.
     /// </summary>

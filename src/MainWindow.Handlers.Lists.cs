@@ -7,8 +7,8 @@ using tasks;
 namespace sTASKedit
 {
     /// <summary>
-    /// The clone and remove handlers of the task's and the award's lists that src/ lacked, written
-    /// as their add_ siblings are: the array and its count field change together with the grid.
+    /// The clone and remove handlers of the task's and the award's lists, written as their
+    /// add_ siblings are: the array and its count field change together with the grid.
     /// </summary>
     public partial class MainWindow
     {

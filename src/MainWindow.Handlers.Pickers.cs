@@ -7,11 +7,11 @@ using UdE;
 namespace sTASKedit
 {
     /// <summary>
-    /// The id pickers of the main window that src/ lacked: the grid cell and button openers, and
+    /// The id pickers of the main window: the grid cell and button openers, and
     /// the callbacks that ShowSelectItemDialog / ShowSelectNpcDialog call with the picked id. The
     /// param numbers are those of GetItemIdByParam, GetMonsterIdByParam, GetNpcIdByParam and
-    /// GetForceIdByParam (MainWindow.21.cs); monster-only lists pick from the monsters
-    /// (ITEM_TYPE_CHG_MONSTER), the summoned ones from monsters, NPCs and mines (ITEM_TYPE_MONSTER).
+    /// GetForceIdByParam (MainWindow.Handlers.MouseMove.cs); monster-only lists pick from the
+    /// monsters (ITEM_TYPE_CHG_MONSTER), the summoned ones from monsters, NPCs and mines (ITEM_TYPE_MONSTER).
     /// </summary>
     public partial class MainWindow
     {
