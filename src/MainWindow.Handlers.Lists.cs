@@ -66,15 +66,15 @@ namespace sTASKedit
         {
             if (SelectedAward != null && dataGridView_Award_m_SummonedMonsters_m_Monsters.CurrentCell != null)
             {
-                ArrayList n1Edit = dataGridView_Award_m_SummonedMonsters_m_Monsters.SelectedCells.SetIndexesRows();
-                for (int i = 0; i < n1Edit.Count; i++)
+                ArrayList indexes = dataGridView_Award_m_SummonedMonsters_m_Monsters.SelectedCells.SetIndexesRows();
+                for (int i = 0; i < indexes.Count; i++)
                 {
                     if (SelectedAward.m_SummonedMonsters.m_Monsters.Length >= 32)
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                         break;
                     }
-                    MONSTERS_SUMMONED src = SelectedAward.m_SummonedMonsters.m_Monsters[(int)n1Edit[i]];
+                    MONSTERS_SUMMONED src = SelectedAward.m_SummonedMonsters.m_Monsters[(int)indexes[i]];
                     SelectedAward.m_SummonedMonsters.m_Monsters = SelectedAward.m_SummonedMonsters.m_Monsters.Resize(SelectedAward.m_SummonedMonsters.m_Monsters.Length + 1);
                     SelectedAward.m_SummonedMonsters.m_Monsters[SelectedAward.m_SummonedMonsters.m_Monsters.Length - 1] = new MONSTERS_SUMMONED
                     {
@@ -109,15 +109,15 @@ namespace sTASKedit
         {
             if (SelectedAward != null && dataGridView_Award_PersonChangeKey.CurrentCell != null)
             {
-                ArrayList arrayList = dataGridView_Award_PersonChangeKey.SelectedCells.SetIndexesRows();
-                for (int i = 0; i < arrayList.Count; i++)
+                ArrayList indexes = dataGridView_Award_PersonChangeKey.SelectedCells.SetIndexesRows();
+                for (int i = 0; i < indexes.Count; i++)
                 {
                     if (SelectedAward.PersonChangeKey.Length >= 255)
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                         break;
                     }
-                    int src = (int)arrayList[i];
+                    int src = (int)indexes[i];
                     SelectedAward.PersonChangeKey = SelectedAward.PersonChangeKey.Resize(SelectedAward.PersonChangeKey.Length + 1);
                     SelectedAward.PersonChangeKey[SelectedAward.PersonChangeKey.Length - 1] = SelectedAward.PersonChangeKey[src];
                     SelectedAward.PersonChangeKeyValue = SelectedAward.PersonChangeKeyValue.Resize(SelectedAward.PersonChangeKeyValue.Length + 1);
@@ -135,13 +135,13 @@ namespace sTASKedit
         {
             if (SelectedAward != null && SelectedAward.PersonChangeKey.Length != 0 && dataGridView_Award_PersonChangeKey.CurrentCell != null)
             {
-                ArrayList n1Edit = dataGridView_Award_PersonChangeKey.SelectedCells.SetIndexesRows();
-                for (int i = n1Edit.Count - 1; i > -1; i--)
+                ArrayList indexes = dataGridView_Award_PersonChangeKey.SelectedCells.SetIndexesRows();
+                for (int i = indexes.Count - 1; i > -1; i--)
                 {
-                    SelectedAward.PersonChangeKey = RemoveIndex(SelectedAward.PersonChangeKey, (int)n1Edit[i]);
-                    SelectedAward.PersonChangeKeyValue = RemoveIndex(SelectedAward.PersonChangeKeyValue, (int)n1Edit[i]);
-                    SelectedAward.PersonChangeType = RemoveIndex(SelectedAward.PersonChangeType, (int)n1Edit[i]);
-                    dataGridView_Award_PersonChangeKey.Rows.RemoveAt((int)n1Edit[i]);
+                    SelectedAward.PersonChangeKey = RemoveIndex(SelectedAward.PersonChangeKey, (int)indexes[i]);
+                    SelectedAward.PersonChangeKeyValue = RemoveIndex(SelectedAward.PersonChangeKeyValue, (int)indexes[i]);
+                    SelectedAward.PersonChangeType = RemoveIndex(SelectedAward.PersonChangeType, (int)indexes[i]);
+                    dataGridView_Award_PersonChangeKey.Rows.RemoveAt((int)indexes[i]);
                 }
                 SelectedAward.PersonChangeKeyCnt = SelectedAward.PersonChangeKey.Length;
                 dataGridView_RowsNumbering(dataGridView_Award_PersonChangeKey);
@@ -152,15 +152,15 @@ namespace sTASKedit
         {
             if (SelectedAward != null && dataGridView_Award_m_plChangeKey.CurrentCell != null)
             {
-                ArrayList arrayList = dataGridView_Award_m_plChangeKey.SelectedCells.SetIndexesRows();
-                for (int i = 0; i < arrayList.Count; i++)
+                ArrayList indexes = dataGridView_Award_m_plChangeKey.SelectedCells.SetIndexesRows();
+                for (int i = 0; i < indexes.Count; i++)
                 {
                     if (SelectedAward.m_plChangeKey.Length >= 255)
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                         break;
                     }
-                    int src = (int)arrayList[i];
+                    int src = (int)indexes[i];
                     SelectedAward.m_plChangeKey = SelectedAward.m_plChangeKey.Resize(SelectedAward.m_plChangeKey.Length + 1);
                     SelectedAward.m_plChangeKey[SelectedAward.m_plChangeKey.Length - 1] = SelectedAward.m_plChangeKey[src];
                     SelectedAward.m_plChangeKeyValue = SelectedAward.m_plChangeKeyValue.Resize(SelectedAward.m_plChangeKeyValue.Length + 1);
@@ -178,13 +178,13 @@ namespace sTASKedit
         {
             if (SelectedAward != null && SelectedAward.m_plChangeKey.Length != 0 && dataGridView_Award_m_plChangeKey.CurrentCell != null)
             {
-                ArrayList n1Edit = dataGridView_Award_m_plChangeKey.SelectedCells.SetIndexesRows();
-                for (int i = n1Edit.Count - 1; i > -1; i--)
+                ArrayList indexes = dataGridView_Award_m_plChangeKey.SelectedCells.SetIndexesRows();
+                for (int i = indexes.Count - 1; i > -1; i--)
                 {
-                    SelectedAward.m_plChangeKey = RemoveIndex(SelectedAward.m_plChangeKey, (int)n1Edit[i]);
-                    SelectedAward.m_plChangeKeyValue = RemoveIndex(SelectedAward.m_plChangeKeyValue, (int)n1Edit[i]);
-                    SelectedAward.m_pbChangeType = RemoveIndex(SelectedAward.m_pbChangeType, (int)n1Edit[i]);
-                    dataGridView_Award_m_plChangeKey.Rows.RemoveAt((int)n1Edit[i]);
+                    SelectedAward.m_plChangeKey = RemoveIndex(SelectedAward.m_plChangeKey, (int)indexes[i]);
+                    SelectedAward.m_plChangeKeyValue = RemoveIndex(SelectedAward.m_plChangeKeyValue, (int)indexes[i]);
+                    SelectedAward.m_pbChangeType = RemoveIndex(SelectedAward.m_pbChangeType, (int)indexes[i]);
+                    dataGridView_Award_m_plChangeKey.Rows.RemoveAt((int)indexes[i]);
                 }
                 SelectedAward.m_ulChangeKeyCnt = SelectedAward.m_plChangeKey.Length;
                 dataGridView_RowsNumbering(dataGridView_Award_m_plChangeKey);
@@ -195,15 +195,15 @@ namespace sTASKedit
         {
             if (SelectedAward != null && dataGridView_Award_m_plHistoryChangeKey.CurrentCell != null)
             {
-                ArrayList arrayList = dataGridView_Award_m_plHistoryChangeKey.SelectedCells.SetIndexesRows();
-                for (int i = 0; i < arrayList.Count; i++)
+                ArrayList indexes = dataGridView_Award_m_plHistoryChangeKey.SelectedCells.SetIndexesRows();
+                for (int i = 0; i < indexes.Count; i++)
                 {
                     if (SelectedAward.m_plHistoryChangeKey.Length >= 255)
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                         break;
                     }
-                    int src = (int)arrayList[i];
+                    int src = (int)indexes[i];
                     SelectedAward.m_plHistoryChangeKey = SelectedAward.m_plHistoryChangeKey.Resize(SelectedAward.m_plHistoryChangeKey.Length + 1);
                     SelectedAward.m_plHistoryChangeKey[SelectedAward.m_plHistoryChangeKey.Length - 1] = SelectedAward.m_plHistoryChangeKey[src];
                     SelectedAward.m_plHistoryChangeKeyValue = SelectedAward.m_plHistoryChangeKeyValue.Resize(SelectedAward.m_plHistoryChangeKeyValue.Length + 1);
@@ -221,13 +221,13 @@ namespace sTASKedit
         {
             if (SelectedAward != null && SelectedAward.m_plHistoryChangeKey.Length != 0 && dataGridView_Award_m_plHistoryChangeKey.CurrentCell != null)
             {
-                ArrayList n1Edit = dataGridView_Award_m_plHistoryChangeKey.SelectedCells.SetIndexesRows();
-                for (int i = n1Edit.Count - 1; i > -1; i--)
+                ArrayList indexes = dataGridView_Award_m_plHistoryChangeKey.SelectedCells.SetIndexesRows();
+                for (int i = indexes.Count - 1; i > -1; i--)
                 {
-                    SelectedAward.m_plHistoryChangeKey = RemoveIndex(SelectedAward.m_plHistoryChangeKey, (int)n1Edit[i]);
-                    SelectedAward.m_plHistoryChangeKeyValue = RemoveIndex(SelectedAward.m_plHistoryChangeKeyValue, (int)n1Edit[i]);
-                    SelectedAward.m_pbHistoryChangeType = RemoveIndex(SelectedAward.m_pbHistoryChangeType, (int)n1Edit[i]);
-                    dataGridView_Award_m_plHistoryChangeKey.Rows.RemoveAt((int)n1Edit[i]);
+                    SelectedAward.m_plHistoryChangeKey = RemoveIndex(SelectedAward.m_plHistoryChangeKey, (int)indexes[i]);
+                    SelectedAward.m_plHistoryChangeKeyValue = RemoveIndex(SelectedAward.m_plHistoryChangeKeyValue, (int)indexes[i]);
+                    SelectedAward.m_pbHistoryChangeType = RemoveIndex(SelectedAward.m_pbHistoryChangeType, (int)indexes[i]);
+                    dataGridView_Award_m_plHistoryChangeKey.Rows.RemoveAt((int)indexes[i]);
                 }
                 SelectedAward.m_ulHistoryChangeCnt = SelectedAward.m_plHistoryChangeKey.Length;
                 dataGridView_RowsNumbering(dataGridView_Award_m_plHistoryChangeKey);
@@ -238,11 +238,11 @@ namespace sTASKedit
         {
             if (SelectedAward != null && SelectedAward.m_plDisplayKey.Length != 0 && dataGridView_Award_m_plDisplayKey.CurrentCell != null)
             {
-                ArrayList n1Edit = dataGridView_Award_m_plDisplayKey.SelectedCells.SetIndexesRows();
-                for (int i = n1Edit.Count - 1; i > -1; i--)
+                ArrayList indexes = dataGridView_Award_m_plDisplayKey.SelectedCells.SetIndexesRows();
+                for (int i = indexes.Count - 1; i > -1; i--)
                 {
-                    SelectedAward.m_plDisplayKey = RemoveIndex(SelectedAward.m_plDisplayKey, (int)n1Edit[i]);
-                    dataGridView_Award_m_plDisplayKey.Rows.RemoveAt((int)n1Edit[i]);
+                    SelectedAward.m_plDisplayKey = RemoveIndex(SelectedAward.m_plDisplayKey, (int)indexes[i]);
+                    dataGridView_Award_m_plDisplayKey.Rows.RemoveAt((int)indexes[i]);
                 }
                 SelectedAward.m_ulDisplayKeyCnt = SelectedAward.m_plDisplayKey.Length;
                 dataGridView_RowsNumbering(dataGridView_Award_m_plDisplayKey);
@@ -253,15 +253,15 @@ namespace sTASKedit
         {
             if (SelectedAward != null && dataGridView_Award_m_pszExp.CurrentCell != null)
             {
-                ArrayList bb = dataGridView_Award_m_pszExp.SelectedCells.SetIndexesRows();
-                for (int a = 0; a < bb.Count; a++)
+                ArrayList indexes = dataGridView_Award_m_pszExp.SelectedCells.SetIndexesRows();
+                for (int a = 0; a < indexes.Count; a++)
                 {
                     if (SelectedAward.m_pszExp.Length >= 32)
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                         break;
                     }
-                    int src = (int)bb[a];
+                    int src = (int)indexes[a];
                     SelectedAward.m_pszExp = SelectedAward.m_pszExp.Resize(SelectedAward.m_pszExp.Length + 1);
                     SelectedAward.m_pszExp[SelectedAward.m_pszExp.Length - 1] = (char[])SelectedAward.m_pszExp[src].Clone();
                     SelectedAward.m_pExpArr = SelectedAward.m_pExpArr.Resize(SelectedAward.m_pExpArr.Length + 1);
@@ -293,15 +293,15 @@ namespace sTASKedit
         {
             if (SelectedAward != null && dataGridView_Award_m_pTaskChar.CurrentCell != null)
             {
-                ArrayList bb = dataGridView_Award_m_pTaskChar.SelectedCells.SetIndexesRows();
-                for (int a = 0; a < bb.Count; a++)
+                ArrayList indexes = dataGridView_Award_m_pTaskChar.SelectedCells.SetIndexesRows();
+                for (int a = 0; a < indexes.Count; a++)
                 {
                     if (SelectedAward.m_pTaskChar.Length >= 32)
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                         break;
                     }
-                    int src = (int)bb[a];
+                    int src = (int)indexes[a];
                     SelectedAward.m_pTaskChar = SelectedAward.m_pTaskChar.Resize(SelectedAward.m_pTaskChar.Length + 1);
                     SelectedAward.m_pTaskChar[SelectedAward.m_pTaskChar.Length - 1] = (short[])SelectedAward.m_pTaskChar[src].Clone();
                     dataGridView_Award_m_pTaskChar.Rows.Add(new string[] { tasksConvert.ShortsToGbkString(SelectedAward.m_pTaskChar[src]) });
@@ -360,15 +360,15 @@ namespace sTASKedit
         {
             if (SelectedAward != null && dataGridView_Award_m_PQRankingAward_m_RankingAward.CurrentCell != null)
             {
-                ArrayList n1Edit = dataGridView_Award_m_PQRankingAward_m_RankingAward.SelectedCells.SetIndexesRows();
-                for (int i = 0; i < n1Edit.Count; i++)
+                ArrayList indexes = dataGridView_Award_m_PQRankingAward_m_RankingAward.SelectedCells.SetIndexesRows();
+                for (int i = 0; i < indexes.Count; i++)
                 {
                     if (SelectedAward.m_PQRankingAward.m_RankingAward.Length >= 32)
                     {
                         MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                         break;
                     }
-                    RANKING_AWARD src = SelectedAward.m_PQRankingAward.m_RankingAward[(int)n1Edit[i]];
+                    RANKING_AWARD src = SelectedAward.m_PQRankingAward.m_RankingAward[(int)indexes[i]];
                     SelectedAward.m_PQRankingAward.m_RankingAward = SelectedAward.m_PQRankingAward.m_RankingAward.Resize(SelectedAward.m_PQRankingAward.m_RankingAward.Length + 1);
                     SelectedAward.m_PQRankingAward.m_RankingAward[SelectedAward.m_PQRankingAward.m_RankingAward.Length - 1] = new RANKING_AWARD
                     {
@@ -461,16 +461,16 @@ namespace sTASKedit
         {
             int selectedIndex = checkedListBox_Award_m_CandItems_m_bRandChoose.SelectedIndex;
             ArrayList copied = new ArrayList();
-            ArrayList n1Edit = dataGridView_Award_m_CandItems_m_AwardItems.SelectedCells.SetIndexesRows();
+            ArrayList indexes = dataGridView_Award_m_CandItems_m_AwardItems.SelectedCells.SetIndexesRows();
             AWARD_ITEMS_CAND group = SelectedAward.m_CandItems[target];
-            for (int i = 0; i < n1Edit.Count; i++)
+            for (int i = 0; i < indexes.Count; i++)
             {
                 if (group.m_AwardItems.Length >= 64)
                 {
                     MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
                     break;
                 }
-                ITEM_WANTED src = SelectedAward.m_CandItems[selectedIndex].m_AwardItems[(int)n1Edit[i]];
+                ITEM_WANTED src = SelectedAward.m_CandItems[selectedIndex].m_AwardItems[(int)indexes[i]];
                 group.m_AwardItems = group.m_AwardItems.Resize(group.m_AwardItems.Length + 1);
                 group.m_AwardItems[group.m_AwardItems.Length - 1] = new ITEM_WANTED
                 {
@@ -481,7 +481,7 @@ namespace sTASKedit
                     m_lPeriod = src.m_lPeriod
                 };
                 group.m_ulAwardItems = group.m_AwardItems.Length;
-                copied.Add(n1Edit[i]);
+                copied.Add(indexes[i]);
             }
             return copied;
         }

@@ -142,11 +142,11 @@ namespace sTASKedit
             if (SWII.ShowDialog() == DialogResult.OK)
             {
                 int tmp = Convert.ToInt32(SWII.textBox_WorldId.Text);
-                ArrayList ArrList = dgv.SelectedCells.SetIndexesRows();
-                for (int i = 0; i < ArrList.Count; i++)
+                ArrayList indexes = dgv.SelectedCells.SetIndexesRows();
+                for (int i = 0; i < indexes.Count; i++)
                 {
-                    regions[(int)ArrList[i]].MapID = tmp;
-                    dgv.Rows[(int)ArrList[i]].Cells[0].Value = tmp.ToString();
+                    regions[(int)indexes[i]].MapID = tmp;
+                    dgv.Rows[(int)indexes[i]].Cells[0].Value = tmp.ToString();
                 }
             }
         }
@@ -205,74 +205,74 @@ namespace sTASKedit
         /// </summary>
         public void ChangeItemId(int ItemId, int param, bool CommonItem)
         {
-            ArrayList ArrList = new ArrayList();
+            ArrayList indexes = new ArrayList();
             switch (param)
             {
                 case 1:
-                    ArrList = dataGridView_m_PremItems.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_m_PremItems.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.m_PremItems[(int)ArrList[i]].m_ulItemTemplId = ItemId;
-                        SelectedTask.m_PremItems[(int)ArrList[i]].m_bCommonItem = CommonItem;
-                        SetItemCells(dataGridView_m_PremItems.Rows[(int)ArrList[i]], ItemId, 0, 3, CommonItem);
+                        SelectedTask.m_PremItems[(int)indexes[i]].m_ulItemTemplId = ItemId;
+                        SelectedTask.m_PremItems[(int)indexes[i]].m_bCommonItem = CommonItem;
+                        SetItemCells(dataGridView_m_PremItems.Rows[(int)indexes[i]], ItemId, 0, 3, CommonItem);
                     }
                     break;
                 case 2:
-                    ArrList = dataGridView_m_GivenItems.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_m_GivenItems.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.m_GivenItems[(int)ArrList[i]].m_ulItemTemplId = ItemId;
-                        SelectedTask.m_GivenItems[(int)ArrList[i]].m_bCommonItem = CommonItem;
-                        SetItemCells(dataGridView_m_GivenItems.Rows[(int)ArrList[i]], ItemId, 0, 3, CommonItem);
+                        SelectedTask.m_GivenItems[(int)indexes[i]].m_ulItemTemplId = ItemId;
+                        SelectedTask.m_GivenItems[(int)indexes[i]].m_bCommonItem = CommonItem;
+                        SetItemCells(dataGridView_m_GivenItems.Rows[(int)indexes[i]], ItemId, 0, 3, CommonItem);
                     }
                     Count_m_ulGivenCmnCount_m_ulGivenTskCount();
                     break;
                 case 3:
-                    ArrList = dataGridView_m_MonsterWanted.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_m_MonsterWanted.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.m_MonsterWanted[(int)ArrList[i]].m_ulDropItemId = ItemId;
-                        SelectedTask.m_MonsterWanted[(int)ArrList[i]].m_bDropCmnItem = CommonItem;
-                        SetItemCells(dataGridView_m_MonsterWanted.Rows[(int)ArrList[i]], ItemId, 3, 7, CommonItem);
+                        SelectedTask.m_MonsterWanted[(int)indexes[i]].m_ulDropItemId = ItemId;
+                        SelectedTask.m_MonsterWanted[(int)indexes[i]].m_bDropCmnItem = CommonItem;
+                        SetItemCells(dataGridView_m_MonsterWanted.Rows[(int)indexes[i]], ItemId, 3, 7, CommonItem);
                     }
                     break;
                 case 4:
-                    ArrList = dataGridView_m_ItemsWanted.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_m_ItemsWanted.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.m_ItemsWanted[(int)ArrList[i]].m_ulItemTemplId = ItemId;
-                        SelectedTask.m_ItemsWanted[(int)ArrList[i]].m_bCommonItem = CommonItem;
-                        SetItemCells(dataGridView_m_ItemsWanted.Rows[(int)ArrList[i]], ItemId, 0, 3, CommonItem);
+                        SelectedTask.m_ItemsWanted[(int)indexes[i]].m_ulItemTemplId = ItemId;
+                        SelectedTask.m_ItemsWanted[(int)indexes[i]].m_bCommonItem = CommonItem;
+                        SetItemCells(dataGridView_m_ItemsWanted.Rows[(int)indexes[i]], ItemId, 0, 3, CommonItem);
                     }
                     break;
                 case 5:
                     {
                         int ind = checkedListBox_Award_m_CandItems_m_bRandChoose.SelectedIndex;
-                        ArrList = dataGridView_Award_m_CandItems_m_AwardItems.SelectedCells.SetIndexesRows();
-                        for (int i = 0; i < ArrList.Count; i++)
+                        indexes = dataGridView_Award_m_CandItems_m_AwardItems.SelectedCells.SetIndexesRows();
+                        for (int i = 0; i < indexes.Count; i++)
                         {
-                            SelectedAward.m_CandItems[ind].m_AwardItems[(int)ArrList[i]].m_ulItemTemplId = ItemId;
-                            SelectedAward.m_CandItems[ind].m_AwardItems[(int)ArrList[i]].m_bCommonItem = CommonItem;
-                            SetItemCells(dataGridView_Award_m_CandItems_m_AwardItems.Rows[(int)ArrList[i]], ItemId, 0, 3, CommonItem);
+                            SelectedAward.m_CandItems[ind].m_AwardItems[(int)indexes[i]].m_ulItemTemplId = ItemId;
+                            SelectedAward.m_CandItems[ind].m_AwardItems[(int)indexes[i]].m_bCommonItem = CommonItem;
+                            SetItemCells(dataGridView_Award_m_CandItems_m_AwardItems.Rows[(int)indexes[i]], ItemId, 0, 3, CommonItem);
                         }
                         break;
                     }
                 case 6:
-                    ArrList = dataGridView_Award_m_PQRankingAward_m_RankingAward.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_Award_m_PQRankingAward_m_RankingAward.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedAward.m_PQRankingAward.m_RankingAward[(int)ArrList[i]].m_ulAwardItemId = ItemId;
-                        SelectedAward.m_PQRankingAward.m_RankingAward[(int)ArrList[i]].m_bCommonItem = CommonItem;
-                        SetItemCells(dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows[(int)ArrList[i]], ItemId, 3, 2, CommonItem);
+                        SelectedAward.m_PQRankingAward.m_RankingAward[(int)indexes[i]].m_ulAwardItemId = ItemId;
+                        SelectedAward.m_PQRankingAward.m_RankingAward[(int)indexes[i]].m_bCommonItem = CommonItem;
+                        SetItemCells(dataGridView_Award_m_PQRankingAward_m_RankingAward.Rows[(int)indexes[i]], ItemId, 3, 2, CommonItem);
                     }
                     break;
                 case 7:
-                    ArrList = dataGridView_m_PlayerWanted.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_m_PlayerWanted.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.m_PlayerWanted[(int)ArrList[i]].m_ulDropItemId = ItemId;
-                        SelectedTask.m_PlayerWanted[(int)ArrList[i]].m_bDropCmnItem = CommonItem;
-                        SetItemCells(dataGridView_m_PlayerWanted.Rows[(int)ArrList[i]], ItemId, 1, 5, CommonItem);
+                        SelectedTask.m_PlayerWanted[(int)indexes[i]].m_ulDropItemId = ItemId;
+                        SelectedTask.m_PlayerWanted[(int)indexes[i]].m_bDropCmnItem = CommonItem;
+                        SetItemCells(dataGridView_m_PlayerWanted.Rows[(int)indexes[i]], ItemId, 1, 5, CommonItem);
                     }
                     break;
                 case 8:
@@ -281,11 +281,11 @@ namespace sTASKedit
                     textBox_m_ulItemId.Text = ItemId.ToString();
                     break;
                 case 9:
-                    ArrList = dataGridView_SpecialParameters_UseItemIDs.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_SpecialParameters_UseItemIDs.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.SpecialParameters.UseItemIDs[(int)ArrList[i]] = ItemId;
-                        SetItemCells(dataGridView_SpecialParameters_UseItemIDs.Rows[(int)ArrList[i]], ItemId, 0, -1, CommonItem);
+                        SelectedTask.SpecialParameters.UseItemIDs[(int)indexes[i]] = ItemId;
+                        SetItemCells(dataGridView_SpecialParameters_UseItemIDs.Rows[(int)indexes[i]], ItemId, 0, -1, CommonItem);
                     }
                     break;
                 case 10:
@@ -315,7 +315,7 @@ namespace sTASKedit
         public void ChangeMonsterId(int MonsterId, int param)
         {
             DataGridView dgv = null;
-            ArrayList ArrList = new ArrayList();
+            ArrayList indexes = new ArrayList();
             switch (param)
             {
                 case 1: dgv = dataGridView_m_MonstersContrib; break;
@@ -339,12 +339,12 @@ namespace sTASKedit
                     return;
             }
 
-            ArrList = dgv.SelectedCells.SetIndexesRows();
+            indexes = dgv.SelectedCells.SetIndexesRows();
             bool antirecurse = Change_Antirecurse;
             Change_Antirecurse = true;
-            for (int i = 0; i < ArrList.Count; i++)
+            for (int i = 0; i < indexes.Count; i++)
             {
-                int row = (int)ArrList[i];
+                int row = (int)indexes[i];
                 switch (param)
                 {
                     case 1: SelectedTask.m_MonstersContrib[row].m_ulMonsterTemplId = MonsterId; break;
@@ -361,17 +361,17 @@ namespace sTASKedit
 
         public void ChangeMineId(int MineId, int param)
         {
-            ArrayList ArrList = new ArrayList();
+            ArrayList indexes = new ArrayList();
             if (param == 1)
             {
-                ArrList = dataGridView_TaskEventMineData.SelectedCells.SetIndexesRows();
+                indexes = dataGridView_TaskEventMineData.SelectedCells.SetIndexesRows();
                 bool antirecurse = Change_Antirecurse;
                 Change_Antirecurse = true;
-                for (int i = 0; i < ArrList.Count; i++)
+                for (int i = 0; i < indexes.Count; i++)
                 {
-                    SelectedTask.TaskEventMineData[(int)ArrList[i]].Id = MineId;
-                    dataGridView_TaskEventMineData.Rows[(int)ArrList[i]].Cells[0].Value = MineId.ToString();
-                    dataGridView_TaskEventMineData.Rows[(int)ArrList[i]].Cells[1].Value = GlobalProgramData.GetMonsterNPCMineName(MineId);
+                    SelectedTask.TaskEventMineData[(int)indexes[i]].Id = MineId;
+                    dataGridView_TaskEventMineData.Rows[(int)indexes[i]].Cells[0].Value = MineId.ToString();
+                    dataGridView_TaskEventMineData.Rows[(int)indexes[i]].Cells[1].Value = GlobalProgramData.GetMonsterNPCMineName(MineId);
                 }
                 Change_Antirecurse = antirecurse;
             }
@@ -379,16 +379,16 @@ namespace sTASKedit
 
         public void ChangeForceId(int ForceId, int param)
         {
-            ArrayList ArrList = new ArrayList();
+            ArrayList indexes = new ArrayList();
             switch (param)
             {
                 case 1:
-                    ArrList = dataGridView_m_TeamMemsWanted.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    indexes = dataGridView_m_TeamMemsWanted.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.m_TeamMemsWanted[(int)ArrList[i]].m_iForce = ForceId;
-                        dataGridView_m_TeamMemsWanted.Rows[(int)ArrList[i]].Cells[9].Value = ForceId.ToString();
-                        dataGridView_m_TeamMemsWanted.Rows[(int)ArrList[i]].Cells[10].Value = GlobalProgramData.GetForceName(ForceId);
+                        SelectedTask.m_TeamMemsWanted[(int)indexes[i]].m_iForce = ForceId;
+                        dataGridView_m_TeamMemsWanted.Rows[(int)indexes[i]].Cells[9].Value = ForceId.ToString();
+                        dataGridView_m_TeamMemsWanted.Rows[(int)indexes[i]].Cells[10].Value = GlobalProgramData.GetForceName(ForceId);
                     }
                     break;
                 case 2:
@@ -426,11 +426,11 @@ namespace sTASKedit
                     textBox_m_ucTransformedForm.Text = FormId.ToString();
                     break;
                 case 2:
-                    ArrayList ArrList = dataGridView_m_PlayerWanted.SelectedCells.SetIndexesRows();
-                    for (int i = 0; i < ArrList.Count; i++)
+                    ArrayList indexes = dataGridView_m_PlayerWanted.SelectedCells.SetIndexesRows();
+                    for (int i = 0; i < indexes.Count; i++)
                     {
-                        SelectedTask.m_PlayerWanted[(int)ArrList[i]].m_Requirements.ModelType[0] = FormId;
-                        dataGridView_m_PlayerWanted.Rows[(int)ArrList[i]].Cells[13].Value = FormId.ToString();
+                        SelectedTask.m_PlayerWanted[(int)indexes[i]].m_Requirements.ModelType[0] = FormId;
+                        dataGridView_m_PlayerWanted.Rows[(int)indexes[i]].Cells[13].Value = FormId.ToString();
                     }
                     break;
                 case 3:
