@@ -88,14 +88,10 @@ namespace sTASKedit
 				{
 					// The task-level count is bumped first, because the slot index on the
 					// following lines is derived from it (new count - 1).
-					ATaskTemplFixedData selectedTask = this.SelectedTask;
-					int propMonsterSummonedCnt = selectedTask.PropMonsterSummonedCnt;
-					selectedTask.PropMonsterSummonedCnt = propMonsterSummonedCnt + 1;
+					this.SelectedTask.PropMonsterSummonedCnt++;
 					// The award object keeps its own monster count, which must move together with
 					// the task-level count.
-					AWARD_MONSTERS_SUMMONED propMonsterSummoned = this.SelectedTask.PropMonsterSummoned;
-					propMonsterSummonedCnt = propMonsterSummoned.m_ulMonsterNum;
-					propMonsterSummoned.m_ulMonsterNum = propMonsterSummonedCnt + 1;
+					this.SelectedTask.PropMonsterSummoned.m_ulMonsterNum++;
 					// New entries default to one monster at probability 1, and the grid row below
 					// shows the same defaults.
 					this.SelectedTask.PropMonsterSummoned.m_Monsters[this.SelectedTask.PropMonsterSummonedCnt - 1].m_ulMonsterNum = 1;
@@ -108,9 +104,7 @@ namespace sTASKedit
 						this.ProbAddValueFormat,
 						"00-00:00:00"
 					});
-					DataGridViewRowHeaderCell headerCell = this.dataGridView_PropMonsterSummoned_m_Monsters.Rows[this.dataGridView_PropMonsterSummoned_m_Monsters.RowCount - 1].HeaderCell;
-					propMonsterSummonedCnt = this.dataGridView_PropMonsterSummoned_m_Monsters.RowCount;
-					headerCell.Value = propMonsterSummonedCnt.ToString();
+					this.dataGridView_PropMonsterSummoned_m_Monsters.Rows[this.dataGridView_PropMonsterSummoned_m_Monsters.RowCount - 1].HeaderCell.Value = this.dataGridView_PropMonsterSummoned_m_Monsters.RowCount.ToString();
 					return;
 				}
 				MessageBox.Show(GlobalProgramData.GetLocalization(424, false));
