@@ -181,7 +181,7 @@ namespace sTASKedit
 
             e.DrawBackground();
             using (SolidBrush brush = new SolidBrush(color))
-                e.Graphics.DrawString(Periods1[e.Index], e.Font, brush, new RectangleF((float)e.Bounds.X, (float)e.Bounds.Y, (float)e.Bounds.Width, (float)e.Bounds.Height));
+                e.Graphics.DrawString(Periods1[e.Index], e.Font, brush, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
         }
     }
 }

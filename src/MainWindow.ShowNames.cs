@@ -635,7 +635,7 @@ namespace sTASKedit
 			e.Graphics.DrawImage(image, e.Bounds.Left, e.Bounds.Top);
 			// The text starts to the right of the icon, shifted down one pixel. Types must have an
 			// entry for every index drawn, or this throws.
-			e.Graphics.DrawString(Types[e.Index], e.Font, brush, new RectangleF((float)(e.Bounds.X+image.Width), (float)(e.Bounds.Y+1), (float)e.Bounds.Width, (float)e.Bounds.Height));
+			e.Graphics.DrawString(Types[e.Index], e.Font, brush, new RectangleF(e.Bounds.X + image.Width, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
 		}
 		
 		/// <summary>
@@ -705,7 +705,7 @@ namespace sTASKedit
 					break;
 			}
 			e.DrawBackground();
-			e.Graphics.DrawString(Periods[e.Index], e.Font, brush, new RectangleF((float)e.Bounds.X, (float)e.Bounds.Y, (float)e.Bounds.Width, (float)e.Bounds.Height));
+			e.Graphics.DrawString(Periods[e.Index], e.Font, brush, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 		}
 
 
@@ -833,7 +833,7 @@ namespace sTASKedit
 					break;
 			}
 			e.DrawBackground();
-			e.Graphics.DrawString(Methods[e.Index], e.Font, solidBrush, new RectangleF((float)e.Bounds.X, (float)e.Bounds.Y, (float)e.Bounds.Width, (float)e.Bounds.Height));
+			e.Graphics.DrawString(Methods[e.Index], e.Font, solidBrush, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 		}
 
 
@@ -861,7 +861,7 @@ namespace sTASKedit
 					break;
 			}
 			e.DrawBackground();
-			e.Graphics.DrawString(FinishTypes[e.Index], e.Font, solidBrush, new RectangleF((float)e.Bounds.X, (float)e.Bounds.Y, (float)e.Bounds.Width, (float)e.Bounds.Height));
+			e.Graphics.DrawString(FinishTypes[e.Index], e.Font, solidBrush, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 		}
 	}
 }
