@@ -611,9 +611,15 @@ namespace sTASKedit {
 					// the rest.
 					string[] bits = lines[l].Split('\t');
 					for(int b=0; b < bits.GetLength(0) && b < Indexes_Column.Count; b++) {
-						// Assign the string.
+						// Assign the string. A bit that a check box column can't read stops the paste
+						// with the message; the cells before it keep what was pasted.
 						if(Check(NonePasteColumnIndex, (int)Indexes_Column[b]))
-							dataGridView[(int)Indexes_Column[b], (int)Indexes_Row[l]].Value = Convert.ChangeType(bits[b], dataGridView[(int)Indexes_Column[b], (int)Indexes_Row[l]].ValueType);
+							try {
+								dataGridView[(int)Indexes_Column[b], (int)Indexes_Row[l]].Value = Convert.ChangeType(bits[b], dataGridView[(int)Indexes_Column[b], (int)Indexes_Row[l]].ValueType);
+							} catch(FormatException) {
+								MessageBox.Show(GlobalProgramData.GetLocalization(403, false));
+								return;
+							}
 					}
 				}
 				

@@ -414,6 +414,10 @@ public class TaskPagesTests : IDisposable
 			DataGridView g = Grid(w, "m_PremItems");
 			g.CurrentCell = g.Rows[0].Cells[4];
 			Assert.Equal(new[] { "Wrong value!" }, Do(() => g.CurrentCell.Value = "many"));
+			// Ctrl+V of a bit that the common-item check box can't read, before the count.
+			g.ClearSelection(); g.Rows[0].Cells[3].Selected = g.Rows[0].Cells[4].Selected = true;
+			Clipboard.SetText("yes\t5");
+			Assert.Equal(new[] { "Wrong value!" }, Do(() => Raise(g, "KeyDown", new KeyEventArgs(Keys.Control | Keys.V))));
 			ATaskTempl t = Selected(w);
 			Assert.Equal((44, 1), (t.PreFactionScore, t.m_PremItems[0].m_ulItemNum));
 		}
