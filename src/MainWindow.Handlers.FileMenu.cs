@@ -164,7 +164,8 @@ namespace sTASKedit
             toolStripStatusLabel_Message.Text = GlobalProgramData.GetLocalization(505);
             FolderBrowserDialog _f = new FolderBrowserDialog();
 
-            if (_f.ShowDialog() == DialogResult.OK)
+            // With no file open there are no tasks to write, as in the import at the top.
+            if (GlobalProgramData.Tasks != null && _f.ShowDialog() == DialogResult.OK)
                 if (Directory.Exists(_f.SelectedPath))
                 {
                     #region core
@@ -768,9 +769,6 @@ namespace sTASKedit
                             textBox_m_ulFirstChild.Text = SelectedTask.m_ulFirstChild.ToString();
                         }
 
-                        if (Settings.Fields.EnableSetNewID)
-                            treeView_tasks.EndUpdate();
-
                         this.Cursor = Cursors.Default;
                         toolStripStatusLabel_TaskCount.Text = GlobalProgramData.GetLocalization(479) +
                                                               GlobalProgramData.Tasks.Length;
@@ -781,6 +779,10 @@ namespace sTASKedit
                         MessageBox.Show(GlobalProgramData.GetLocalization(469) + err.Message);
                         this.Cursor = Cursors.Default;
                     }
+
+                    // Past the catch, so that a file that fails to read leaves the tree repainting.
+                    if (Settings.Fields.EnableSetNewID)
+                        treeView_tasks.EndUpdate();
 
                     #endregion
                 }

@@ -223,6 +223,10 @@ public class FileJobsTests
 			foreach (ATaskTempl t in Sample())
 				Assert.Equal(Pack(t, Last), File.ReadAllBytes(Path.Combine(dir, t.m_ID + ".data")));
 		}
+		// With no file open (none read since the start), Export All has nothing to write.
+		GlobalProgramData.Tasks = null;
+		using (MainWindow w = TestProgram.Start())
+			Assert.Empty(Click(w, "toolStripMenuItem_ExportAllTasks", Folder(dir)));
 		Directory.Delete(dir, true); File.Delete(path);
 	}
 
